@@ -194,4 +194,48 @@ namespace GalreVan
             }
         }
     }
+
+    /// <summary>
+    /// Result and error codes that the form hands to ErrorHandler.ShowErrorMessage.
+    /// </summary>
+    public enum errorCode
+    {
+        connectionLost,
+        destIpPortInvalid,
+        devicePollTimeout,
+        hostNameTooLong,
+        interfaceIpConflict,
+        interfaceParamAccepted,
+        invalidNetworkConfig,
+        jpegxsBitRateInvalid,
+        noError,
+        noParamsChanged,
+        priDstIpInvalid,
+        priDstIpPortEmpty,
+        priDstIpPortInvalid,
+        priFlowNameLong,
+        priRtpPayloadEmpty,
+        priRtpPayloadInvalid,
+        priSrcIpInvalid,
+        priSrcIpPortEmpty,
+        priSrcIpPortInvalid,
+        secDstIpInvalid,
+        secDstIpPortEmpty,
+        secDstIpPortInvalid,
+        secFlowNameLong,
+        secRtpPayloadEmpty,
+        secRtpPayloadInvalid,
+        secSrcIpInvalid,
+        secSrcIpPortEmpty,
+        secSrcIpPortInvalid,
+        serialComDisconnected,
+        socNotReady,
+        sourceGatewayInvalid,
+        sourceIPSettingsInvalid,
+        sourceIpInvalid,
+        sourceIpPortInvalid,
+        sourceSubnetInvalid,
+        writeSuccessfull,
+        writeUnsuccessfull
+    }
 }

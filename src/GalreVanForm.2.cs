@@ -51,6 +51,10 @@ namespace GalreVan
 
 
         int sfpSelection = 1;
+        /// <summary>
+        /// Encapsulation state per channel, picked by grpNum / 4. When true, the slot's packet
+        /// filtering is hidden and neither filtering nor RTP payload is written.
+        /// </summary>
         bool ch1IsEncap = true;
         bool ch2IsEncap = true;
         bool ch3IsEncap = true;

@@ -54,6 +54,10 @@ namespace GalreVan
         Byte MEM_PIC_EEPROM = 0x0C; // PIC EEPROM
         Byte MEM_PIC_RAM = 0x0D;   // Hardware register in FPGA
         Byte MEM_SOC = 0x0F; // Fictitious destination used as location of Soc parameters implemented by SoC
+        Byte DEVICE_SERIAL_NUMBER = 60; // System page address of the 9-byte serial number
+        Byte DEV_DIAG_CMD1 = 200; // System command register
+        Byte DEV_DIAG_CMD2 = 201; // Second system command register
+        int TAB_CLOSED = 22; // Height of a closed menu panel
 
         // Internal variables
         bool comConnectedStatus = false;
@@ -148,6 +152,10 @@ namespace GalreVan
         bool rBtnJpegXsRawChanged = false;
         bool rBtnJpegXsActiveChanged = false;
         bool checkBoxSDPoverwriteChanged = false;
+        /// <summary>
+        /// Dirty flags, one per editable field. The Set handler writes a field only when its flag
+        /// is true, and the Get handler clears all of them after loading a slot.
+        /// </summary>
         bool txtBoxPriAudFlowNameChanged = false;
         bool txtBoxPriAudSrcIPChanged = false;
         bool txtBoxPriAudDstIPChanged = false;
@@ -228,6 +236,1192 @@ namespace GalreVan
         /// before then gives a span of more than two thousand years, not an elapsed run time.
         /// </summary>
         DateTime adminStartTime;
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Creates the form's controls, lays them out and wires their events.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.TreeNode treeNode1 = new System.Windows.Forms.TreeNode("Unit info");
+            System.Windows.Forms.TreeNode treeNode2 = new System.Windows.Forms.TreeNode("Interface");
+            System.Windows.Forms.TreeNode treeNode3 = new System.Windows.Forms.TreeNode("Video");
+            System.Windows.Forms.TreeNode treeNode4 = new System.Windows.Forms.TreeNode("Audio 1");
+            System.Windows.Forms.TreeNode treeNode5 = new System.Windows.Forms.TreeNode("Audio 2");
+            System.Windows.Forms.TreeNode treeNode6 = new System.Windows.Forms.TreeNode("Audio 3");
+            System.Windows.Forms.TreeNode treeNode7 = new System.Windows.Forms.TreeNode("Audio 4");
+            System.Windows.Forms.TreeNode treeNode8 = new System.Windows.Forms.TreeNode("Audio mapping");
+            System.Windows.Forms.TreeNode treeNode9 = new System.Windows.Forms.TreeNode("Ancillary");
+            System.Windows.Forms.TreeNode treeNode10 = new System.Windows.Forms.TreeNode("Channel 1", new System.Windows.Forms.TreeNode[] {
+                        treeNode3,
+                        treeNode4,
+                        treeNode5,
+                        treeNode6,
+                        treeNode7,
+                        treeNode8,
+                        treeNode9});
+            System.Windows.Forms.TreeNode treeNode11 = new System.Windows.Forms.TreeNode("Video");
+            System.Windows.Forms.TreeNode treeNode12 = new System.Windows.Forms.TreeNode("Audio 1");
+            System.Windows.Forms.TreeNode treeNode13 = new System.Windows.Forms.TreeNode("Audio 2");
+            System.Windows.Forms.TreeNode treeNode14 = new System.Windows.Forms.TreeNode("Audio 3");
+            System.Windows.Forms.TreeNode treeNode15 = new System.Windows.Forms.TreeNode("Audio 4");
+            System.Windows.Forms.TreeNode treeNode16 = new System.Windows.Forms.TreeNode("Audio mapping");
+            System.Windows.Forms.TreeNode treeNode17 = new System.Windows.Forms.TreeNode("Ancillary");
+            System.Windows.Forms.TreeNode treeNode18 = new System.Windows.Forms.TreeNode("Channel 2", new System.Windows.Forms.TreeNode[] {
+                        treeNode11,
+                        treeNode12,
+                        treeNode13,
+                        treeNode14,
+                        treeNode15,
+                        treeNode16,
+                        treeNode17});
+            System.Windows.Forms.TreeNode treeNode19 = new System.Windows.Forms.TreeNode("Video");
+            System.Windows.Forms.TreeNode treeNode20 = new System.Windows.Forms.TreeNode("Audio 1");
+            System.Windows.Forms.TreeNode treeNode21 = new System.Windows.Forms.TreeNode("Audio 2");
+            System.Windows.Forms.TreeNode treeNode22 = new System.Windows.Forms.TreeNode("Audio 3");
+            System.Windows.Forms.TreeNode treeNode23 = new System.Windows.Forms.TreeNode("Audio 4");
+            System.Windows.Forms.TreeNode treeNode24 = new System.Windows.Forms.TreeNode("Audio mapping");
+            System.Windows.Forms.TreeNode treeNode25 = new System.Windows.Forms.TreeNode("Ancillary");
+            System.Windows.Forms.TreeNode treeNode26 = new System.Windows.Forms.TreeNode("Channel 3", new System.Windows.Forms.TreeNode[] {
+                        treeNode19,
+                        treeNode20,
+                        treeNode21,
+                        treeNode22,
+                        treeNode23,
+                        treeNode24,
+                        treeNode25});
+            System.Windows.Forms.TreeNode treeNode27 = new System.Windows.Forms.TreeNode("Video");
+            System.Windows.Forms.TreeNode treeNode28 = new System.Windows.Forms.TreeNode("Audio 1");
+            System.Windows.Forms.TreeNode treeNode29 = new System.Windows.Forms.TreeNode("Audio 2");
+            System.Windows.Forms.TreeNode treeNode30 = new System.Windows.Forms.TreeNode("Audio 3");
+            System.Windows.Forms.TreeNode treeNode31 = new System.Windows.Forms.TreeNode("Audio 4");
+            System.Windows.Forms.TreeNode treeNode32 = new System.Windows.Forms.TreeNode("Audio mapping");
+            System.Windows.Forms.TreeNode treeNode33 = new System.Windows.Forms.TreeNode("Ancillary");
+            System.Windows.Forms.TreeNode treeNode34 = new System.Windows.Forms.TreeNode("Channel 4", new System.Windows.Forms.TreeNode[] {
+                        treeNode27,
+                        treeNode28,
+                        treeNode29,
+                        treeNode30,
+                        treeNode31,
+                        treeNode32,
+                        treeNode33});
+            System.Windows.Forms.TreeNode treeNode35 = new System.Windows.Forms.TreeNode("NMOS");
+            System.Windows.Forms.TreeNode treeNode36 = new System.Windows.Forms.TreeNode("PTP");
+            System.Windows.Forms.TreeNode treeNode37 = new System.Windows.Forms.TreeNode("Settings");
+            System.Windows.Forms.TreeNode treeNode38 = new System.Windows.Forms.TreeNode("BN880", new System.Windows.Forms.TreeNode[] {
+                        treeNode1,
+                        treeNode2,
+                        treeNode10,
+                        treeNode18,
+                        treeNode26,
+                        treeNode34,
+                        treeNode35,
+                        treeNode36,
+                        treeNode37});
+            this.fileTabPanel = new System.Windows.Forms.Panel();
+            this.btnFile = new System.Windows.Forms.Button();
+            this.btnConnect2 = new System.Windows.Forms.Button();
+            this.btnFirmwareUpgrade = new System.Windows.Forms.Button();
+            this.aboutTabPanel = new System.Windows.Forms.Panel();
+            this.btnHelp = new System.Windows.Forms.Button();
+            this.btnAbout2 = new System.Windows.Forms.Button();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.cBoxComPort = new System.Windows.Forms.ComboBox();
+            this.btnConnect = new System.Windows.Forms.Button();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.groupBox21 = new System.Windows.Forms.GroupBox();
+            this.ConnectionStatTxt = new System.Windows.Forms.Label();
+            this.labelDate = new System.Windows.Forms.Label();
+            this.textBoxTabCover = new System.Windows.Forms.TextBox();
+            this.treeViewDevice = new System.Windows.Forms.TreeView();
+            this.tabControlBC880 = new System.Windows.Forms.TabControl();
+            this.tabPageUnitInfo = new System.Windows.Forms.TabPage();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.label70 = new System.Windows.Forms.Label();
+            this.labelCardType = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.labelCardFunction = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.labelCardHW = new System.Windows.Forms.Label();
+            this.label73 = new System.Windows.Forms.Label();
+            this.labelCardFW = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
+            this.labelCardSerial = new System.Windows.Forms.Label();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.groupBoxProgram1 = new System.Windows.Forms.GroupBox();
+            this.label58 = new System.Windows.Forms.Label();
+            this.labelProg1Version = new System.Windows.Forms.Label();
+            this.groupBoxProgram2 = new System.Windows.Forms.GroupBox();
+            this.label59 = new System.Windows.Forms.Label();
+            this.labelProg2Version = new System.Windows.Forms.Label();
+            this.groupBoxProgram3 = new System.Windows.Forms.GroupBox();
+            this.label60 = new System.Windows.Forms.Label();
+            this.labelProg3Version = new System.Windows.Forms.Label();
+            this.btnGetDeviceFirmware = new System.Windows.Forms.Button();
+            this.groupBoxSFPinfo = new System.Windows.Forms.GroupBox();
+            this.buttonSFP1 = new System.Windows.Forms.Button();
+            this.buttonSFP2 = new System.Windows.Forms.Button();
+            this.buttonSFP3 = new System.Windows.Forms.Button();
+            this.buttonSFP4 = new System.Windows.Forms.Button();
+            this.label75 = new System.Windows.Forms.Label();
+            this.labelSfpManufacturer = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
+            this.labelSfpManufacturerType = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
+            this.labelSfpTemp = new System.Windows.Forms.Label();
+            this.labelSfpTempStatus = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.labelSfpVoltage = new System.Windows.Forms.Label();
+            this.labelSfpVoltageStat = new System.Windows.Forms.Label();
+            this.label82 = new System.Windows.Forms.Label();
+            this.label85 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.labelSfpSigDirCh1 = new System.Windows.Forms.Label();
+            this.labelSfpSigDirCh2 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.labelSfpWavelengthCh1 = new System.Windows.Forms.Label();
+            this.labelSfpWavelengthCh2 = new System.Windows.Forms.Label();
+            this.label81 = new System.Windows.Forms.Label();
+            this.labelSfpBiasCurCh1 = new System.Windows.Forms.Label();
+            this.labelSfpBiasCurStatCh1 = new System.Windows.Forms.Label();
+            this.labelSfpBiasCurCh2 = new System.Windows.Forms.Label();
+            this.labelSfpBiasCurStatCh2 = new System.Windows.Forms.Label();
+            this.label82 = new System.Windows.Forms.Label();
+            this.labelSfpOpticPwrCh1 = new System.Windows.Forms.Label();
+            this.labelSfpOpticPwrStatCh1 = new System.Windows.Forms.Label();
+            this.labelSfpOpticPwrCh2 = new System.Windows.Forms.Label();
+            this.labelSfpOpticPwrStatCh2 = new System.Windows.Forms.Label();
+            this.groupBoxSFPopticalPwr = new System.Windows.Forms.GroupBox();
+            this.barOpticPwrCh1 = new System.Windows.Forms.PictureBox();
+            this.barOpticPwrCh2 = new System.Windows.Forms.PictureBox();
+            this.labelOpticPowerBarCh1 = new System.Windows.Forms.Label();
+            this.labelOpticPowerBarCh2 = new System.Windows.Forms.Label();
+            this.btnGetUnitParams = new System.Windows.Forms.Button();
+            this.tabPageHost = new System.Windows.Forms.TabPage();
+            this.tabPageVideo = new System.Windows.Forms.TabPage();
+            this.tabPageAudio = new System.Windows.Forms.TabPage();
+            this.tabPageAudMap = new System.Windows.Forms.TabPage();
+            this.tabPageAncillary = new System.Windows.Forms.TabPage();
+            this.tabPageNMOS = new System.Windows.Forms.TabPage();
+            this.tabPagePTP = new System.Windows.Forms.TabPage();
+            this.tabPageSettings = new System.Windows.Forms.TabPage();
+            this.tabPageAdvanced = new System.Windows.Forms.TabPage();
+            this.GarrizaGroupBox = new System.Windows.Forms.GroupBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.btnFlash = new System.Windows.Forms.Button();
+            this.txtSerialNumber = new System.Windows.Forms.TextBox();
+            this.btnSerialNumberSet = new System.Windows.Forms.Button();
+            this.btnBootMode = new System.Windows.Forms.Button();
+            this.groupBoxPriVidPacketFiltering = new System.Windows.Forms.GroupBox();
+            this.groupBoxSecVidPacketFiltering = new System.Windows.Forms.GroupBox();
+            this.groupBoxPriAudPacketFiltering = new System.Windows.Forms.GroupBox();
+            this.groupBoxPriAncPacketFiltering = new System.Windows.Forms.GroupBox();
+            this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.SuspendLayout();
+            // 
+            // fileTabPanel
+            // 
+            this.fileTabPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.fileTabPanel.Controls.Add(this.btnFile);
+            this.fileTabPanel.Controls.Add(this.btnConnect2);
+            this.fileTabPanel.Controls.Add(this.btnFirmwareUpgrade);
+            this.fileTabPanel.Location = new System.Drawing.Point(0, 0);
+            this.fileTabPanel.Name = "fileTabPanel";
+            this.fileTabPanel.Size = new System.Drawing.Size(130, 22);
+            this.fileTabPanel.TabIndex = 0;
+            // 
+            // btnFile
+            // 
+            this.btnFile.Location = new System.Drawing.Point(0, 0);
+            this.btnFile.Name = "btnFile";
+            this.btnFile.Size = new System.Drawing.Size(128, 22);
+            this.btnFile.TabIndex = 0;
+            this.btnFile.Text = "File";
+            this.btnFile.UseVisualStyleBackColor = true;
+            this.btnFile.Click += new System.EventHandler(this.btnFile_Click);
+            // 
+            // btnConnect2
+            // 
+            this.btnConnect2.Location = new System.Drawing.Point(0, 22);
+            this.btnConnect2.Name = "btnConnect2";
+            this.btnConnect2.Size = new System.Drawing.Size(128, 22);
+            this.btnConnect2.TabIndex = 1;
+            this.btnConnect2.Text = "Connect";
+            this.btnConnect2.UseVisualStyleBackColor = true;
+            this.btnConnect2.Click += new System.EventHandler(this.btnConnect2_Click);
+            // 
+            // btnFirmwareUpgrade
+            // 
+            this.btnFirmwareUpgrade.Location = new System.Drawing.Point(0, 44);
+            this.btnFirmwareUpgrade.Name = "btnFirmwareUpgrade";
+            this.btnFirmwareUpgrade.Size = new System.Drawing.Size(128, 22);
+            this.btnFirmwareUpgrade.TabIndex = 2;
+            this.btnFirmwareUpgrade.Text = "Firmware upgrade";
+            this.btnFirmwareUpgrade.UseVisualStyleBackColor = true;
+            this.btnFirmwareUpgrade.Click += new System.EventHandler(this.btnFirmwareUpgrade_Click);
+            // 
+            // aboutTabPanel
+            // 
+            this.aboutTabPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.aboutTabPanel.Controls.Add(this.btnHelp);
+            this.aboutTabPanel.Controls.Add(this.btnAbout2);
+            this.aboutTabPanel.Location = new System.Drawing.Point(130, 0);
+            this.aboutTabPanel.Name = "aboutTabPanel";
+            this.aboutTabPanel.Size = new System.Drawing.Size(130, 22);
+            this.aboutTabPanel.TabIndex = 0;
+            // 
+            // btnHelp
+            // 
+            this.btnHelp.Location = new System.Drawing.Point(0, 0);
+            this.btnHelp.Name = "btnHelp";
+            this.btnHelp.Size = new System.Drawing.Size(128, 22);
+            this.btnHelp.TabIndex = 0;
+            this.btnHelp.Text = "Help";
+            this.btnHelp.UseVisualStyleBackColor = true;
+            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
+            // 
+            // btnAbout2
+            // 
+            this.btnAbout2.Location = new System.Drawing.Point(0, 22);
+            this.btnAbout2.Name = "btnAbout2";
+            this.btnAbout2.Size = new System.Drawing.Size(128, 22);
+            this.btnAbout2.TabIndex = 1;
+            this.btnAbout2.Text = "About";
+            this.btnAbout2.UseVisualStyleBackColor = true;
+            this.btnAbout2.Click += new System.EventHandler(this.btnAbout2_Click);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.cBoxComPort);
+            this.groupBox1.Controls.Add(this.btnConnect);
+            this.groupBox1.Controls.Add(this.progressBar1);
+            this.groupBox1.Location = new System.Drawing.Point(12, 28);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(600, 56);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.Text = "Connection";
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(10, 25);
+            this.label1.Name = "label1";
+            this.label1.TabIndex = 0;
+            this.label1.Text = "COM port:";
+            // 
+            // cBoxComPort
+            // 
+            this.cBoxComPort.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxComPort.FormattingEnabled = true;
+            this.cBoxComPort.Location = new System.Drawing.Point(80, 21);
+            this.cBoxComPort.Name = "cBoxComPort";
+            this.cBoxComPort.Size = new System.Drawing.Size(260, 21);
+            this.cBoxComPort.TabIndex = 1;
+            this.cBoxComPort.DropDown += new System.EventHandler(this.cBoxComPort_DropDown);
+            // 
+            // btnConnect
+            // 
+            this.btnConnect.Location = new System.Drawing.Point(350, 19);
+            this.btnConnect.Name = "btnConnect";
+            this.btnConnect.Size = new System.Drawing.Size(100, 25);
+            this.btnConnect.TabIndex = 2;
+            this.btnConnect.Text = "Connect";
+            this.btnConnect.UseVisualStyleBackColor = true;
+            this.btnConnect.Click += new System.EventHandler(this.btnConnect_Click);
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Location = new System.Drawing.Point(460, 21);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(130, 21);
+            this.progressBar1.TabIndex = 3;
+            // 
+            // groupBox21
+            // 
+            this.groupBox21.Controls.Add(this.ConnectionStatTxt);
+            this.groupBox21.Controls.Add(this.labelDate);
+            this.groupBox21.Location = new System.Drawing.Point(620, 28);
+            this.groupBox21.Name = "groupBox21";
+            this.groupBox21.Size = new System.Drawing.Size(668, 56);
+            this.groupBox21.TabIndex = 0;
+            this.groupBox21.Text = "Status";
+            // 
+            // ConnectionStatTxt
+            // 
+            this.ConnectionStatTxt.AutoSize = true;
+            this.ConnectionStatTxt.Location = new System.Drawing.Point(10, 25);
+            this.ConnectionStatTxt.Name = "ConnectionStatTxt";
+            this.ConnectionStatTxt.TabIndex = 0;
+            this.ConnectionStatTxt.Text = "Connection status";
+            this.ConnectionStatTxt.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ConnectionStatTxt_MouseClick);
+            // 
+            // labelDate
+            // 
+            this.labelDate.AutoSize = true;
+            this.labelDate.Location = new System.Drawing.Point(500, 25);
+            this.labelDate.Name = "labelDate";
+            this.labelDate.TabIndex = 1;
+            this.labelDate.Text = "-";
+            // 
+            // textBoxTabCover
+            // 
+            this.textBoxTabCover.BackColor = System.Drawing.SystemColors.Control;
+            this.textBoxTabCover.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBoxTabCover.Location = new System.Drawing.Point(240, 92);
+            this.textBoxTabCover.Name = "textBoxTabCover";
+            this.textBoxTabCover.ReadOnly = true;
+            this.textBoxTabCover.Size = new System.Drawing.Size(1048, 22);
+            this.textBoxTabCover.TabIndex = 0;
+            this.textBoxTabCover.TabStop = false;
+            // 
+            // treeViewDevice
+            // 
+            this.treeViewDevice.HideSelection = false;
+            treeNode1.Name = "treeNodeUnitInfo";
+            treeNode1.Text = "Unit info";
+            treeNode2.Name = "treeNodeInterface";
+            treeNode2.Text = "Interface";
+            treeNode3.Name = "treeNodeCh1Vid";
+            treeNode3.Text = "Video";
+            treeNode4.Name = "treeNodeCh1Aud1";
+            treeNode4.Text = "Audio 1";
+            treeNode5.Name = "treeNodeCh1Aud2";
+            treeNode5.Text = "Audio 2";
+            treeNode6.Name = "treeNodeCh1Aud3";
+            treeNode6.Text = "Audio 3";
+            treeNode7.Name = "treeNodeCh1Aud4";
+            treeNode7.Text = "Audio 4";
+            treeNode8.Name = "treeNodeCh1AudMapping";
+            treeNode8.Text = "Audio mapping";
+            treeNode9.Name = "treeNodeCh1Anc";
+            treeNode9.Text = "Ancillary";
+            treeNode10.Name = "treeNodeCh1";
+            treeNode10.Text = "Channel 1";
+            treeNode11.Name = "treeNodeCh2Vid";
+            treeNode11.Text = "Video";
+            treeNode12.Name = "treeNodeCh2Aud1";
+            treeNode12.Text = "Audio 1";
+            treeNode13.Name = "treeNodeCh2Aud2";
+            treeNode13.Text = "Audio 2";
+            treeNode14.Name = "treeNodeCh2Aud3";
+            treeNode14.Text = "Audio 3";
+            treeNode15.Name = "treeNodeCh2Aud4";
+            treeNode15.Text = "Audio 4";
+            treeNode16.Name = "treeNodeCh2AudMapping";
+            treeNode16.Text = "Audio mapping";
+            treeNode17.Name = "treeNodeCh2Anc";
+            treeNode17.Text = "Ancillary";
+            treeNode18.Name = "treeNodeCh2";
+            treeNode18.Text = "Channel 2";
+            treeNode19.Name = "treeNodeCh3Vid";
+            treeNode19.Text = "Video";
+            treeNode20.Name = "treeNodeCh3Aud1";
+            treeNode20.Text = "Audio 1";
+            treeNode21.Name = "treeNodeCh3Aud2";
+            treeNode21.Text = "Audio 2";
+            treeNode22.Name = "treeNodeCh3Aud3";
+            treeNode22.Text = "Audio 3";
+            treeNode23.Name = "treeNodeCh3Aud4";
+            treeNode23.Text = "Audio 4";
+            treeNode24.Name = "treeNodeCh3AudMapping";
+            treeNode24.Text = "Audio mapping";
+            treeNode25.Name = "treeNodeCh3Anc";
+            treeNode25.Text = "Ancillary";
+            treeNode26.Name = "treeNodeCh3";
+            treeNode26.Text = "Channel 3";
+            treeNode27.Name = "treeNodeCh4Vid";
+            treeNode27.Text = "Video";
+            treeNode28.Name = "treeNodeCh4Aud1";
+            treeNode28.Text = "Audio 1";
+            treeNode29.Name = "treeNodeCh4Aud2";
+            treeNode29.Text = "Audio 2";
+            treeNode30.Name = "treeNodeCh4Aud3";
+            treeNode30.Text = "Audio 3";
+            treeNode31.Name = "treeNodeCh4Aud4";
+            treeNode31.Text = "Audio 4";
+            treeNode32.Name = "treeNodeCh4AudMapping";
+            treeNode32.Text = "Audio mapping";
+            treeNode33.Name = "treeNodeCh4Anc";
+            treeNode33.Text = "Ancillary";
+            treeNode34.Name = "treeNodeCh4";
+            treeNode34.Text = "Channel 4";
+            treeNode35.Name = "treeNodeNMOS";
+            treeNode35.Text = "NMOS";
+            treeNode36.Name = "treeNodePTP";
+            treeNode36.Text = "PTP";
+            treeNode37.Name = "treeNodeSettings";
+            treeNode37.Text = "Settings";
+            treeNode38.Name = "treeNodeBN880";
+            treeNode38.Text = "BN880";
+            this.treeViewDevice.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
+                        treeNode38});
+            this.treeViewDevice.Location = new System.Drawing.Point(12, 92);
+            this.treeViewDevice.Name = "treeViewDevice";
+            this.treeViewDevice.Size = new System.Drawing.Size(220, 676);
+            this.treeViewDevice.TabIndex = 0;
+            this.treeViewDevice.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeViewDevice_AfterSelect);
+            // 
+            // tabControlBC880
+            // 
+            this.tabControlBC880.Controls.Add(this.tabPageUnitInfo);
+            this.tabControlBC880.Controls.Add(this.tabPageHost);
+            this.tabControlBC880.Controls.Add(this.tabPageVideo);
+            this.tabControlBC880.Controls.Add(this.tabPageAudio);
+            this.tabControlBC880.Controls.Add(this.tabPageAudMap);
+            this.tabControlBC880.Controls.Add(this.tabPageAncillary);
+            this.tabControlBC880.Controls.Add(this.tabPageNMOS);
+            this.tabControlBC880.Controls.Add(this.tabPagePTP);
+            this.tabControlBC880.Controls.Add(this.tabPageSettings);
+            this.tabControlBC880.Location = new System.Drawing.Point(240, 92);
+            this.tabControlBC880.Name = "tabControlBC880";
+            this.tabControlBC880.SelectedIndex = 0;
+            this.tabControlBC880.Size = new System.Drawing.Size(1048, 676);
+            this.tabControlBC880.TabIndex = 0;
+            // 
+            // tabPageUnitInfo
+            // 
+            this.tabPageUnitInfo.Controls.Add(this.groupBox12);
+            this.tabPageUnitInfo.Controls.Add(this.groupBox16);
+            this.tabPageUnitInfo.Controls.Add(this.groupBoxSFPinfo);
+            this.tabPageUnitInfo.Controls.Add(this.btnGetUnitParams);
+            this.tabPageUnitInfo.Location = new System.Drawing.Point(4, 22);
+            this.tabPageUnitInfo.Name = "tabPageUnitInfo";
+            this.tabPageUnitInfo.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageUnitInfo.Size = new System.Drawing.Size(1040, 650);
+            this.tabPageUnitInfo.Text = "Unit info";
+            this.tabPageUnitInfo.UseVisualStyleBackColor = true;
+            // 
+            // groupBox12
+            // 
+            this.groupBox12.Controls.Add(this.label70);
+            this.groupBox12.Controls.Add(this.labelCardType);
+            this.groupBox12.Controls.Add(this.label71);
+            this.groupBox12.Controls.Add(this.labelCardFunction);
+            this.groupBox12.Controls.Add(this.label72);
+            this.groupBox12.Controls.Add(this.labelCardHW);
+            this.groupBox12.Controls.Add(this.label73);
+            this.groupBox12.Controls.Add(this.labelCardFW);
+            this.groupBox12.Controls.Add(this.label74);
+            this.groupBox12.Controls.Add(this.labelCardSerial);
+            this.groupBox12.Location = new System.Drawing.Point(6, 6);
+            this.groupBox12.Name = "groupBox12";
+            this.groupBox12.Size = new System.Drawing.Size(500, 190);
+            this.groupBox12.TabIndex = 0;
+            this.groupBox12.Text = "Unit";
+            // 
+            // label70
+            // 
+            this.label70.AutoSize = true;
+            this.label70.Location = new System.Drawing.Point(12, 28);
+            this.label70.Name = "label70";
+            this.label70.TabIndex = 0;
+            this.label70.Text = "Card type:";
+            // 
+            // labelCardType
+            // 
+            this.labelCardType.AutoSize = true;
+            this.labelCardType.Location = new System.Drawing.Point(120, 28);
+            this.labelCardType.Name = "labelCardType";
+            this.labelCardType.TabIndex = 1;
+            this.labelCardType.Text = "-";
+            // 
+            // label71
+            // 
+            this.label71.AutoSize = true;
+            this.label71.Location = new System.Drawing.Point(12, 58);
+            this.label71.Name = "label71";
+            this.label71.TabIndex = 2;
+            this.label71.Text = "Function:";
+            // 
+            // labelCardFunction
+            // 
+            this.labelCardFunction.AutoSize = true;
+            this.labelCardFunction.Location = new System.Drawing.Point(120, 58);
+            this.labelCardFunction.Name = "labelCardFunction";
+            this.labelCardFunction.TabIndex = 3;
+            this.labelCardFunction.Text = "-";
+            // 
+            // label72
+            // 
+            this.label72.AutoSize = true;
+            this.label72.Location = new System.Drawing.Point(12, 88);
+            this.label72.Name = "label72";
+            this.label72.TabIndex = 4;
+            this.label72.Text = "Hardware:";
+            // 
+            // labelCardHW
+            // 
+            this.labelCardHW.AutoSize = true;
+            this.labelCardHW.Location = new System.Drawing.Point(120, 88);
+            this.labelCardHW.Name = "labelCardHW";
+            this.labelCardHW.TabIndex = 5;
+            this.labelCardHW.Text = "-";
+            // 
+            // label73
+            // 
+            this.label73.AutoSize = true;
+            this.label73.Location = new System.Drawing.Point(12, 118);
+            this.label73.Name = "label73";
+            this.label73.TabIndex = 6;
+            this.label73.Text = "Firmware:";
+            // 
+            // labelCardFW
+            // 
+            this.labelCardFW.AutoSize = true;
+            this.labelCardFW.Location = new System.Drawing.Point(120, 118);
+            this.labelCardFW.Name = "labelCardFW";
+            this.labelCardFW.TabIndex = 7;
+            this.labelCardFW.Text = "-";
+            // 
+            // label74
+            // 
+            this.label74.AutoSize = true;
+            this.label74.Location = new System.Drawing.Point(12, 148);
+            this.label74.Name = "label74";
+            this.label74.TabIndex = 8;
+            this.label74.Text = "Serial number:";
+            // 
+            // labelCardSerial
+            // 
+            this.labelCardSerial.AutoSize = true;
+            this.labelCardSerial.Location = new System.Drawing.Point(120, 148);
+            this.labelCardSerial.Name = "labelCardSerial";
+            this.labelCardSerial.TabIndex = 9;
+            this.labelCardSerial.Text = "-";
+            // 
+            // groupBox16
+            // 
+            this.groupBox16.Controls.Add(this.groupBoxProgram1);
+            this.groupBox16.Controls.Add(this.groupBoxProgram2);
+            this.groupBox16.Controls.Add(this.groupBoxProgram3);
+            this.groupBox16.Controls.Add(this.btnGetDeviceFirmware);
+            this.groupBox16.Location = new System.Drawing.Point(512, 6);
+            this.groupBox16.Name = "groupBox16";
+            this.groupBox16.Size = new System.Drawing.Size(520, 190);
+            this.groupBox16.TabIndex = 1;
+            this.groupBox16.Text = "Device firmware";
+            // 
+            // groupBoxProgram1
+            // 
+            this.groupBoxProgram1.Controls.Add(this.label58);
+            this.groupBoxProgram1.Controls.Add(this.labelProg1Version);
+            this.groupBoxProgram1.Location = new System.Drawing.Point(10, 22);
+            this.groupBoxProgram1.Name = "groupBoxProgram1";
+            this.groupBoxProgram1.Size = new System.Drawing.Size(160, 70);
+            this.groupBoxProgram1.TabIndex = 0;
+            this.groupBoxProgram1.Text = "Program 1";
+            // 
+            // label58
+            // 
+            this.label58.AutoSize = true;
+            this.label58.Location = new System.Drawing.Point(10, 30);
+            this.label58.Name = "label58";
+            this.label58.TabIndex = 0;
+            this.label58.Text = "Version:";
+            // 
+            // labelProg1Version
+            // 
+            this.labelProg1Version.AutoSize = true;
+            this.labelProg1Version.Location = new System.Drawing.Point(70, 30);
+            this.labelProg1Version.Name = "labelProg1Version";
+            this.labelProg1Version.TabIndex = 1;
+            this.labelProg1Version.Text = "-";
+            // 
+            // groupBoxProgram2
+            // 
+            this.groupBoxProgram2.Controls.Add(this.label59);
+            this.groupBoxProgram2.Controls.Add(this.labelProg2Version);
+            this.groupBoxProgram2.Location = new System.Drawing.Point(176, 22);
+            this.groupBoxProgram2.Name = "groupBoxProgram2";
+            this.groupBoxProgram2.Size = new System.Drawing.Size(160, 70);
+            this.groupBoxProgram2.TabIndex = 1;
+            this.groupBoxProgram2.Text = "Program 2";
+            // 
+            // label59
+            // 
+            this.label59.AutoSize = true;
+            this.label59.Location = new System.Drawing.Point(10, 30);
+            this.label59.Name = "label59";
+            this.label59.TabIndex = 0;
+            this.label59.Text = "Version:";
+            // 
+            // labelProg2Version
+            // 
+            this.labelProg2Version.AutoSize = true;
+            this.labelProg2Version.Location = new System.Drawing.Point(70, 30);
+            this.labelProg2Version.Name = "labelProg2Version";
+            this.labelProg2Version.TabIndex = 1;
+            this.labelProg2Version.Text = "-";
+            // 
+            // groupBoxProgram3
+            // 
+            this.groupBoxProgram3.Controls.Add(this.label60);
+            this.groupBoxProgram3.Controls.Add(this.labelProg3Version);
+            this.groupBoxProgram3.Location = new System.Drawing.Point(342, 22);
+            this.groupBoxProgram3.Name = "groupBoxProgram3";
+            this.groupBoxProgram3.Size = new System.Drawing.Size(160, 70);
+            this.groupBoxProgram3.TabIndex = 2;
+            this.groupBoxProgram3.Text = "Program 3";
+            // 
+            // label60
+            // 
+            this.label60.AutoSize = true;
+            this.label60.Location = new System.Drawing.Point(10, 30);
+            this.label60.Name = "label60";
+            this.label60.TabIndex = 0;
+            this.label60.Text = "Version:";
+            // 
+            // labelProg3Version
+            // 
+            this.labelProg3Version.AutoSize = true;
+            this.labelProg3Version.Location = new System.Drawing.Point(70, 30);
+            this.labelProg3Version.Name = "labelProg3Version";
+            this.labelProg3Version.TabIndex = 1;
+            this.labelProg3Version.Text = "-";
+            // 
+            // btnGetDeviceFirmware
+            // 
+            this.btnGetDeviceFirmware.Location = new System.Drawing.Point(10, 150);
+            this.btnGetDeviceFirmware.Name = "btnGetDeviceFirmware";
+            this.btnGetDeviceFirmware.Size = new System.Drawing.Size(120, 28);
+            this.btnGetDeviceFirmware.TabIndex = 3;
+            this.btnGetDeviceFirmware.Text = "Get firmware";
+            this.btnGetDeviceFirmware.UseVisualStyleBackColor = true;
+            this.btnGetDeviceFirmware.Click += new System.EventHandler(this.btnGetDeviceFirmware_Click);
+            // 
+            // groupBoxSFPinfo
+            // 
+            this.groupBoxSFPinfo.Controls.Add(this.buttonSFP1);
+            this.groupBoxSFPinfo.Controls.Add(this.buttonSFP2);
+            this.groupBoxSFPinfo.Controls.Add(this.buttonSFP3);
+            this.groupBoxSFPinfo.Controls.Add(this.buttonSFP4);
+            this.groupBoxSFPinfo.Controls.Add(this.label75);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpManufacturer);
+            this.groupBoxSFPinfo.Controls.Add(this.label76);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpManufacturerType);
+            this.groupBoxSFPinfo.Controls.Add(this.label77);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpTemp);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpTempStatus);
+            this.groupBoxSFPinfo.Controls.Add(this.label78);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpVoltage);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpVoltageStat);
+            this.groupBoxSFPinfo.Controls.Add(this.label82);
+            this.groupBoxSFPinfo.Controls.Add(this.label85);
+            this.groupBoxSFPinfo.Controls.Add(this.label79);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpSigDirCh1);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpSigDirCh2);
+            this.groupBoxSFPinfo.Controls.Add(this.label80);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpWavelengthCh1);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpWavelengthCh2);
+            this.groupBoxSFPinfo.Controls.Add(this.label81);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpBiasCurCh1);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpBiasCurStatCh1);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpBiasCurCh2);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpBiasCurStatCh2);
+            this.groupBoxSFPinfo.Controls.Add(this.label82);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpOpticPwrCh1);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpOpticPwrStatCh1);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpOpticPwrCh2);
+            this.groupBoxSFPinfo.Controls.Add(this.labelSfpOpticPwrStatCh2);
+            this.groupBoxSFPinfo.Controls.Add(this.groupBoxSFPopticalPwr);
+            this.groupBoxSFPinfo.Location = new System.Drawing.Point(6, 202);
+            this.groupBoxSFPinfo.Name = "groupBoxSFPinfo";
+            this.groupBoxSFPinfo.Size = new System.Drawing.Size(1026, 400);
+            this.groupBoxSFPinfo.TabIndex = 2;
+            this.groupBoxSFPinfo.Text = "SFP modules";
+            this.groupBoxSFPinfo.Visible = false;
+            // 
+            // buttonSFP1
+            // 
+            this.buttonSFP1.Location = new System.Drawing.Point(12, 22);
+            this.buttonSFP1.Name = "buttonSFP1";
+            this.buttonSFP1.Size = new System.Drawing.Size(94, 28);
+            this.buttonSFP1.TabIndex = 0;
+            this.buttonSFP1.Text = "SFP 1";
+            this.buttonSFP1.UseVisualStyleBackColor = true;
+            this.buttonSFP1.Click += new System.EventHandler(this.buttonSFP1_Click);
+            // 
+            // buttonSFP2
+            // 
+            this.buttonSFP2.Location = new System.Drawing.Point(112, 22);
+            this.buttonSFP2.Name = "buttonSFP2";
+            this.buttonSFP2.Size = new System.Drawing.Size(94, 28);
+            this.buttonSFP2.TabIndex = 1;
+            this.buttonSFP2.Text = "SFP 2";
+            this.buttonSFP2.UseVisualStyleBackColor = true;
+            this.buttonSFP2.Click += new System.EventHandler(this.buttonSFP2_Click);
+            // 
+            // buttonSFP3
+            // 
+            this.buttonSFP3.Location = new System.Drawing.Point(212, 22);
+            this.buttonSFP3.Name = "buttonSFP3";
+            this.buttonSFP3.Size = new System.Drawing.Size(94, 28);
+            this.buttonSFP3.TabIndex = 2;
+            this.buttonSFP3.Text = "SFP 3";
+            this.buttonSFP3.UseVisualStyleBackColor = true;
+            this.buttonSFP3.Click += new System.EventHandler(this.buttonSFP3_Click);
+            // 
+            // buttonSFP4
+            // 
+            this.buttonSFP4.Location = new System.Drawing.Point(312, 22);
+            this.buttonSFP4.Name = "buttonSFP4";
+            this.buttonSFP4.Size = new System.Drawing.Size(94, 28);
+            this.buttonSFP4.TabIndex = 3;
+            this.buttonSFP4.Text = "SFP 4";
+            this.buttonSFP4.UseVisualStyleBackColor = true;
+            this.buttonSFP4.Click += new System.EventHandler(this.buttonSFP4_Click);
+            // 
+            // label75
+            // 
+            this.label75.AutoSize = true;
+            this.label75.Location = new System.Drawing.Point(12, 64);
+            this.label75.Name = "label75";
+            this.label75.TabIndex = 4;
+            this.label75.Text = "Manufacturer:";
+            // 
+            // labelSfpManufacturer
+            // 
+            this.labelSfpManufacturer.AutoSize = true;
+            this.labelSfpManufacturer.Location = new System.Drawing.Point(130, 64);
+            this.labelSfpManufacturer.Name = "labelSfpManufacturer";
+            this.labelSfpManufacturer.TabIndex = 5;
+            this.labelSfpManufacturer.Text = "-";
+            // 
+            // label76
+            // 
+            this.label76.AutoSize = true;
+            this.label76.Location = new System.Drawing.Point(12, 92);
+            this.label76.Name = "label76";
+            this.label76.TabIndex = 6;
+            this.label76.Text = "Part number:";
+            // 
+            // labelSfpManufacturerType
+            // 
+            this.labelSfpManufacturerType.AutoSize = true;
+            this.labelSfpManufacturerType.Location = new System.Drawing.Point(130, 92);
+            this.labelSfpManufacturerType.Name = "labelSfpManufacturerType";
+            this.labelSfpManufacturerType.TabIndex = 7;
+            this.labelSfpManufacturerType.Text = "-";
+            // 
+            // label77
+            // 
+            this.label77.AutoSize = true;
+            this.label77.Location = new System.Drawing.Point(12, 120);
+            this.label77.Name = "label77";
+            this.label77.TabIndex = 8;
+            this.label77.Text = "Temperature:";
+            // 
+            // labelSfpTemp
+            // 
+            this.labelSfpTemp.AutoSize = true;
+            this.labelSfpTemp.Location = new System.Drawing.Point(130, 120);
+            this.labelSfpTemp.Name = "labelSfpTemp";
+            this.labelSfpTemp.TabIndex = 9;
+            this.labelSfpTemp.Text = "-";
+            // 
+            // labelSfpTempStatus
+            // 
+            this.labelSfpTempStatus.AutoSize = true;
+            this.labelSfpTempStatus.Location = new System.Drawing.Point(330, 120);
+            this.labelSfpTempStatus.Name = "labelSfpTempStatus";
+            this.labelSfpTempStatus.TabIndex = 10;
+            this.labelSfpTempStatus.Text = "-";
+            // 
+            // label78
+            // 
+            this.label78.AutoSize = true;
+            this.label78.Location = new System.Drawing.Point(12, 148);
+            this.label78.Name = "label78";
+            this.label78.TabIndex = 11;
+            this.label78.Text = "Voltage:";
+            // 
+            // labelSfpVoltage
+            // 
+            this.labelSfpVoltage.AutoSize = true;
+            this.labelSfpVoltage.Location = new System.Drawing.Point(130, 148);
+            this.labelSfpVoltage.Name = "labelSfpVoltage";
+            this.labelSfpVoltage.TabIndex = 12;
+            this.labelSfpVoltage.Text = "-";
+            // 
+            // labelSfpVoltageStat
+            // 
+            this.labelSfpVoltageStat.AutoSize = true;
+            this.labelSfpVoltageStat.Location = new System.Drawing.Point(330, 148);
+            this.labelSfpVoltageStat.Name = "labelSfpVoltageStat";
+            this.labelSfpVoltageStat.TabIndex = 13;
+            this.labelSfpVoltageStat.Text = "-";
+            // 
+            // label82
+            // 
+            this.label82.AutoSize = true;
+            this.label82.Location = new System.Drawing.Point(130, 176);
+            this.label82.Name = "label82";
+            this.label82.TabIndex = 27;
+            this.label82.Text = "Ch1";
+            // 
+            // label85
+            // 
+            this.label85.AutoSize = true;
+            this.label85.Location = new System.Drawing.Point(330, 176);
+            this.label85.Name = "label85";
+            this.label85.TabIndex = 15;
+            this.label85.Text = "Ch2";
+            // 
+            // label79
+            // 
+            this.label79.AutoSize = true;
+            this.label79.Location = new System.Drawing.Point(12, 200);
+            this.label79.Name = "label79";
+            this.label79.TabIndex = 16;
+            this.label79.Text = "Direction:";
+            // 
+            // labelSfpSigDirCh1
+            // 
+            this.labelSfpSigDirCh1.AutoSize = true;
+            this.labelSfpSigDirCh1.Location = new System.Drawing.Point(130, 200);
+            this.labelSfpSigDirCh1.Name = "labelSfpSigDirCh1";
+            this.labelSfpSigDirCh1.TabIndex = 17;
+            this.labelSfpSigDirCh1.Text = "-";
+            // 
+            // labelSfpSigDirCh2
+            // 
+            this.labelSfpSigDirCh2.AutoSize = true;
+            this.labelSfpSigDirCh2.Location = new System.Drawing.Point(330, 200);
+            this.labelSfpSigDirCh2.Name = "labelSfpSigDirCh2";
+            this.labelSfpSigDirCh2.TabIndex = 18;
+            this.labelSfpSigDirCh2.Text = "-";
+            // 
+            // label80
+            // 
+            this.label80.AutoSize = true;
+            this.label80.Location = new System.Drawing.Point(12, 228);
+            this.label80.Name = "label80";
+            this.label80.TabIndex = 19;
+            this.label80.Text = "Wavelength:";
+            // 
+            // labelSfpWavelengthCh1
+            // 
+            this.labelSfpWavelengthCh1.AutoSize = true;
+            this.labelSfpWavelengthCh1.Location = new System.Drawing.Point(130, 228);
+            this.labelSfpWavelengthCh1.Name = "labelSfpWavelengthCh1";
+            this.labelSfpWavelengthCh1.TabIndex = 20;
+            this.labelSfpWavelengthCh1.Text = "-";
+            // 
+            // labelSfpWavelengthCh2
+            // 
+            this.labelSfpWavelengthCh2.AutoSize = true;
+            this.labelSfpWavelengthCh2.Location = new System.Drawing.Point(330, 228);
+            this.labelSfpWavelengthCh2.Name = "labelSfpWavelengthCh2";
+            this.labelSfpWavelengthCh2.TabIndex = 21;
+            this.labelSfpWavelengthCh2.Text = "-";
+            // 
+            // label81
+            // 
+            this.label81.AutoSize = true;
+            this.label81.Location = new System.Drawing.Point(12, 256);
+            this.label81.Name = "label81";
+            this.label81.TabIndex = 22;
+            this.label81.Text = "Bias current:";
+            // 
+            // labelSfpBiasCurCh1
+            // 
+            this.labelSfpBiasCurCh1.AutoSize = true;
+            this.labelSfpBiasCurCh1.Location = new System.Drawing.Point(130, 256);
+            this.labelSfpBiasCurCh1.Name = "labelSfpBiasCurCh1";
+            this.labelSfpBiasCurCh1.TabIndex = 23;
+            this.labelSfpBiasCurCh1.Text = "-";
+            // 
+            // labelSfpBiasCurStatCh1
+            // 
+            this.labelSfpBiasCurStatCh1.AutoSize = true;
+            this.labelSfpBiasCurStatCh1.Location = new System.Drawing.Point(130, 276);
+            this.labelSfpBiasCurStatCh1.Name = "labelSfpBiasCurStatCh1";
+            this.labelSfpBiasCurStatCh1.TabIndex = 24;
+            this.labelSfpBiasCurStatCh1.Text = "-";
+            // 
+            // labelSfpBiasCurCh2
+            // 
+            this.labelSfpBiasCurCh2.AutoSize = true;
+            this.labelSfpBiasCurCh2.Location = new System.Drawing.Point(330, 256);
+            this.labelSfpBiasCurCh2.Name = "labelSfpBiasCurCh2";
+            this.labelSfpBiasCurCh2.TabIndex = 25;
+            this.labelSfpBiasCurCh2.Text = "-";
+            // 
+            // labelSfpBiasCurStatCh2
+            // 
+            this.labelSfpBiasCurStatCh2.AutoSize = true;
+            this.labelSfpBiasCurStatCh2.Location = new System.Drawing.Point(330, 276);
+            this.labelSfpBiasCurStatCh2.Name = "labelSfpBiasCurStatCh2";
+            this.labelSfpBiasCurStatCh2.TabIndex = 26;
+            this.labelSfpBiasCurStatCh2.Text = "-";
+            // 
+            // label82
+            // 
+            this.label82.AutoSize = true;
+            this.label82.Location = new System.Drawing.Point(12, 304);
+            this.label82.Name = "label82";
+            this.label82.TabIndex = 27;
+            this.label82.Text = "Optical power:";
+            // 
+            // labelSfpOpticPwrCh1
+            // 
+            this.labelSfpOpticPwrCh1.AutoSize = true;
+            this.labelSfpOpticPwrCh1.Location = new System.Drawing.Point(130, 304);
+            this.labelSfpOpticPwrCh1.Name = "labelSfpOpticPwrCh1";
+            this.labelSfpOpticPwrCh1.TabIndex = 28;
+            this.labelSfpOpticPwrCh1.Text = "-";
+            // 
+            // labelSfpOpticPwrStatCh1
+            // 
+            this.labelSfpOpticPwrStatCh1.AutoSize = true;
+            this.labelSfpOpticPwrStatCh1.Location = new System.Drawing.Point(130, 324);
+            this.labelSfpOpticPwrStatCh1.Name = "labelSfpOpticPwrStatCh1";
+            this.labelSfpOpticPwrStatCh1.TabIndex = 29;
+            this.labelSfpOpticPwrStatCh1.Text = "-";
+            // 
+            // labelSfpOpticPwrCh2
+            // 
+            this.labelSfpOpticPwrCh2.AutoSize = true;
+            this.labelSfpOpticPwrCh2.Location = new System.Drawing.Point(330, 304);
+            this.labelSfpOpticPwrCh2.Name = "labelSfpOpticPwrCh2";
+            this.labelSfpOpticPwrCh2.TabIndex = 30;
+            this.labelSfpOpticPwrCh2.Text = "-";
+            // 
+            // labelSfpOpticPwrStatCh2
+            // 
+            this.labelSfpOpticPwrStatCh2.AutoSize = true;
+            this.labelSfpOpticPwrStatCh2.Location = new System.Drawing.Point(330, 324);
+            this.labelSfpOpticPwrStatCh2.Name = "labelSfpOpticPwrStatCh2";
+            this.labelSfpOpticPwrStatCh2.TabIndex = 31;
+            this.labelSfpOpticPwrStatCh2.Text = "-";
+            // 
+            // groupBoxSFPopticalPwr
+            // 
+            this.groupBoxSFPopticalPwr.Controls.Add(this.barOpticPwrCh1);
+            this.groupBoxSFPopticalPwr.Controls.Add(this.barOpticPwrCh2);
+            this.groupBoxSFPopticalPwr.Controls.Add(this.labelOpticPowerBarCh1);
+            this.groupBoxSFPopticalPwr.Controls.Add(this.labelOpticPowerBarCh2);
+            this.groupBoxSFPopticalPwr.Location = new System.Drawing.Point(600, 64);
+            this.groupBoxSFPopticalPwr.Name = "groupBoxSFPopticalPwr";
+            this.groupBoxSFPopticalPwr.Size = new System.Drawing.Size(90, 210);
+            this.groupBoxSFPopticalPwr.TabIndex = 32;
+            this.groupBoxSFPopticalPwr.Text = "dBm";
+            // 
+            // barOpticPwrCh1
+            // 
+            this.barOpticPwrCh1.Location = new System.Drawing.Point(10, 196);
+            this.barOpticPwrCh1.Name = "barOpticPwrCh1";
+            this.barOpticPwrCh1.Size = new System.Drawing.Size(19, 1);
+            this.barOpticPwrCh1.TabIndex = 0;
+            // 
+            // barOpticPwrCh2
+            // 
+            this.barOpticPwrCh2.Location = new System.Drawing.Point(40, 196);
+            this.barOpticPwrCh2.Name = "barOpticPwrCh2";
+            this.barOpticPwrCh2.Size = new System.Drawing.Size(19, 1);
+            this.barOpticPwrCh2.TabIndex = 1;
+            // 
+            // labelOpticPowerBarCh1
+            // 
+            this.labelOpticPowerBarCh1.AutoSize = true;
+            this.labelOpticPowerBarCh1.Location = new System.Drawing.Point(3, 180);
+            this.labelOpticPowerBarCh1.Name = "labelOpticPowerBarCh1";
+            this.labelOpticPowerBarCh1.TabIndex = 2;
+            this.labelOpticPowerBarCh1.Text = "";
+            // 
+            // labelOpticPowerBarCh2
+            // 
+            this.labelOpticPowerBarCh2.AutoSize = true;
+            this.labelOpticPowerBarCh2.Location = new System.Drawing.Point(33, 180);
+            this.labelOpticPowerBarCh2.Name = "labelOpticPowerBarCh2";
+            this.labelOpticPowerBarCh2.TabIndex = 3;
+            this.labelOpticPowerBarCh2.Text = "";
+            // 
+            // btnGetUnitParams
+            // 
+            this.btnGetUnitParams.Location = new System.Drawing.Point(6, 610);
+            this.btnGetUnitParams.Name = "btnGetUnitParams";
+            this.btnGetUnitParams.Size = new System.Drawing.Size(100, 28);
+            this.btnGetUnitParams.TabIndex = 3;
+            this.btnGetUnitParams.Text = "Get";
+            this.btnGetUnitParams.UseVisualStyleBackColor = true;
+            this.btnGetUnitParams.Click += new System.EventHandler(this.btnGetUnitParams_Click);
+            // 
+            // tabPageHost
+            // 
+            this.tabPageHost.Location = new System.Drawing.Point(4, 22);
+            this.tabPageHost.Name = "tabPageHost";
+            this.tabPageHost.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageHost.Size = new System.Drawing.Size(1040, 650);
+            this.tabPageHost.Text = "Interface";
+            this.tabPageHost.UseVisualStyleBackColor = true;
+            // 
+            // tabPageVideo
+            // 
+            this.tabPageVideo.Location = new System.Drawing.Point(4, 22);
+            this.tabPageVideo.Name = "tabPageVideo";
+            this.tabPageVideo.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageVideo.Size = new System.Drawing.Size(1040, 650);
+            this.tabPageVideo.Text = "Video";
+            this.tabPageVideo.UseVisualStyleBackColor = true;
+            // 
+            // tabPageAudio
+            // 
+            this.tabPageAudio.Location = new System.Drawing.Point(4, 22);
+            this.tabPageAudio.Name = "tabPageAudio";
+            this.tabPageAudio.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageAudio.Size = new System.Drawing.Size(1040, 650);
+            this.tabPageAudio.Text = "Audio";
+            this.tabPageAudio.UseVisualStyleBackColor = true;
+            // 
+            // tabPageAudMap
+            // 
+            this.tabPageAudMap.Location = new System.Drawing.Point(4, 22);
+            this.tabPageAudMap.Name = "tabPageAudMap";
+            this.tabPageAudMap.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageAudMap.Size = new System.Drawing.Size(1040, 650);
+            this.tabPageAudMap.Text = "Audio mapping";
+            this.tabPageAudMap.UseVisualStyleBackColor = true;
+            // 
+            // tabPageAncillary
+            // 
+            this.tabPageAncillary.Location = new System.Drawing.Point(4, 22);
+            this.tabPageAncillary.Name = "tabPageAncillary";
+            this.tabPageAncillary.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageAncillary.Size = new System.Drawing.Size(1040, 650);
+            this.tabPageAncillary.Text = "Ancillary";
+            this.tabPageAncillary.UseVisualStyleBackColor = true;
+            // 
+            // tabPageNMOS
+            // 
+            this.tabPageNMOS.Location = new System.Drawing.Point(4, 22);
+            this.tabPageNMOS.Name = "tabPageNMOS";
+            this.tabPageNMOS.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageNMOS.Size = new System.Drawing.Size(1040, 650);
+            this.tabPageNMOS.Text = "NMOS";
+            this.tabPageNMOS.UseVisualStyleBackColor = true;
+            // 
+            // tabPagePTP
+            // 
+            this.tabPagePTP.Location = new System.Drawing.Point(4, 22);
+            this.tabPagePTP.Name = "tabPagePTP";
+            this.tabPagePTP.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPagePTP.Size = new System.Drawing.Size(1040, 650);
+            this.tabPagePTP.Text = "PTP";
+            this.tabPagePTP.UseVisualStyleBackColor = true;
+            // 
+            // tabPageSettings
+            // 
+            this.tabPageSettings.Location = new System.Drawing.Point(4, 22);
+            this.tabPageSettings.Name = "tabPageSettings";
+            this.tabPageSettings.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageSettings.Size = new System.Drawing.Size(1040, 650);
+            this.tabPageSettings.Text = "Settings";
+            this.tabPageSettings.UseVisualStyleBackColor = true;
+            // 
+            // tabPageAdvanced
+            // 
+            this.tabPageAdvanced.Controls.Add(this.GarrizaGroupBox);
+            this.tabPageAdvanced.Controls.Add(this.groupBox3);
+            this.tabPageAdvanced.Location = new System.Drawing.Point(4, 22);
+            this.tabPageAdvanced.Name = "tabPageAdvanced";
+            this.tabPageAdvanced.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageAdvanced.Size = new System.Drawing.Size(1040, 650);
+            this.tabPageAdvanced.Text = "Advanced";
+            this.tabPageAdvanced.UseVisualStyleBackColor = true;
+            // 
+            // GarrizaGroupBox
+            // 
+            this.GarrizaGroupBox.Location = new System.Drawing.Point(6, 6);
+            this.GarrizaGroupBox.Name = "GarrizaGroupBox";
+            this.GarrizaGroupBox.Size = new System.Drawing.Size(1026, 420);
+            this.GarrizaGroupBox.TabIndex = 0;
+            this.GarrizaGroupBox.Text = "Service";
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Location = new System.Drawing.Point(6, 432);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(1026, 210);
+            this.groupBox3.TabIndex = 1;
+            this.groupBox3.Text = "Firmware";
+            // 
+            // btnFlash
+            // 
+            this.btnFlash.Name = "btnFlash";
+            this.btnFlash.TabIndex = 0;
+            this.btnFlash.UseVisualStyleBackColor = true;
+            // 
+            // txtSerialNumber
+            // 
+            this.txtSerialNumber.Name = "txtSerialNumber";
+            this.txtSerialNumber.TabIndex = 0;
+            // 
+            // btnSerialNumberSet
+            // 
+            this.btnSerialNumberSet.Name = "btnSerialNumberSet";
+            this.btnSerialNumberSet.TabIndex = 0;
+            this.btnSerialNumberSet.UseVisualStyleBackColor = true;
+            // 
+            // btnBootMode
+            // 
+            this.btnBootMode.Name = "btnBootMode";
+            this.btnBootMode.TabIndex = 0;
+            this.btnBootMode.UseVisualStyleBackColor = true;
+            // 
+            // groupBoxPriVidPacketFiltering
+            // 
+            this.groupBoxPriVidPacketFiltering.Name = "groupBoxPriVidPacketFiltering";
+            this.groupBoxPriVidPacketFiltering.TabIndex = 0;
+            // 
+            // groupBoxSecVidPacketFiltering
+            // 
+            this.groupBoxSecVidPacketFiltering.Name = "groupBoxSecVidPacketFiltering";
+            this.groupBoxSecVidPacketFiltering.TabIndex = 0;
+            // 
+            // groupBoxPriAudPacketFiltering
+            // 
+            this.groupBoxPriAudPacketFiltering.Name = "groupBoxPriAudPacketFiltering";
+            this.groupBoxPriAudPacketFiltering.TabIndex = 0;
+            // 
+            // groupBoxPriAncPacketFiltering
+            // 
+            this.groupBoxPriAncPacketFiltering.Name = "groupBoxPriAncPacketFiltering";
+            this.groupBoxPriAncPacketFiltering.TabIndex = 0;
+            // 
+            // serialPort1
+            // 
+            // 
+            // timer1
+            // 
+            this.timer1.Interval = 1000;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
+            // GalreVanForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1300, 780);
+            this.Controls.Add(this.fileTabPanel);
+            this.Controls.Add(this.aboutTabPanel);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox21);
+            this.Controls.Add(this.textBoxTabCover);
+            this.Controls.Add(this.treeViewDevice);
+            this.Controls.Add(this.tabControlBC880);
+            this.Name = "GalreVanForm";
+            this.Text = "GalreVan";
+            this.Load += new System.EventHandler(this.GarrizaDevices_Load);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
