@@ -402,6 +402,122 @@ namespace GalreVan
             this.btnGetUnitParams = new System.Windows.Forms.Button();
             this.tabPageHost = new System.Windows.Forms.TabPage();
             this.tabPageVideo = new System.Windows.Forms.TabPage();
+            this.groupBoxVid = new System.Windows.Forms.GroupBox();
+            this.tabControlVideoInterface = new System.Windows.Forms.TabControl();
+            this.tabPagePriInt = new System.Windows.Forms.TabPage();
+            this.label149 = new System.Windows.Forms.Label();
+            this.txtBoxPriVidFlowName = new System.Windows.Forms.TextBox();
+            this.label150 = new System.Windows.Forms.Label();
+            this.txtBoxPriVidSrcIP = new System.Windows.Forms.TextBox();
+            this.label151 = new System.Windows.Forms.Label();
+            this.txtBoxPriVidDstIP = new System.Windows.Forms.TextBox();
+            this.label152 = new System.Windows.Forms.Label();
+            this.txtBoxPriVidSrcPort = new System.Windows.Forms.TextBox();
+            this.label55 = new System.Windows.Forms.Label();
+            this.txtBoxPriVidDstPort = new System.Windows.Forms.TextBox();
+            this.label158 = new System.Windows.Forms.Label();
+            this.txtBoxPriVidDstMAC = new System.Windows.Forms.TextBox();
+            this.checkBoxPriVidFlowStatus = new System.Windows.Forms.CheckBox();
+            this.labelPriTxRxPacketCount = new System.Windows.Forms.Label();
+            this.labelPriPacketCount = new System.Windows.Forms.Label();
+            this.groupBoxPriVidStatus = new System.Windows.Forms.GroupBox();
+            this.label159 = new System.Windows.Forms.Label();
+            this.labelPriVidBitRate = new System.Windows.Forms.Label();
+            this.label160 = new System.Windows.Forms.Label();
+            this.cBoxPriVidScanMode = new System.Windows.Forms.ComboBox();
+            this.label161 = new System.Windows.Forms.Label();
+            this.cBoxPriVidVideoFormat = new System.Windows.Forms.ComboBox();
+            this.label162 = new System.Windows.Forms.Label();
+            this.cBoxPriVidFrameRate = new System.Windows.Forms.ComboBox();
+            this.label129 = new System.Windows.Forms.Label();
+            this.cBoxPriVidSamplingFormat = new System.Windows.Forms.ComboBox();
+            this.label153 = new System.Windows.Forms.Label();
+            this.cBoxPriVidBitDepth = new System.Windows.Forms.ComboBox();
+            this.label178 = new System.Windows.Forms.Label();
+            this.cBoxPriVidColorimetry = new System.Windows.Forms.ComboBox();
+            this.label180 = new System.Windows.Forms.Label();
+            this.cBoxPriVidDynamicRange = new System.Windows.Forms.ComboBox();
+            this.label179 = new System.Windows.Forms.Label();
+            this.cBoxPriVidICtCp = new System.Windows.Forms.ComboBox();
+            this.labelPriVidCompositeDisposition = new System.Windows.Forms.Label();
+            this.cBoxPriCompositeDisposition = new System.Windows.Forms.ComboBox();
+            this.checkedListBoxPriVidPacketFiltering = new System.Windows.Forms.CheckedListBox();
+            this.tabPageSecInt = new System.Windows.Forms.TabPage();
+            this.label181 = new System.Windows.Forms.Label();
+            this.txtBoxSecVidFlowName = new System.Windows.Forms.TextBox();
+            this.label182 = new System.Windows.Forms.Label();
+            this.txtBoxSecVidSrcIP = new System.Windows.Forms.TextBox();
+            this.label183 = new System.Windows.Forms.Label();
+            this.txtBoxSecVidDstIP = new System.Windows.Forms.TextBox();
+            this.label185 = new System.Windows.Forms.Label();
+            this.txtBoxSecVidSrcPort = new System.Windows.Forms.TextBox();
+            this.label186 = new System.Windows.Forms.Label();
+            this.txtBoxSecVidDstPort = new System.Windows.Forms.TextBox();
+            this.label187 = new System.Windows.Forms.Label();
+            this.txtBoxSecVidDstMAC = new System.Windows.Forms.TextBox();
+            this.checkBoxSecVidFlowStatus = new System.Windows.Forms.CheckBox();
+            this.labelSecTxRxPacketCount = new System.Windows.Forms.Label();
+            this.labelSecPacketCount = new System.Windows.Forms.Label();
+            this.groupBoxSecVidStatus = new System.Windows.Forms.GroupBox();
+            this.label188 = new System.Windows.Forms.Label();
+            this.labelSecVidBitRate = new System.Windows.Forms.Label();
+            this.label189 = new System.Windows.Forms.Label();
+            this.cBoxSecVidScanMode = new System.Windows.Forms.ComboBox();
+            this.label190 = new System.Windows.Forms.Label();
+            this.cBoxSecVidVideoFormat = new System.Windows.Forms.ComboBox();
+            this.label191 = new System.Windows.Forms.Label();
+            this.cBoxSecVidFrameRate = new System.Windows.Forms.ComboBox();
+            this.label192 = new System.Windows.Forms.Label();
+            this.cBoxSecVidSamplingFormat = new System.Windows.Forms.ComboBox();
+            this.label193 = new System.Windows.Forms.Label();
+            this.cBoxSecVidBitDepth = new System.Windows.Forms.ComboBox();
+            this.label118 = new System.Windows.Forms.Label();
+            this.cBoxSecVidColorimetry = new System.Windows.Forms.ComboBox();
+            this.label124 = new System.Windows.Forms.Label();
+            this.cBoxSecVidDynamicRange = new System.Windows.Forms.ComboBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.cBoxSecVidICtCp = new System.Windows.Forms.ComboBox();
+            this.labelSecVidCompositeDisposition = new System.Windows.Forms.Label();
+            this.cBoxSecCompositeDisposition = new System.Windows.Forms.ComboBox();
+            this.checkedListBoxSecVidPacketFiltering = new System.Windows.Forms.CheckedListBox();
+            this.groupBox36 = new System.Windows.Forms.GroupBox();
+            this.bitRateFractional = new System.Windows.Forms.RadioButton();
+            this.bitRateInteger = new System.Windows.Forms.RadioButton();
+            this.bitRateAuto = new System.Windows.Forms.RadioButton();
+            this.pictureBoxVidWarning = new System.Windows.Forms.PictureBox();
+            this.groupBoxPriVidSDIParams = new System.Windows.Forms.GroupBox();
+            this.rBtnPriSdiFreeze = new System.Windows.Forms.RadioButton();
+            this.rBtnPriSdiBlack = new System.Windows.Forms.RadioButton();
+            this.rBtnPriSdiBlue = new System.Windows.Forms.RadioButton();
+            this.rBtnPriSdiNoSignal = new System.Windows.Forms.RadioButton();
+            this.rBtnPriSdiColourBar = new System.Windows.Forms.RadioButton();
+            this.groupBox22 = new System.Windows.Forms.GroupBox();
+            this.rBtnOffsetMicroS = new System.Windows.Forms.RadioButton();
+            this.txtBoxOffsetMicroS = new System.Windows.Forms.TextBox();
+            this.labelOffsetuSMax = new System.Windows.Forms.Label();
+            this.rBtnOffsetLines = new System.Windows.Forms.RadioButton();
+            this.txtBoxOffsetLines = new System.Windows.Forms.TextBox();
+            this.labelOffsetLinesMax = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.txtBoxOffsetPixels = new System.Windows.Forms.TextBox();
+            this.labelOffsetPixelsMax = new System.Windows.Forms.Label();
+            this.cBoxFrameBuffer = new System.Windows.Forms.CheckBox();
+            this.groupBoxJPEGXS = new System.Windows.Forms.GroupBox();
+            this.rBtnJpegXsRaw = new System.Windows.Forms.RadioButton();
+            this.rBtnJpegXsActive = new System.Windows.Forms.RadioButton();
+            this.checkBoxSDPoverwrite = new System.Windows.Forms.CheckBox();
+            this.groupBoxJPEGXSEncap = new System.Windows.Forms.GroupBox();
+            this.label194 = new System.Windows.Forms.Label();
+            this.textBoxRequestedBitRate = new System.Windows.Forms.TextBox();
+            this.pictureBoxJpegxsError = new System.Windows.Forms.PictureBox();
+            this.label195 = new System.Windows.Forms.Label();
+            this.labelAppliedBitRate = new System.Windows.Forms.Label();
+            this.label196 = new System.Windows.Forms.Label();
+            this.labelBitrateMin = new System.Windows.Forms.Label();
+            this.label197 = new System.Windows.Forms.Label();
+            this.labelBitrateMax = new System.Windows.Forms.Label();
+            this.btnGetVidParams = new System.Windows.Forms.Button();
+            this.btnSetVidParams = new System.Windows.Forms.Button();
             this.tabPageAudio = new System.Windows.Forms.TabPage();
             this.tabPageAudMap = new System.Windows.Forms.TabPage();
             this.tabPageAncillary = new System.Windows.Forms.TabPage();
@@ -1263,12 +1379,1279 @@ namespace GalreVan
             // 
             // tabPageVideo
             // 
+            this.tabPageVideo.Controls.Add(this.groupBoxVid);
+            this.tabPageVideo.Controls.Add(this.btnGetVidParams);
+            this.tabPageVideo.Controls.Add(this.btnSetVidParams);
             this.tabPageVideo.Location = new System.Drawing.Point(4, 22);
             this.tabPageVideo.Name = "tabPageVideo";
             this.tabPageVideo.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageVideo.Size = new System.Drawing.Size(1040, 650);
             this.tabPageVideo.Text = "Video";
             this.tabPageVideo.UseVisualStyleBackColor = true;
+            // 
+            // groupBoxVid
+            // 
+            this.groupBoxVid.Controls.Add(this.tabControlVideoInterface);
+            this.groupBoxVid.Controls.Add(this.groupBox36);
+            this.groupBoxVid.Controls.Add(this.groupBoxPriVidSDIParams);
+            this.groupBoxVid.Controls.Add(this.groupBox22);
+            this.groupBoxVid.Controls.Add(this.groupBoxJPEGXS);
+            this.groupBoxVid.Location = new System.Drawing.Point(6, 6);
+            this.groupBoxVid.Name = "groupBoxVid";
+            this.groupBoxVid.Size = new System.Drawing.Size(1020, 578);
+            this.groupBoxVid.TabIndex = 0;
+            this.groupBoxVid.Text = "Channel 1";
+            // 
+            // tabControlVideoInterface
+            // 
+            this.tabControlVideoInterface.Controls.Add(this.tabPagePriInt);
+            this.tabControlVideoInterface.Controls.Add(this.tabPageSecInt);
+            this.tabControlVideoInterface.Location = new System.Drawing.Point(8, 18);
+            this.tabControlVideoInterface.Name = "tabControlVideoInterface";
+            this.tabControlVideoInterface.SelectedIndex = 0;
+            this.tabControlVideoInterface.Size = new System.Drawing.Size(562, 552);
+            this.tabControlVideoInterface.TabIndex = 0;
+            this.tabControlVideoInterface.SelectedIndexChanged += new System.EventHandler(this.tabControlVideoInterface_SelectedIndexChanged);
+            // 
+            // tabPagePriInt
+            // 
+            this.tabPagePriInt.Controls.Add(this.label149);
+            this.tabPagePriInt.Controls.Add(this.txtBoxPriVidFlowName);
+            this.tabPagePriInt.Controls.Add(this.label150);
+            this.tabPagePriInt.Controls.Add(this.txtBoxPriVidSrcIP);
+            this.tabPagePriInt.Controls.Add(this.label151);
+            this.tabPagePriInt.Controls.Add(this.txtBoxPriVidDstIP);
+            this.tabPagePriInt.Controls.Add(this.label152);
+            this.tabPagePriInt.Controls.Add(this.txtBoxPriVidSrcPort);
+            this.tabPagePriInt.Controls.Add(this.label55);
+            this.tabPagePriInt.Controls.Add(this.txtBoxPriVidDstPort);
+            this.tabPagePriInt.Controls.Add(this.label158);
+            this.tabPagePriInt.Controls.Add(this.txtBoxPriVidDstMAC);
+            this.tabPagePriInt.Controls.Add(this.checkBoxPriVidFlowStatus);
+            this.tabPagePriInt.Controls.Add(this.labelPriTxRxPacketCount);
+            this.tabPagePriInt.Controls.Add(this.labelPriPacketCount);
+            this.tabPagePriInt.Controls.Add(this.groupBoxPriVidStatus);
+            this.tabPagePriInt.Controls.Add(this.groupBoxPriVidPacketFiltering);
+            this.tabPagePriInt.Location = new System.Drawing.Point(4, 22);
+            this.tabPagePriInt.Name = "tabPagePriInt";
+            this.tabPagePriInt.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPagePriInt.Size = new System.Drawing.Size(554, 526);
+            this.tabPagePriInt.Text = "Primary";
+            this.tabPagePriInt.UseVisualStyleBackColor = true;
+            // 
+            // label149
+            // 
+            this.label149.AutoSize = true;
+            this.label149.Location = new System.Drawing.Point(10, 15);
+            this.label149.Name = "label149";
+            this.label149.TabIndex = 0;
+            this.label149.Text = "Flow name:";
+            // 
+            // txtBoxPriVidFlowName
+            // 
+            this.txtBoxPriVidFlowName.Location = new System.Drawing.Point(120, 12);
+            this.txtBoxPriVidFlowName.Name = "txtBoxPriVidFlowName";
+            this.txtBoxPriVidFlowName.Size = new System.Drawing.Size(170, 20);
+            this.txtBoxPriVidFlowName.TabIndex = 1;
+            this.txtBoxPriVidFlowName.TextChanged += new System.EventHandler(this.txtBoxPriVidFlowName_TextChanged);
+            // 
+            // label150
+            // 
+            this.label150.AutoSize = true;
+            this.label150.Location = new System.Drawing.Point(10, 43);
+            this.label150.Name = "label150";
+            this.label150.TabIndex = 2;
+            this.label150.Text = "Source IP:";
+            // 
+            // txtBoxPriVidSrcIP
+            // 
+            this.txtBoxPriVidSrcIP.Location = new System.Drawing.Point(120, 40);
+            this.txtBoxPriVidSrcIP.Name = "txtBoxPriVidSrcIP";
+            this.txtBoxPriVidSrcIP.Size = new System.Drawing.Size(170, 20);
+            this.txtBoxPriVidSrcIP.TabIndex = 3;
+            this.txtBoxPriVidSrcIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            this.txtBoxPriVidSrcIP.TextChanged += new System.EventHandler(this.txtBoxPriVidSrcIP_TextChanged);
+            // 
+            // label151
+            // 
+            this.label151.AutoSize = true;
+            this.label151.Location = new System.Drawing.Point(10, 71);
+            this.label151.Name = "label151";
+            this.label151.TabIndex = 4;
+            this.label151.Text = "Destination IP:";
+            // 
+            // txtBoxPriVidDstIP
+            // 
+            this.txtBoxPriVidDstIP.Location = new System.Drawing.Point(120, 68);
+            this.txtBoxPriVidDstIP.Name = "txtBoxPriVidDstIP";
+            this.txtBoxPriVidDstIP.Size = new System.Drawing.Size(170, 20);
+            this.txtBoxPriVidDstIP.TabIndex = 5;
+            this.txtBoxPriVidDstIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            this.txtBoxPriVidDstIP.TextChanged += new System.EventHandler(this.txtBoxPriVidDstIP_TextChanged);
+            // 
+            // label152
+            // 
+            this.label152.AutoSize = true;
+            this.label152.Location = new System.Drawing.Point(10, 99);
+            this.label152.Name = "label152";
+            this.label152.TabIndex = 6;
+            this.label152.Text = "Source port:";
+            // 
+            // txtBoxPriVidSrcPort
+            // 
+            this.txtBoxPriVidSrcPort.Location = new System.Drawing.Point(120, 96);
+            this.txtBoxPriVidSrcPort.Name = "txtBoxPriVidSrcPort";
+            this.txtBoxPriVidSrcPort.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxPriVidSrcPort.TabIndex = 7;
+            this.txtBoxPriVidSrcPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            this.txtBoxPriVidSrcPort.TextChanged += new System.EventHandler(this.txtBoxPriVidSrcPort_TextChanged);
+            // 
+            // label55
+            // 
+            this.label55.AutoSize = true;
+            this.label55.Location = new System.Drawing.Point(10, 127);
+            this.label55.Name = "label55";
+            this.label55.TabIndex = 8;
+            this.label55.Text = "Destination port:";
+            // 
+            // txtBoxPriVidDstPort
+            // 
+            this.txtBoxPriVidDstPort.Location = new System.Drawing.Point(120, 124);
+            this.txtBoxPriVidDstPort.Name = "txtBoxPriVidDstPort";
+            this.txtBoxPriVidDstPort.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxPriVidDstPort.TabIndex = 9;
+            this.txtBoxPriVidDstPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            this.txtBoxPriVidDstPort.TextChanged += new System.EventHandler(this.txtBoxPriVidDstPort_TextChanged);
+            // 
+            // label158
+            // 
+            this.label158.AutoSize = true;
+            this.label158.Location = new System.Drawing.Point(10, 155);
+            this.label158.Name = "label158";
+            this.label158.TabIndex = 10;
+            this.label158.Text = "Destination MAC:";
+            // 
+            // txtBoxPriVidDstMAC
+            // 
+            this.txtBoxPriVidDstMAC.Location = new System.Drawing.Point(120, 152);
+            this.txtBoxPriVidDstMAC.Name = "txtBoxPriVidDstMAC";
+            this.txtBoxPriVidDstMAC.ReadOnly = true;
+            this.txtBoxPriVidDstMAC.Size = new System.Drawing.Size(170, 20);
+            this.txtBoxPriVidDstMAC.TabIndex = 11;
+            // 
+            // checkBoxPriVidFlowStatus
+            // 
+            this.checkBoxPriVidFlowStatus.AutoSize = true;
+            this.checkBoxPriVidFlowStatus.Location = new System.Drawing.Point(300, 14);
+            this.checkBoxPriVidFlowStatus.Name = "checkBoxPriVidFlowStatus";
+            this.checkBoxPriVidFlowStatus.TabIndex = 12;
+            this.checkBoxPriVidFlowStatus.Text = "Flow enabled";
+            this.checkBoxPriVidFlowStatus.UseVisualStyleBackColor = true;
+            this.checkBoxPriVidFlowStatus.CheckedChanged += new System.EventHandler(this.checkBoxPriVidFlowStatus_CheckedChanged);
+            // 
+            // labelPriTxRxPacketCount
+            // 
+            this.labelPriTxRxPacketCount.AutoSize = true;
+            this.labelPriTxRxPacketCount.Location = new System.Drawing.Point(10, 183);
+            this.labelPriTxRxPacketCount.Name = "labelPriTxRxPacketCount";
+            this.labelPriTxRxPacketCount.TabIndex = 13;
+            this.labelPriTxRxPacketCount.Text = "Rx Packet Count:";
+            // 
+            // labelPriPacketCount
+            // 
+            this.labelPriPacketCount.AutoSize = true;
+            this.labelPriPacketCount.Location = new System.Drawing.Point(120, 183);
+            this.labelPriPacketCount.Name = "labelPriPacketCount";
+            this.labelPriPacketCount.TabIndex = 14;
+            this.labelPriPacketCount.Text = "-";
+            // 
+            // groupBoxPriVidStatus
+            // 
+            this.groupBoxPriVidStatus.Controls.Add(this.label159);
+            this.groupBoxPriVidStatus.Controls.Add(this.labelPriVidBitRate);
+            this.groupBoxPriVidStatus.Controls.Add(this.label160);
+            this.groupBoxPriVidStatus.Controls.Add(this.cBoxPriVidScanMode);
+            this.groupBoxPriVidStatus.Controls.Add(this.label161);
+            this.groupBoxPriVidStatus.Controls.Add(this.cBoxPriVidVideoFormat);
+            this.groupBoxPriVidStatus.Controls.Add(this.label162);
+            this.groupBoxPriVidStatus.Controls.Add(this.cBoxPriVidFrameRate);
+            this.groupBoxPriVidStatus.Controls.Add(this.label129);
+            this.groupBoxPriVidStatus.Controls.Add(this.cBoxPriVidSamplingFormat);
+            this.groupBoxPriVidStatus.Controls.Add(this.label153);
+            this.groupBoxPriVidStatus.Controls.Add(this.cBoxPriVidBitDepth);
+            this.groupBoxPriVidStatus.Controls.Add(this.label178);
+            this.groupBoxPriVidStatus.Controls.Add(this.cBoxPriVidColorimetry);
+            this.groupBoxPriVidStatus.Controls.Add(this.label180);
+            this.groupBoxPriVidStatus.Controls.Add(this.cBoxPriVidDynamicRange);
+            this.groupBoxPriVidStatus.Controls.Add(this.label179);
+            this.groupBoxPriVidStatus.Controls.Add(this.cBoxPriVidICtCp);
+            this.groupBoxPriVidStatus.Controls.Add(this.labelPriVidCompositeDisposition);
+            this.groupBoxPriVidStatus.Controls.Add(this.cBoxPriCompositeDisposition);
+            this.groupBoxPriVidStatus.Location = new System.Drawing.Point(6, 210);
+            this.groupBoxPriVidStatus.Name = "groupBoxPriVidStatus";
+            this.groupBoxPriVidStatus.Size = new System.Drawing.Size(540, 190);
+            this.groupBoxPriVidStatus.TabIndex = 15;
+            this.groupBoxPriVidStatus.Text = "SDI Status";
+            // 
+            // label159
+            // 
+            this.label159.AutoSize = true;
+            this.label159.Location = new System.Drawing.Point(10, 27);
+            this.label159.Name = "label159";
+            this.label159.TabIndex = 0;
+            this.label159.Text = "Bit rate:";
+            // 
+            // labelPriVidBitRate
+            // 
+            this.labelPriVidBitRate.AutoSize = true;
+            this.labelPriVidBitRate.Location = new System.Drawing.Point(110, 24);
+            this.labelPriVidBitRate.Name = "labelPriVidBitRate";
+            this.labelPriVidBitRate.TabIndex = 1;
+            this.labelPriVidBitRate.Text = "-";
+            // 
+            // label160
+            // 
+            this.label160.AutoSize = true;
+            this.label160.Location = new System.Drawing.Point(10, 51);
+            this.label160.Name = "label160";
+            this.label160.TabIndex = 2;
+            this.label160.Text = "Scan mode:";
+            // 
+            // cBoxPriVidScanMode
+            // 
+            this.cBoxPriVidScanMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPriVidScanMode.FormattingEnabled = true;
+            this.cBoxPriVidScanMode.Items.AddRange(new object[] {
+                        "Interlaced",
+                        "Progressive"});
+            this.cBoxPriVidScanMode.Location = new System.Drawing.Point(110, 48);
+            this.cBoxPriVidScanMode.Name = "cBoxPriVidScanMode";
+            this.cBoxPriVidScanMode.Size = new System.Drawing.Size(150, 21);
+            this.cBoxPriVidScanMode.TabIndex = 3;
+            this.cBoxPriVidScanMode.SelectedValueChanged += new System.EventHandler(this.cBoxPriVidScanMode_SelectedValueChanged);
+            // 
+            // label161
+            // 
+            this.label161.AutoSize = true;
+            this.label161.Location = new System.Drawing.Point(10, 79);
+            this.label161.Name = "label161";
+            this.label161.TabIndex = 4;
+            this.label161.Text = "Video format:";
+            // 
+            // cBoxPriVidVideoFormat
+            // 
+            this.cBoxPriVidVideoFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPriVidVideoFormat.FormattingEnabled = true;
+            this.cBoxPriVidVideoFormat.Items.AddRange(new object[] {
+                        "720x486 (NTSC)",
+                        "720x576 (PAL)",
+                        "1280x720 (ST 296)",
+                        "1920x1080 (ST 274)",
+                        "1920x1080 (SMPTE 295)",
+                        "2048x1080 (SMPTE 2048-2)",
+                        "3840x2160",
+                        "4096x2160",
+                        "Unknown",
+                        "reserved"});
+            this.cBoxPriVidVideoFormat.Location = new System.Drawing.Point(110, 76);
+            this.cBoxPriVidVideoFormat.Name = "cBoxPriVidVideoFormat";
+            this.cBoxPriVidVideoFormat.Size = new System.Drawing.Size(150, 21);
+            this.cBoxPriVidVideoFormat.TabIndex = 5;
+            this.cBoxPriVidVideoFormat.SelectedValueChanged += new System.EventHandler(this.cBoxPriVidVideoFormat_SelectedValueChanged);
+            // 
+            // label162
+            // 
+            this.label162.AutoSize = true;
+            this.label162.Location = new System.Drawing.Point(10, 107);
+            this.label162.Name = "label162";
+            this.label162.TabIndex = 6;
+            this.label162.Text = "Frame rate:";
+            // 
+            // cBoxPriVidFrameRate
+            // 
+            this.cBoxPriVidFrameRate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPriVidFrameRate.FormattingEnabled = true;
+            this.cBoxPriVidFrameRate.Items.AddRange(new object[] {
+                        "23.98",
+                        "24",
+                        "25",
+                        "29.97",
+                        "30",
+                        "47.95",
+                        "48",
+                        "50",
+                        "59.94",
+                        "60",
+                        "Unknown",
+                        "undefined",
+                        "reserved"});
+            this.cBoxPriVidFrameRate.Location = new System.Drawing.Point(110, 104);
+            this.cBoxPriVidFrameRate.Name = "cBoxPriVidFrameRate";
+            this.cBoxPriVidFrameRate.SelectedIndex = 2;
+            this.cBoxPriVidFrameRate.Size = new System.Drawing.Size(150, 21);
+            this.cBoxPriVidFrameRate.TabIndex = 7;
+            this.cBoxPriVidFrameRate.SelectedValueChanged += new System.EventHandler(this.cBoxPriVidFrameRate_SelectedValueChanged);
+            // 
+            // label129
+            // 
+            this.label129.AutoSize = true;
+            this.label129.Location = new System.Drawing.Point(10, 135);
+            this.label129.Name = "label129";
+            this.label129.TabIndex = 8;
+            this.label129.Text = "Sampling format:";
+            // 
+            // cBoxPriVidSamplingFormat
+            // 
+            this.cBoxPriVidSamplingFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPriVidSamplingFormat.FormattingEnabled = true;
+            this.cBoxPriVidSamplingFormat.Items.AddRange(new object[] {
+                        "422 YCbCr",
+                        "444 YCbCr",
+                        "RGB",
+                        "Unsupported"});
+            this.cBoxPriVidSamplingFormat.Location = new System.Drawing.Point(110, 132);
+            this.cBoxPriVidSamplingFormat.Name = "cBoxPriVidSamplingFormat";
+            this.cBoxPriVidSamplingFormat.Size = new System.Drawing.Size(150, 21);
+            this.cBoxPriVidSamplingFormat.TabIndex = 9;
+            this.cBoxPriVidSamplingFormat.SelectedValueChanged += new System.EventHandler(this.cBoxPriVidSamplingFormat_SelectedValueChanged);
+            // 
+            // label153
+            // 
+            this.label153.AutoSize = true;
+            this.label153.Location = new System.Drawing.Point(280, 51);
+            this.label153.Name = "label153";
+            this.label153.TabIndex = 10;
+            this.label153.Text = "Bit depth:";
+            // 
+            // cBoxPriVidBitDepth
+            // 
+            this.cBoxPriVidBitDepth.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPriVidBitDepth.FormattingEnabled = true;
+            this.cBoxPriVidBitDepth.Items.AddRange(new object[] {
+                        "8 bits",
+                        "10 bits",
+                        "12 bits",
+                        "Unknown"});
+            this.cBoxPriVidBitDepth.Location = new System.Drawing.Point(390, 48);
+            this.cBoxPriVidBitDepth.Name = "cBoxPriVidBitDepth";
+            this.cBoxPriVidBitDepth.Size = new System.Drawing.Size(140, 21);
+            this.cBoxPriVidBitDepth.TabIndex = 11;
+            this.cBoxPriVidBitDepth.SelectedValueChanged += new System.EventHandler(this.cBoxPriVidBitDepth_SelectedValueChanged);
+            // 
+            // label178
+            // 
+            this.label178.AutoSize = true;
+            this.label178.Location = new System.Drawing.Point(280, 79);
+            this.label178.Name = "label178";
+            this.label178.TabIndex = 12;
+            this.label178.Text = "Colorimetry:";
+            // 
+            // cBoxPriVidColorimetry
+            // 
+            this.cBoxPriVidColorimetry.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPriVidColorimetry.FormattingEnabled = true;
+            this.cBoxPriVidColorimetry.Items.AddRange(new object[] {
+                        "BT709",
+                        "BT2020",
+                        "BT2100",
+                        "Unknown"});
+            this.cBoxPriVidColorimetry.Location = new System.Drawing.Point(390, 76);
+            this.cBoxPriVidColorimetry.Name = "cBoxPriVidColorimetry";
+            this.cBoxPriVidColorimetry.Size = new System.Drawing.Size(140, 21);
+            this.cBoxPriVidColorimetry.TabIndex = 13;
+            this.cBoxPriVidColorimetry.SelectedValueChanged += new System.EventHandler(this.cBoxPriVidColorimetry_SelectedValueChanged);
+            // 
+            // label180
+            // 
+            this.label180.AutoSize = true;
+            this.label180.Location = new System.Drawing.Point(280, 107);
+            this.label180.Name = "label180";
+            this.label180.TabIndex = 14;
+            this.label180.Text = "Dynamic range:";
+            // 
+            // cBoxPriVidDynamicRange
+            // 
+            this.cBoxPriVidDynamicRange.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPriVidDynamicRange.FormattingEnabled = true;
+            this.cBoxPriVidDynamicRange.Items.AddRange(new object[] {
+                        "SDR",
+                        "HLG",
+                        "PQ",
+                        "Unknown"});
+            this.cBoxPriVidDynamicRange.Location = new System.Drawing.Point(390, 104);
+            this.cBoxPriVidDynamicRange.Name = "cBoxPriVidDynamicRange";
+            this.cBoxPriVidDynamicRange.Size = new System.Drawing.Size(140, 21);
+            this.cBoxPriVidDynamicRange.TabIndex = 15;
+            this.cBoxPriVidDynamicRange.SelectedValueChanged += new System.EventHandler(this.cBoxPriVidDynamicRange_SelectedValueChanged);
+            // 
+            // label179
+            // 
+            this.label179.AutoSize = true;
+            this.label179.Location = new System.Drawing.Point(280, 135);
+            this.label179.Name = "label179";
+            this.label179.TabIndex = 16;
+            this.label179.Text = "ICtCp:";
+            // 
+            // cBoxPriVidICtCp
+            // 
+            this.cBoxPriVidICtCp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPriVidICtCp.FormattingEnabled = true;
+            this.cBoxPriVidICtCp.Items.AddRange(new object[] {
+                        "Inactive",
+                        "Active",
+                        "Unknown"});
+            this.cBoxPriVidICtCp.Location = new System.Drawing.Point(390, 132);
+            this.cBoxPriVidICtCp.Name = "cBoxPriVidICtCp";
+            this.cBoxPriVidICtCp.Size = new System.Drawing.Size(140, 21);
+            this.cBoxPriVidICtCp.TabIndex = 17;
+            this.cBoxPriVidICtCp.SelectedValueChanged += new System.EventHandler(this.cBoxPriVidICtCp_SelectedValueChanged);
+            // 
+            // labelPriVidCompositeDisposition
+            // 
+            this.labelPriVidCompositeDisposition.AutoSize = true;
+            this.labelPriVidCompositeDisposition.Location = new System.Drawing.Point(10, 163);
+            this.labelPriVidCompositeDisposition.Name = "labelPriVidCompositeDisposition";
+            this.labelPriVidCompositeDisposition.TabIndex = 18;
+            this.labelPriVidCompositeDisposition.Text = "Composite disposition:";
+            // 
+            // cBoxPriCompositeDisposition
+            // 
+            this.cBoxPriCompositeDisposition.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPriCompositeDisposition.FormattingEnabled = true;
+            this.cBoxPriCompositeDisposition.Items.AddRange(new object[] {
+                        "Single Flow",
+                        "2SI",
+                        "Square Division",
+                        "Unknown"});
+            this.cBoxPriCompositeDisposition.Location = new System.Drawing.Point(140, 160);
+            this.cBoxPriCompositeDisposition.Name = "cBoxPriCompositeDisposition";
+            this.cBoxPriCompositeDisposition.Size = new System.Drawing.Size(150, 21);
+            this.cBoxPriCompositeDisposition.TabIndex = 19;
+            this.cBoxPriCompositeDisposition.SelectedValueChanged += new System.EventHandler(this.cBoxPriCompositeDisposition_SelectedValueChanged);
+            // 
+            // checkedListBoxPriVidPacketFiltering
+            // 
+            this.checkedListBoxPriVidPacketFiltering.CheckOnClick = true;
+            this.checkedListBoxPriVidPacketFiltering.FormattingEnabled = true;
+            this.checkedListBoxPriVidPacketFiltering.Items.AddRange(new object[] {
+                        "Source IP",
+                        "Source UDP Port",
+                        "Destination IP",
+                        "Destination UDP Port",
+                        "Destination MAC",
+                        "VLAN"});
+            this.checkedListBoxPriVidPacketFiltering.Location = new System.Drawing.Point(8, 18);
+            this.checkedListBoxPriVidPacketFiltering.Name = "checkedListBoxPriVidPacketFiltering";
+            this.checkedListBoxPriVidPacketFiltering.Size = new System.Drawing.Size(230, 124);
+            this.checkedListBoxPriVidPacketFiltering.TabIndex = 0;
+            this.checkedListBoxPriVidPacketFiltering.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxPriVidPacketFiltering_SelectedIndexChanged);
+            // 
+            // tabPageSecInt
+            // 
+            this.tabPageSecInt.Controls.Add(this.label181);
+            this.tabPageSecInt.Controls.Add(this.txtBoxSecVidFlowName);
+            this.tabPageSecInt.Controls.Add(this.label182);
+            this.tabPageSecInt.Controls.Add(this.txtBoxSecVidSrcIP);
+            this.tabPageSecInt.Controls.Add(this.label183);
+            this.tabPageSecInt.Controls.Add(this.txtBoxSecVidDstIP);
+            this.tabPageSecInt.Controls.Add(this.label185);
+            this.tabPageSecInt.Controls.Add(this.txtBoxSecVidSrcPort);
+            this.tabPageSecInt.Controls.Add(this.label186);
+            this.tabPageSecInt.Controls.Add(this.txtBoxSecVidDstPort);
+            this.tabPageSecInt.Controls.Add(this.label187);
+            this.tabPageSecInt.Controls.Add(this.txtBoxSecVidDstMAC);
+            this.tabPageSecInt.Controls.Add(this.checkBoxSecVidFlowStatus);
+            this.tabPageSecInt.Controls.Add(this.labelSecTxRxPacketCount);
+            this.tabPageSecInt.Controls.Add(this.labelSecPacketCount);
+            this.tabPageSecInt.Controls.Add(this.groupBoxSecVidStatus);
+            this.tabPageSecInt.Controls.Add(this.groupBoxSecVidPacketFiltering);
+            this.tabPageSecInt.Location = new System.Drawing.Point(4, 22);
+            this.tabPageSecInt.Name = "tabPageSecInt";
+            this.tabPageSecInt.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageSecInt.Size = new System.Drawing.Size(554, 526);
+            this.tabPageSecInt.Text = "Secondary";
+            this.tabPageSecInt.UseVisualStyleBackColor = true;
+            // 
+            // label181
+            // 
+            this.label181.AutoSize = true;
+            this.label181.Location = new System.Drawing.Point(10, 15);
+            this.label181.Name = "label181";
+            this.label181.TabIndex = 0;
+            this.label181.Text = "Flow name:";
+            // 
+            // txtBoxSecVidFlowName
+            // 
+            this.txtBoxSecVidFlowName.Location = new System.Drawing.Point(120, 12);
+            this.txtBoxSecVidFlowName.Name = "txtBoxSecVidFlowName";
+            this.txtBoxSecVidFlowName.Size = new System.Drawing.Size(170, 20);
+            this.txtBoxSecVidFlowName.TabIndex = 1;
+            this.txtBoxSecVidFlowName.TextChanged += new System.EventHandler(this.txtBoxSecVidFlowName_TextChanged);
+            // 
+            // label182
+            // 
+            this.label182.AutoSize = true;
+            this.label182.Location = new System.Drawing.Point(10, 43);
+            this.label182.Name = "label182";
+            this.label182.TabIndex = 2;
+            this.label182.Text = "Source IP:";
+            // 
+            // txtBoxSecVidSrcIP
+            // 
+            this.txtBoxSecVidSrcIP.Location = new System.Drawing.Point(120, 40);
+            this.txtBoxSecVidSrcIP.Name = "txtBoxSecVidSrcIP";
+            this.txtBoxSecVidSrcIP.Size = new System.Drawing.Size(170, 20);
+            this.txtBoxSecVidSrcIP.TabIndex = 3;
+            this.txtBoxSecVidSrcIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            this.txtBoxSecVidSrcIP.TextChanged += new System.EventHandler(this.txtBoxSecVidSrcIP_TextChanged);
+            // 
+            // label183
+            // 
+            this.label183.AutoSize = true;
+            this.label183.Location = new System.Drawing.Point(10, 71);
+            this.label183.Name = "label183";
+            this.label183.TabIndex = 4;
+            this.label183.Text = "Destination IP:";
+            // 
+            // txtBoxSecVidDstIP
+            // 
+            this.txtBoxSecVidDstIP.Location = new System.Drawing.Point(120, 68);
+            this.txtBoxSecVidDstIP.Name = "txtBoxSecVidDstIP";
+            this.txtBoxSecVidDstIP.Size = new System.Drawing.Size(170, 20);
+            this.txtBoxSecVidDstIP.TabIndex = 5;
+            this.txtBoxSecVidDstIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            this.txtBoxSecVidDstIP.TextChanged += new System.EventHandler(this.txtBoxSecVidDstIP_TextChanged);
+            // 
+            // label185
+            // 
+            this.label185.AutoSize = true;
+            this.label185.Location = new System.Drawing.Point(10, 99);
+            this.label185.Name = "label185";
+            this.label185.TabIndex = 6;
+            this.label185.Text = "Source port:";
+            // 
+            // txtBoxSecVidSrcPort
+            // 
+            this.txtBoxSecVidSrcPort.Location = new System.Drawing.Point(120, 96);
+            this.txtBoxSecVidSrcPort.Name = "txtBoxSecVidSrcPort";
+            this.txtBoxSecVidSrcPort.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxSecVidSrcPort.TabIndex = 7;
+            this.txtBoxSecVidSrcPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            this.txtBoxSecVidSrcPort.TextChanged += new System.EventHandler(this.txtBoxSecVidSrcPort_TextChanged);
+            // 
+            // label186
+            // 
+            this.label186.AutoSize = true;
+            this.label186.Location = new System.Drawing.Point(10, 127);
+            this.label186.Name = "label186";
+            this.label186.TabIndex = 8;
+            this.label186.Text = "Destination port:";
+            // 
+            // txtBoxSecVidDstPort
+            // 
+            this.txtBoxSecVidDstPort.Location = new System.Drawing.Point(120, 124);
+            this.txtBoxSecVidDstPort.Name = "txtBoxSecVidDstPort";
+            this.txtBoxSecVidDstPort.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxSecVidDstPort.TabIndex = 9;
+            this.txtBoxSecVidDstPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            this.txtBoxSecVidDstPort.TextChanged += new System.EventHandler(this.txtBoxSecVidDstPort_TextChanged);
+            // 
+            // label187
+            // 
+            this.label187.AutoSize = true;
+            this.label187.Location = new System.Drawing.Point(10, 155);
+            this.label187.Name = "label187";
+            this.label187.TabIndex = 10;
+            this.label187.Text = "Destination MAC:";
+            // 
+            // txtBoxSecVidDstMAC
+            // 
+            this.txtBoxSecVidDstMAC.Location = new System.Drawing.Point(120, 152);
+            this.txtBoxSecVidDstMAC.Name = "txtBoxSecVidDstMAC";
+            this.txtBoxSecVidDstMAC.ReadOnly = true;
+            this.txtBoxSecVidDstMAC.Size = new System.Drawing.Size(170, 20);
+            this.txtBoxSecVidDstMAC.TabIndex = 11;
+            // 
+            // checkBoxSecVidFlowStatus
+            // 
+            this.checkBoxSecVidFlowStatus.AutoSize = true;
+            this.checkBoxSecVidFlowStatus.Location = new System.Drawing.Point(300, 14);
+            this.checkBoxSecVidFlowStatus.Name = "checkBoxSecVidFlowStatus";
+            this.checkBoxSecVidFlowStatus.TabIndex = 12;
+            this.checkBoxSecVidFlowStatus.Text = "Flow enabled";
+            this.checkBoxSecVidFlowStatus.UseVisualStyleBackColor = true;
+            this.checkBoxSecVidFlowStatus.CheckedChanged += new System.EventHandler(this.checkBoxSecVidFlowStatus_CheckedChanged);
+            // 
+            // labelSecTxRxPacketCount
+            // 
+            this.labelSecTxRxPacketCount.AutoSize = true;
+            this.labelSecTxRxPacketCount.Location = new System.Drawing.Point(10, 183);
+            this.labelSecTxRxPacketCount.Name = "labelSecTxRxPacketCount";
+            this.labelSecTxRxPacketCount.TabIndex = 13;
+            this.labelSecTxRxPacketCount.Text = "Rx Packet Count:";
+            // 
+            // labelSecPacketCount
+            // 
+            this.labelSecPacketCount.AutoSize = true;
+            this.labelSecPacketCount.Location = new System.Drawing.Point(120, 183);
+            this.labelSecPacketCount.Name = "labelSecPacketCount";
+            this.labelSecPacketCount.TabIndex = 14;
+            this.labelSecPacketCount.Text = "-";
+            // 
+            // groupBoxSecVidStatus
+            // 
+            this.groupBoxSecVidStatus.Controls.Add(this.label188);
+            this.groupBoxSecVidStatus.Controls.Add(this.labelSecVidBitRate);
+            this.groupBoxSecVidStatus.Controls.Add(this.label189);
+            this.groupBoxSecVidStatus.Controls.Add(this.cBoxSecVidScanMode);
+            this.groupBoxSecVidStatus.Controls.Add(this.label190);
+            this.groupBoxSecVidStatus.Controls.Add(this.cBoxSecVidVideoFormat);
+            this.groupBoxSecVidStatus.Controls.Add(this.label191);
+            this.groupBoxSecVidStatus.Controls.Add(this.cBoxSecVidFrameRate);
+            this.groupBoxSecVidStatus.Controls.Add(this.label192);
+            this.groupBoxSecVidStatus.Controls.Add(this.cBoxSecVidSamplingFormat);
+            this.groupBoxSecVidStatus.Controls.Add(this.label193);
+            this.groupBoxSecVidStatus.Controls.Add(this.cBoxSecVidBitDepth);
+            this.groupBoxSecVidStatus.Controls.Add(this.label118);
+            this.groupBoxSecVidStatus.Controls.Add(this.cBoxSecVidColorimetry);
+            this.groupBoxSecVidStatus.Controls.Add(this.label124);
+            this.groupBoxSecVidStatus.Controls.Add(this.cBoxSecVidDynamicRange);
+            this.groupBoxSecVidStatus.Controls.Add(this.label20);
+            this.groupBoxSecVidStatus.Controls.Add(this.cBoxSecVidICtCp);
+            this.groupBoxSecVidStatus.Controls.Add(this.labelSecVidCompositeDisposition);
+            this.groupBoxSecVidStatus.Controls.Add(this.cBoxSecCompositeDisposition);
+            this.groupBoxSecVidStatus.Location = new System.Drawing.Point(6, 210);
+            this.groupBoxSecVidStatus.Name = "groupBoxSecVidStatus";
+            this.groupBoxSecVidStatus.Size = new System.Drawing.Size(540, 190);
+            this.groupBoxSecVidStatus.TabIndex = 15;
+            this.groupBoxSecVidStatus.Text = "SDI Status";
+            // 
+            // label188
+            // 
+            this.label188.AutoSize = true;
+            this.label188.Location = new System.Drawing.Point(10, 27);
+            this.label188.Name = "label188";
+            this.label188.TabIndex = 0;
+            this.label188.Text = "Bit rate:";
+            // 
+            // labelSecVidBitRate
+            // 
+            this.labelSecVidBitRate.AutoSize = true;
+            this.labelSecVidBitRate.Location = new System.Drawing.Point(110, 24);
+            this.labelSecVidBitRate.Name = "labelSecVidBitRate";
+            this.labelSecVidBitRate.TabIndex = 1;
+            this.labelSecVidBitRate.Text = "-";
+            // 
+            // label189
+            // 
+            this.label189.AutoSize = true;
+            this.label189.Location = new System.Drawing.Point(10, 51);
+            this.label189.Name = "label189";
+            this.label189.TabIndex = 2;
+            this.label189.Text = "Scan mode:";
+            // 
+            // cBoxSecVidScanMode
+            // 
+            this.cBoxSecVidScanMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxSecVidScanMode.FormattingEnabled = true;
+            this.cBoxSecVidScanMode.Items.AddRange(new object[] {
+                        "Interlaced",
+                        "Progressive"});
+            this.cBoxSecVidScanMode.Location = new System.Drawing.Point(110, 48);
+            this.cBoxSecVidScanMode.Name = "cBoxSecVidScanMode";
+            this.cBoxSecVidScanMode.Size = new System.Drawing.Size(150, 21);
+            this.cBoxSecVidScanMode.TabIndex = 3;
+            this.cBoxSecVidScanMode.SelectedValueChanged += new System.EventHandler(this.cBoxSecVidScanMode_SelectedValueChanged);
+            // 
+            // label190
+            // 
+            this.label190.AutoSize = true;
+            this.label190.Location = new System.Drawing.Point(10, 79);
+            this.label190.Name = "label190";
+            this.label190.TabIndex = 4;
+            this.label190.Text = "Video format:";
+            // 
+            // cBoxSecVidVideoFormat
+            // 
+            this.cBoxSecVidVideoFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxSecVidVideoFormat.FormattingEnabled = true;
+            this.cBoxSecVidVideoFormat.Items.AddRange(new object[] {
+                        "720x486 (NTSC)",
+                        "720x576 (PAL)",
+                        "1280x720 (ST 296)",
+                        "1920x1080 (ST 274)",
+                        "1920x1080 (SMPTE 295)",
+                        "2048x1080 (SMPTE 2048-2)",
+                        "3840x2160",
+                        "4096x2160",
+                        "Unknown",
+                        "reserved"});
+            this.cBoxSecVidVideoFormat.Location = new System.Drawing.Point(110, 76);
+            this.cBoxSecVidVideoFormat.Name = "cBoxSecVidVideoFormat";
+            this.cBoxSecVidVideoFormat.Size = new System.Drawing.Size(150, 21);
+            this.cBoxSecVidVideoFormat.TabIndex = 5;
+            this.cBoxSecVidVideoFormat.SelectedValueChanged += new System.EventHandler(this.cBoxSecVidVideoFormat_SelectedValueChanged);
+            // 
+            // label191
+            // 
+            this.label191.AutoSize = true;
+            this.label191.Location = new System.Drawing.Point(10, 107);
+            this.label191.Name = "label191";
+            this.label191.TabIndex = 6;
+            this.label191.Text = "Frame rate:";
+            // 
+            // cBoxSecVidFrameRate
+            // 
+            this.cBoxSecVidFrameRate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxSecVidFrameRate.FormattingEnabled = true;
+            this.cBoxSecVidFrameRate.Items.AddRange(new object[] {
+                        "23.98",
+                        "24",
+                        "25",
+                        "29.97",
+                        "30",
+                        "47.95",
+                        "48",
+                        "50",
+                        "59.94",
+                        "60",
+                        "Unknown",
+                        "undefined",
+                        "reserved"});
+            this.cBoxSecVidFrameRate.Location = new System.Drawing.Point(110, 104);
+            this.cBoxSecVidFrameRate.Name = "cBoxSecVidFrameRate";
+            this.cBoxSecVidFrameRate.Size = new System.Drawing.Size(150, 21);
+            this.cBoxSecVidFrameRate.TabIndex = 7;
+            this.cBoxSecVidFrameRate.SelectedValueChanged += new System.EventHandler(this.cBoxSecVidFrameRate_SelectedValueChanged);
+            // 
+            // label192
+            // 
+            this.label192.AutoSize = true;
+            this.label192.Location = new System.Drawing.Point(10, 135);
+            this.label192.Name = "label192";
+            this.label192.TabIndex = 8;
+            this.label192.Text = "Sampling format:";
+            // 
+            // cBoxSecVidSamplingFormat
+            // 
+            this.cBoxSecVidSamplingFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxSecVidSamplingFormat.FormattingEnabled = true;
+            this.cBoxSecVidSamplingFormat.Items.AddRange(new object[] {
+                        "422 YCbCr",
+                        "444 YCbCr",
+                        "RGB",
+                        "Unsupported"});
+            this.cBoxSecVidSamplingFormat.Location = new System.Drawing.Point(110, 132);
+            this.cBoxSecVidSamplingFormat.Name = "cBoxSecVidSamplingFormat";
+            this.cBoxSecVidSamplingFormat.Size = new System.Drawing.Size(150, 21);
+            this.cBoxSecVidSamplingFormat.TabIndex = 9;
+            this.cBoxSecVidSamplingFormat.SelectedValueChanged += new System.EventHandler(this.cBoxSecVidSamplingFormat_SelectedValueChanged);
+            // 
+            // label193
+            // 
+            this.label193.AutoSize = true;
+            this.label193.Location = new System.Drawing.Point(280, 51);
+            this.label193.Name = "label193";
+            this.label193.TabIndex = 10;
+            this.label193.Text = "Bit depth:";
+            // 
+            // cBoxSecVidBitDepth
+            // 
+            this.cBoxSecVidBitDepth.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxSecVidBitDepth.FormattingEnabled = true;
+            this.cBoxSecVidBitDepth.Items.AddRange(new object[] {
+                        "8 bits",
+                        "10 bits",
+                        "12 bits",
+                        "Unknown"});
+            this.cBoxSecVidBitDepth.Location = new System.Drawing.Point(390, 48);
+            this.cBoxSecVidBitDepth.Name = "cBoxSecVidBitDepth";
+            this.cBoxSecVidBitDepth.Size = new System.Drawing.Size(140, 21);
+            this.cBoxSecVidBitDepth.TabIndex = 11;
+            this.cBoxSecVidBitDepth.SelectedValueChanged += new System.EventHandler(this.cBoxSecVidBitDepth_SelectedValueChanged);
+            // 
+            // label118
+            // 
+            this.label118.AutoSize = true;
+            this.label118.Location = new System.Drawing.Point(280, 79);
+            this.label118.Name = "label118";
+            this.label118.TabIndex = 12;
+            this.label118.Text = "Colorimetry:";
+            // 
+            // cBoxSecVidColorimetry
+            // 
+            this.cBoxSecVidColorimetry.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxSecVidColorimetry.FormattingEnabled = true;
+            this.cBoxSecVidColorimetry.Items.AddRange(new object[] {
+                        "BT709",
+                        "BT2020",
+                        "BT2100",
+                        "Unknown"});
+            this.cBoxSecVidColorimetry.Location = new System.Drawing.Point(390, 76);
+            this.cBoxSecVidColorimetry.Name = "cBoxSecVidColorimetry";
+            this.cBoxSecVidColorimetry.Size = new System.Drawing.Size(140, 21);
+            this.cBoxSecVidColorimetry.TabIndex = 13;
+            this.cBoxSecVidColorimetry.SelectedValueChanged += new System.EventHandler(this.cBoxSecVidColorimetry_SelectedValueChanged);
+            // 
+            // label124
+            // 
+            this.label124.AutoSize = true;
+            this.label124.Location = new System.Drawing.Point(280, 107);
+            this.label124.Name = "label124";
+            this.label124.TabIndex = 14;
+            this.label124.Text = "Dynamic range:";
+            // 
+            // cBoxSecVidDynamicRange
+            // 
+            this.cBoxSecVidDynamicRange.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxSecVidDynamicRange.FormattingEnabled = true;
+            this.cBoxSecVidDynamicRange.Items.AddRange(new object[] {
+                        "SDR",
+                        "HLG",
+                        "PQ",
+                        "Unknown"});
+            this.cBoxSecVidDynamicRange.Location = new System.Drawing.Point(390, 104);
+            this.cBoxSecVidDynamicRange.Name = "cBoxSecVidDynamicRange";
+            this.cBoxSecVidDynamicRange.Size = new System.Drawing.Size(140, 21);
+            this.cBoxSecVidDynamicRange.TabIndex = 15;
+            this.cBoxSecVidDynamicRange.SelectedValueChanged += new System.EventHandler(this.cBoxSecVidDynamicRange_SelectedValueChanged);
+            // 
+            // label20
+            // 
+            this.label20.AutoSize = true;
+            this.label20.Location = new System.Drawing.Point(280, 135);
+            this.label20.Name = "label20";
+            this.label20.TabIndex = 16;
+            this.label20.Text = "ICtCp:";
+            // 
+            // cBoxSecVidICtCp
+            // 
+            this.cBoxSecVidICtCp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxSecVidICtCp.FormattingEnabled = true;
+            this.cBoxSecVidICtCp.Items.AddRange(new object[] {
+                        "Inactive",
+                        "Active",
+                        "Unknown"});
+            this.cBoxSecVidICtCp.Location = new System.Drawing.Point(390, 132);
+            this.cBoxSecVidICtCp.Name = "cBoxSecVidICtCp";
+            this.cBoxSecVidICtCp.Size = new System.Drawing.Size(140, 21);
+            this.cBoxSecVidICtCp.TabIndex = 17;
+            this.cBoxSecVidICtCp.SelectedValueChanged += new System.EventHandler(this.cBoxSecVidICtCp_SelectedValueChanged);
+            // 
+            // labelSecVidCompositeDisposition
+            // 
+            this.labelSecVidCompositeDisposition.AutoSize = true;
+            this.labelSecVidCompositeDisposition.Location = new System.Drawing.Point(10, 163);
+            this.labelSecVidCompositeDisposition.Name = "labelSecVidCompositeDisposition";
+            this.labelSecVidCompositeDisposition.TabIndex = 18;
+            this.labelSecVidCompositeDisposition.Text = "Composite disposition:";
+            // 
+            // cBoxSecCompositeDisposition
+            // 
+            this.cBoxSecCompositeDisposition.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxSecCompositeDisposition.FormattingEnabled = true;
+            this.cBoxSecCompositeDisposition.Items.AddRange(new object[] {
+                        "Single Flow",
+                        "2SI",
+                        "Square Division",
+                        "Unknown"});
+            this.cBoxSecCompositeDisposition.Location = new System.Drawing.Point(140, 160);
+            this.cBoxSecCompositeDisposition.Name = "cBoxSecCompositeDisposition";
+            this.cBoxSecCompositeDisposition.Size = new System.Drawing.Size(150, 21);
+            this.cBoxSecCompositeDisposition.TabIndex = 19;
+            this.cBoxSecCompositeDisposition.SelectedValueChanged += new System.EventHandler(this.cBoxSecCompositeDisposition_SelectedValueChanged);
+            // 
+            // checkedListBoxSecVidPacketFiltering
+            // 
+            this.checkedListBoxSecVidPacketFiltering.CheckOnClick = true;
+            this.checkedListBoxSecVidPacketFiltering.FormattingEnabled = true;
+            this.checkedListBoxSecVidPacketFiltering.Items.AddRange(new object[] {
+                        "Source IP",
+                        "Source UDP Port",
+                        "Destination IP",
+                        "Destination UDP Port",
+                        "Destination MAC",
+                        "VLAN"});
+            this.checkedListBoxSecVidPacketFiltering.Location = new System.Drawing.Point(8, 18);
+            this.checkedListBoxSecVidPacketFiltering.Name = "checkedListBoxSecVidPacketFiltering";
+            this.checkedListBoxSecVidPacketFiltering.Size = new System.Drawing.Size(230, 124);
+            this.checkedListBoxSecVidPacketFiltering.TabIndex = 0;
+            this.checkedListBoxSecVidPacketFiltering.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxSecVidPacketFiltering_SelectedIndexChanged);
+            // 
+            // groupBox36
+            // 
+            this.groupBox36.Controls.Add(this.bitRateFractional);
+            this.groupBox36.Controls.Add(this.bitRateInteger);
+            this.groupBox36.Controls.Add(this.bitRateAuto);
+            this.groupBox36.Controls.Add(this.pictureBoxVidWarning);
+            this.groupBox36.Location = new System.Drawing.Point(576, 18);
+            this.groupBox36.Name = "groupBox36";
+            this.groupBox36.Size = new System.Drawing.Size(436, 64);
+            this.groupBox36.TabIndex = 1;
+            this.groupBox36.Text = "Bit rate";
+            // 
+            // bitRateFractional
+            // 
+            this.bitRateFractional.AutoSize = true;
+            this.bitRateFractional.Location = new System.Drawing.Point(10, 26);
+            this.bitRateFractional.Name = "bitRateFractional";
+            this.bitRateFractional.TabIndex = 0;
+            this.bitRateFractional.Text = "Fractional";
+            this.bitRateFractional.UseVisualStyleBackColor = true;
+            this.bitRateFractional.CheckedChanged += new System.EventHandler(this.BitRate_CheckedChanged);
+            // 
+            // bitRateInteger
+            // 
+            this.bitRateInteger.AutoSize = true;
+            this.bitRateInteger.Location = new System.Drawing.Point(110, 26);
+            this.bitRateInteger.Name = "bitRateInteger";
+            this.bitRateInteger.TabIndex = 1;
+            this.bitRateInteger.Text = "Integer";
+            this.bitRateInteger.UseVisualStyleBackColor = true;
+            this.bitRateInteger.CheckedChanged += new System.EventHandler(this.BitRate_CheckedChanged);
+            // 
+            // bitRateAuto
+            // 
+            this.bitRateAuto.AutoSize = true;
+            this.bitRateAuto.Location = new System.Drawing.Point(200, 26);
+            this.bitRateAuto.Name = "bitRateAuto";
+            this.bitRateAuto.TabIndex = 2;
+            this.bitRateAuto.Text = "Auto";
+            this.bitRateAuto.UseVisualStyleBackColor = true;
+            this.bitRateAuto.CheckedChanged += new System.EventHandler(this.BitRate_CheckedChanged);
+            // 
+            // pictureBoxVidWarning
+            // 
+            this.pictureBoxVidWarning.Location = new System.Drawing.Point(390, 18);
+            this.pictureBoxVidWarning.Name = "pictureBoxVidWarning";
+            this.pictureBoxVidWarning.Size = new System.Drawing.Size(32, 32);
+            this.pictureBoxVidWarning.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pictureBoxVidWarning.TabIndex = 3;
+            this.pictureBoxVidWarning.TabStop = false;
+            this.pictureBoxVidWarning.Visible = false;
+            // 
+            // groupBoxPriVidSDIParams
+            // 
+            this.groupBoxPriVidSDIParams.Controls.Add(this.rBtnPriSdiFreeze);
+            this.groupBoxPriVidSDIParams.Controls.Add(this.rBtnPriSdiBlack);
+            this.groupBoxPriVidSDIParams.Controls.Add(this.rBtnPriSdiBlue);
+            this.groupBoxPriVidSDIParams.Controls.Add(this.rBtnPriSdiNoSignal);
+            this.groupBoxPriVidSDIParams.Controls.Add(this.rBtnPriSdiColourBar);
+            this.groupBoxPriVidSDIParams.Location = new System.Drawing.Point(576, 88);
+            this.groupBoxPriVidSDIParams.Name = "groupBoxPriVidSDIParams";
+            this.groupBoxPriVidSDIParams.Size = new System.Drawing.Size(436, 76);
+            this.groupBoxPriVidSDIParams.TabIndex = 2;
+            this.groupBoxPriVidSDIParams.Text = "On loss of SDI input";
+            // 
+            // rBtnPriSdiFreeze
+            // 
+            this.rBtnPriSdiFreeze.AutoSize = true;
+            this.rBtnPriSdiFreeze.Location = new System.Drawing.Point(10, 22);
+            this.rBtnPriSdiFreeze.Name = "rBtnPriSdiFreeze";
+            this.rBtnPriSdiFreeze.TabIndex = 0;
+            this.rBtnPriSdiFreeze.Text = "Freeze";
+            this.rBtnPriSdiFreeze.UseVisualStyleBackColor = true;
+            this.rBtnPriSdiFreeze.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInputChanged_MouseClick);
+            // 
+            // rBtnPriSdiBlack
+            // 
+            this.rBtnPriSdiBlack.AutoSize = true;
+            this.rBtnPriSdiBlack.Location = new System.Drawing.Point(110, 22);
+            this.rBtnPriSdiBlack.Name = "rBtnPriSdiBlack";
+            this.rBtnPriSdiBlack.TabIndex = 1;
+            this.rBtnPriSdiBlack.Text = "Black";
+            this.rBtnPriSdiBlack.UseVisualStyleBackColor = true;
+            this.rBtnPriSdiBlack.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInputChanged_MouseClick);
+            // 
+            // rBtnPriSdiBlue
+            // 
+            this.rBtnPriSdiBlue.AutoSize = true;
+            this.rBtnPriSdiBlue.Location = new System.Drawing.Point(210, 22);
+            this.rBtnPriSdiBlue.Name = "rBtnPriSdiBlue";
+            this.rBtnPriSdiBlue.TabIndex = 2;
+            this.rBtnPriSdiBlue.Text = "Blue";
+            this.rBtnPriSdiBlue.UseVisualStyleBackColor = true;
+            this.rBtnPriSdiBlue.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInputChanged_MouseClick);
+            // 
+            // rBtnPriSdiNoSignal
+            // 
+            this.rBtnPriSdiNoSignal.AutoSize = true;
+            this.rBtnPriSdiNoSignal.Location = new System.Drawing.Point(310, 22);
+            this.rBtnPriSdiNoSignal.Name = "rBtnPriSdiNoSignal";
+            this.rBtnPriSdiNoSignal.TabIndex = 3;
+            this.rBtnPriSdiNoSignal.Text = "No signal";
+            this.rBtnPriSdiNoSignal.UseVisualStyleBackColor = true;
+            this.rBtnPriSdiNoSignal.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInputChanged_MouseClick);
+            // 
+            // rBtnPriSdiColourBar
+            // 
+            this.rBtnPriSdiColourBar.AutoSize = true;
+            this.rBtnPriSdiColourBar.Location = new System.Drawing.Point(10, 48);
+            this.rBtnPriSdiColourBar.Name = "rBtnPriSdiColourBar";
+            this.rBtnPriSdiColourBar.TabIndex = 4;
+            this.rBtnPriSdiColourBar.Text = "Colour bars";
+            this.rBtnPriSdiColourBar.UseVisualStyleBackColor = true;
+            this.rBtnPriSdiColourBar.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInputChanged_MouseClick);
+            // 
+            // groupBox22
+            // 
+            this.groupBox22.Controls.Add(this.rBtnOffsetMicroS);
+            this.groupBox22.Controls.Add(this.txtBoxOffsetMicroS);
+            this.groupBox22.Controls.Add(this.labelOffsetuSMax);
+            this.groupBox22.Controls.Add(this.rBtnOffsetLines);
+            this.groupBox22.Controls.Add(this.txtBoxOffsetLines);
+            this.groupBox22.Controls.Add(this.labelOffsetLinesMax);
+            this.groupBox22.Controls.Add(this.label13);
+            this.groupBox22.Controls.Add(this.txtBoxOffsetPixels);
+            this.groupBox22.Controls.Add(this.labelOffsetPixelsMax);
+            this.groupBox22.Controls.Add(this.cBoxFrameBuffer);
+            this.groupBox22.Location = new System.Drawing.Point(576, 170);
+            this.groupBox22.Name = "groupBox22";
+            this.groupBox22.Size = new System.Drawing.Size(436, 140);
+            this.groupBox22.TabIndex = 3;
+            this.groupBox22.Text = "Output offset";
+            // 
+            // rBtnOffsetMicroS
+            // 
+            this.rBtnOffsetMicroS.AutoSize = true;
+            this.rBtnOffsetMicroS.Location = new System.Drawing.Point(10, 22);
+            this.rBtnOffsetMicroS.Name = "rBtnOffsetMicroS";
+            this.rBtnOffsetMicroS.TabIndex = 0;
+            this.rBtnOffsetMicroS.Text = "Time (µs):";
+            this.rBtnOffsetMicroS.UseVisualStyleBackColor = true;
+            this.rBtnOffsetMicroS.CheckedChanged += new System.EventHandler(this.rBtnOffsetMicroS_CheckedChanged);
+            // 
+            // txtBoxOffsetMicroS
+            // 
+            this.txtBoxOffsetMicroS.Location = new System.Drawing.Point(110, 21);
+            this.txtBoxOffsetMicroS.Name = "txtBoxOffsetMicroS";
+            this.txtBoxOffsetMicroS.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxOffsetMicroS.TabIndex = 1;
+            this.txtBoxOffsetMicroS.TextChanged += new System.EventHandler(this.txtBoxOffsetMicroS_TextChanged);
+            // 
+            // labelOffsetuSMax
+            // 
+            this.labelOffsetuSMax.AutoSize = true;
+            this.labelOffsetuSMax.Location = new System.Drawing.Point(200, 24);
+            this.labelOffsetuSMax.Name = "labelOffsetuSMax";
+            this.labelOffsetuSMax.TabIndex = 2;
+            this.labelOffsetuSMax.Text = "Range:";
+            // 
+            // rBtnOffsetLines
+            // 
+            this.rBtnOffsetLines.AutoSize = true;
+            this.rBtnOffsetLines.Location = new System.Drawing.Point(10, 50);
+            this.rBtnOffsetLines.Name = "rBtnOffsetLines";
+            this.rBtnOffsetLines.TabIndex = 3;
+            this.rBtnOffsetLines.Text = "Lines:";
+            this.rBtnOffsetLines.UseVisualStyleBackColor = true;
+            this.rBtnOffsetLines.CheckedChanged += new System.EventHandler(this.rBtnOffsetLines_CheckedChanged);
+            // 
+            // txtBoxOffsetLines
+            // 
+            this.txtBoxOffsetLines.Location = new System.Drawing.Point(110, 49);
+            this.txtBoxOffsetLines.Name = "txtBoxOffsetLines";
+            this.txtBoxOffsetLines.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxOffsetLines.TabIndex = 4;
+            this.txtBoxOffsetLines.TextChanged += new System.EventHandler(this.txtBoxOffsetLines_TextChanged);
+            // 
+            // labelOffsetLinesMax
+            // 
+            this.labelOffsetLinesMax.AutoSize = true;
+            this.labelOffsetLinesMax.Location = new System.Drawing.Point(200, 52);
+            this.labelOffsetLinesMax.Name = "labelOffsetLinesMax";
+            this.labelOffsetLinesMax.TabIndex = 5;
+            this.labelOffsetLinesMax.Text = "Range:";
+            // 
+            // label13
+            // 
+            this.label13.AutoSize = true;
+            this.label13.Location = new System.Drawing.Point(27, 80);
+            this.label13.Name = "label13";
+            this.label13.TabIndex = 6;
+            this.label13.Text = "Pixels:";
+            // 
+            // txtBoxOffsetPixels
+            // 
+            this.txtBoxOffsetPixels.Location = new System.Drawing.Point(110, 77);
+            this.txtBoxOffsetPixels.Name = "txtBoxOffsetPixels";
+            this.txtBoxOffsetPixels.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxOffsetPixels.TabIndex = 7;
+            this.txtBoxOffsetPixels.TextChanged += new System.EventHandler(this.txtBoxOffsetPixels_TextChanged);
+            // 
+            // labelOffsetPixelsMax
+            // 
+            this.labelOffsetPixelsMax.AutoSize = true;
+            this.labelOffsetPixelsMax.Location = new System.Drawing.Point(200, 80);
+            this.labelOffsetPixelsMax.Name = "labelOffsetPixelsMax";
+            this.labelOffsetPixelsMax.TabIndex = 8;
+            this.labelOffsetPixelsMax.Text = "Range:";
+            // 
+            // cBoxFrameBuffer
+            // 
+            this.cBoxFrameBuffer.AutoSize = true;
+            this.cBoxFrameBuffer.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.cBoxFrameBuffer.Location = new System.Drawing.Point(10, 108);
+            this.cBoxFrameBuffer.Name = "cBoxFrameBuffer";
+            this.cBoxFrameBuffer.TabIndex = 9;
+            this.cBoxFrameBuffer.Text = "Frame Buffer: ";
+            this.cBoxFrameBuffer.UseVisualStyleBackColor = true;
+            this.cBoxFrameBuffer.CheckedChanged += new System.EventHandler(this.cBoxFrameBuffer_CheckedChanged);
+            // 
+            // groupBoxJPEGXS
+            // 
+            this.groupBoxJPEGXS.Controls.Add(this.rBtnJpegXsRaw);
+            this.groupBoxJPEGXS.Controls.Add(this.rBtnJpegXsActive);
+            this.groupBoxJPEGXS.Controls.Add(this.checkBoxSDPoverwrite);
+            this.groupBoxJPEGXS.Controls.Add(this.groupBoxJPEGXSEncap);
+            this.groupBoxJPEGXS.Location = new System.Drawing.Point(576, 316);
+            this.groupBoxJPEGXS.Name = "groupBoxJPEGXS";
+            this.groupBoxJPEGXS.Size = new System.Drawing.Size(436, 190);
+            this.groupBoxJPEGXS.TabIndex = 4;
+            this.groupBoxJPEGXS.Text = "JPEG XS";
+            this.groupBoxJPEGXS.Visible = false;
+            // 
+            // rBtnJpegXsRaw
+            // 
+            this.rBtnJpegXsRaw.AutoSize = true;
+            this.rBtnJpegXsRaw.Location = new System.Drawing.Point(10, 22);
+            this.rBtnJpegXsRaw.Name = "rBtnJpegXsRaw";
+            this.rBtnJpegXsRaw.TabIndex = 0;
+            this.rBtnJpegXsRaw.Text = "Raw";
+            this.rBtnJpegXsRaw.UseVisualStyleBackColor = true;
+            this.rBtnJpegXsRaw.CheckedChanged += new System.EventHandler(this.rBtnJpegXsRaw_CheckedChanged);
+            // 
+            // rBtnJpegXsActive
+            // 
+            this.rBtnJpegXsActive.AutoSize = true;
+            this.rBtnJpegXsActive.Location = new System.Drawing.Point(90, 22);
+            this.rBtnJpegXsActive.Name = "rBtnJpegXsActive";
+            this.rBtnJpegXsActive.TabIndex = 1;
+            this.rBtnJpegXsActive.Text = "JPEG XS";
+            this.rBtnJpegXsActive.UseVisualStyleBackColor = true;
+            this.rBtnJpegXsActive.CheckedChanged += new System.EventHandler(this.rBtnJpegXsActive_CheckedChanged);
+            // 
+            // checkBoxSDPoverwrite
+            // 
+            this.checkBoxSDPoverwrite.AutoSize = true;
+            this.checkBoxSDPoverwrite.Location = new System.Drawing.Point(200, 22);
+            this.checkBoxSDPoverwrite.Name = "checkBoxSDPoverwrite";
+            this.checkBoxSDPoverwrite.TabIndex = 2;
+            this.checkBoxSDPoverwrite.Text = "Overwrite SDP";
+            this.checkBoxSDPoverwrite.UseVisualStyleBackColor = true;
+            this.checkBoxSDPoverwrite.CheckedChanged += new System.EventHandler(this.checkBoxSDPoverwrite_CheckedChanged);
+            // 
+            // groupBoxJPEGXSEncap
+            // 
+            this.groupBoxJPEGXSEncap.Controls.Add(this.label194);
+            this.groupBoxJPEGXSEncap.Controls.Add(this.textBoxRequestedBitRate);
+            this.groupBoxJPEGXSEncap.Controls.Add(this.pictureBoxJpegxsError);
+            this.groupBoxJPEGXSEncap.Controls.Add(this.label195);
+            this.groupBoxJPEGXSEncap.Controls.Add(this.labelAppliedBitRate);
+            this.groupBoxJPEGXSEncap.Controls.Add(this.label196);
+            this.groupBoxJPEGXSEncap.Controls.Add(this.labelBitrateMin);
+            this.groupBoxJPEGXSEncap.Controls.Add(this.label197);
+            this.groupBoxJPEGXSEncap.Controls.Add(this.labelBitrateMax);
+            this.groupBoxJPEGXSEncap.Location = new System.Drawing.Point(10, 48);
+            this.groupBoxJPEGXSEncap.Name = "groupBoxJPEGXSEncap";
+            this.groupBoxJPEGXSEncap.Size = new System.Drawing.Size(416, 132);
+            this.groupBoxJPEGXSEncap.TabIndex = 3;
+            this.groupBoxJPEGXSEncap.Text = "Encapsulation";
+            // 
+            // label194
+            // 
+            this.label194.AutoSize = true;
+            this.label194.Location = new System.Drawing.Point(10, 25);
+            this.label194.Name = "label194";
+            this.label194.TabIndex = 0;
+            this.label194.Text = "Requested bit rate:";
+            // 
+            // textBoxRequestedBitRate
+            // 
+            this.textBoxRequestedBitRate.Location = new System.Drawing.Point(130, 22);
+            this.textBoxRequestedBitRate.Name = "textBoxRequestedBitRate";
+            this.textBoxRequestedBitRate.Size = new System.Drawing.Size(100, 20);
+            this.textBoxRequestedBitRate.TabIndex = 1;
+            this.textBoxRequestedBitRate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxRequestedBitRate_KeyPress);
+            this.textBoxRequestedBitRate.TextChanged += new System.EventHandler(this.textBoxRequestedBitRate_TextChanged);
+            // 
+            // pictureBoxJpegxsError
+            // 
+            this.pictureBoxJpegxsError.Location = new System.Drawing.Point(240, 16);
+            this.pictureBoxJpegxsError.Name = "pictureBoxJpegxsError";
+            this.pictureBoxJpegxsError.Size = new System.Drawing.Size(32, 32);
+            this.pictureBoxJpegxsError.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pictureBoxJpegxsError.TabIndex = 2;
+            this.pictureBoxJpegxsError.TabStop = false;
+            this.pictureBoxJpegxsError.Visible = false;
+            // 
+            // label195
+            // 
+            this.label195.AutoSize = true;
+            this.label195.Location = new System.Drawing.Point(10, 55);
+            this.label195.Name = "label195";
+            this.label195.TabIndex = 3;
+            this.label195.Text = "Applied bit rate:";
+            // 
+            // labelAppliedBitRate
+            // 
+            this.labelAppliedBitRate.AutoSize = true;
+            this.labelAppliedBitRate.Location = new System.Drawing.Point(130, 55);
+            this.labelAppliedBitRate.Name = "labelAppliedBitRate";
+            this.labelAppliedBitRate.TabIndex = 4;
+            this.labelAppliedBitRate.Text = "-";
+            // 
+            // label196
+            // 
+            this.label196.AutoSize = true;
+            this.label196.Location = new System.Drawing.Point(10, 80);
+            this.label196.Name = "label196";
+            this.label196.TabIndex = 5;
+            this.label196.Text = "Minimum:";
+            // 
+            // labelBitrateMin
+            // 
+            this.labelBitrateMin.AutoSize = true;
+            this.labelBitrateMin.Location = new System.Drawing.Point(130, 80);
+            this.labelBitrateMin.Name = "labelBitrateMin";
+            this.labelBitrateMin.TabIndex = 6;
+            this.labelBitrateMin.Text = "-";
+            // 
+            // label197
+            // 
+            this.label197.AutoSize = true;
+            this.label197.Location = new System.Drawing.Point(10, 105);
+            this.label197.Name = "label197";
+            this.label197.TabIndex = 7;
+            this.label197.Text = "Maximum:";
+            // 
+            // labelBitrateMax
+            // 
+            this.labelBitrateMax.AutoSize = true;
+            this.labelBitrateMax.Location = new System.Drawing.Point(130, 105);
+            this.labelBitrateMax.Name = "labelBitrateMax";
+            this.labelBitrateMax.TabIndex = 8;
+            this.labelBitrateMax.Text = "-";
+            // 
+            // btnGetVidParams
+            // 
+            this.btnGetVidParams.Location = new System.Drawing.Point(6, 590);
+            this.btnGetVidParams.Name = "btnGetVidParams";
+            this.btnGetVidParams.Size = new System.Drawing.Size(100, 28);
+            this.btnGetVidParams.TabIndex = 1;
+            this.btnGetVidParams.Text = "Get";
+            this.btnGetVidParams.UseVisualStyleBackColor = true;
+            this.btnGetVidParams.Click += new System.EventHandler(this.btnGetVidParams_Click);
+            // 
+            // btnSetVidParams
+            // 
+            this.btnSetVidParams.Location = new System.Drawing.Point(112, 590);
+            this.btnSetVidParams.Name = "btnSetVidParams";
+            this.btnSetVidParams.Size = new System.Drawing.Size(100, 28);
+            this.btnSetVidParams.TabIndex = 2;
+            this.btnSetVidParams.Text = "Set";
+            this.btnSetVidParams.UseVisualStyleBackColor = true;
+            this.btnSetVidParams.Click += new System.EventHandler(this.btnSetVidParams_Click);
             // 
             // tabPageAudio
             // 
@@ -1376,13 +2759,21 @@ namespace GalreVan
             // 
             // groupBoxPriVidPacketFiltering
             // 
+            this.groupBoxPriVidPacketFiltering.Controls.Add(this.checkedListBoxPriVidPacketFiltering);
+            this.groupBoxPriVidPacketFiltering.Location = new System.Drawing.Point(300, 40);
             this.groupBoxPriVidPacketFiltering.Name = "groupBoxPriVidPacketFiltering";
-            this.groupBoxPriVidPacketFiltering.TabIndex = 0;
+            this.groupBoxPriVidPacketFiltering.Size = new System.Drawing.Size(246, 160);
+            this.groupBoxPriVidPacketFiltering.TabIndex = 16;
+            this.groupBoxPriVidPacketFiltering.Text = "Packet filtering";
             // 
             // groupBoxSecVidPacketFiltering
             // 
+            this.groupBoxSecVidPacketFiltering.Controls.Add(this.checkedListBoxSecVidPacketFiltering);
+            this.groupBoxSecVidPacketFiltering.Location = new System.Drawing.Point(300, 40);
             this.groupBoxSecVidPacketFiltering.Name = "groupBoxSecVidPacketFiltering";
-            this.groupBoxSecVidPacketFiltering.TabIndex = 0;
+            this.groupBoxSecVidPacketFiltering.Size = new System.Drawing.Size(246, 160);
+            this.groupBoxSecVidPacketFiltering.TabIndex = 16;
+            this.groupBoxSecVidPacketFiltering.Text = "Packet filtering";
             // 
             // groupBoxPriAudPacketFiltering
             // 
