@@ -2303,7 +2303,7 @@ namespace GalreVan
             // bitRateInteger
             // 
             this.bitRateInteger.AutoSize = true;
-            this.bitRateInteger.Location = new System.Drawing.Point(110, 26);
+            this.bitRateInteger.Location = new System.Drawing.Point(130, 26);
             this.bitRateInteger.Name = "bitRateInteger";
             this.bitRateInteger.TabIndex = 1;
             this.bitRateInteger.Text = "Integer";
@@ -2313,7 +2313,7 @@ namespace GalreVan
             // bitRateAuto
             // 
             this.bitRateAuto.AutoSize = true;
-            this.bitRateAuto.Location = new System.Drawing.Point(200, 26);
+            this.bitRateAuto.Location = new System.Drawing.Point(250, 26);
             this.bitRateAuto.Name = "bitRateAuto";
             this.bitRateAuto.TabIndex = 2;
             this.bitRateAuto.Text = "Auto";
@@ -2356,7 +2356,7 @@ namespace GalreVan
             // rBtnPriSdiBlack
             // 
             this.rBtnPriSdiBlack.AutoSize = true;
-            this.rBtnPriSdiBlack.Location = new System.Drawing.Point(110, 22);
+            this.rBtnPriSdiBlack.Location = new System.Drawing.Point(140, 22);
             this.rBtnPriSdiBlack.Name = "rBtnPriSdiBlack";
             this.rBtnPriSdiBlack.TabIndex = 1;
             this.rBtnPriSdiBlack.Text = "Black";
@@ -2366,7 +2366,7 @@ namespace GalreVan
             // rBtnPriSdiBlue
             // 
             this.rBtnPriSdiBlue.AutoSize = true;
-            this.rBtnPriSdiBlue.Location = new System.Drawing.Point(210, 22);
+            this.rBtnPriSdiBlue.Location = new System.Drawing.Point(270, 22);
             this.rBtnPriSdiBlue.Name = "rBtnPriSdiBlue";
             this.rBtnPriSdiBlue.TabIndex = 2;
             this.rBtnPriSdiBlue.Text = "Blue";
@@ -2376,7 +2376,7 @@ namespace GalreVan
             // rBtnPriSdiNoSignal
             // 
             this.rBtnPriSdiNoSignal.AutoSize = true;
-            this.rBtnPriSdiNoSignal.Location = new System.Drawing.Point(310, 22);
+            this.rBtnPriSdiNoSignal.Location = new System.Drawing.Point(10, 48);
             this.rBtnPriSdiNoSignal.Name = "rBtnPriSdiNoSignal";
             this.rBtnPriSdiNoSignal.TabIndex = 3;
             this.rBtnPriSdiNoSignal.Text = "No signal";
@@ -2386,7 +2386,7 @@ namespace GalreVan
             // rBtnPriSdiColourBar
             // 
             this.rBtnPriSdiColourBar.AutoSize = true;
-            this.rBtnPriSdiColourBar.Location = new System.Drawing.Point(10, 48);
+            this.rBtnPriSdiColourBar.Location = new System.Drawing.Point(140, 48);
             this.rBtnPriSdiColourBar.Name = "rBtnPriSdiColourBar";
             this.rBtnPriSdiColourBar.TabIndex = 4;
             this.rBtnPriSdiColourBar.Text = "Colour bars";
@@ -2524,7 +2524,7 @@ namespace GalreVan
             // rBtnJpegXsActive
             // 
             this.rBtnJpegXsActive.AutoSize = true;
-            this.rBtnJpegXsActive.Location = new System.Drawing.Point(90, 22);
+            this.rBtnJpegXsActive.Location = new System.Drawing.Point(120, 22);
             this.rBtnJpegXsActive.Name = "rBtnJpegXsActive";
             this.rBtnJpegXsActive.TabIndex = 1;
             this.rBtnJpegXsActive.Text = "JPEG XS";
@@ -2534,7 +2534,7 @@ namespace GalreVan
             // checkBoxSDPoverwrite
             // 
             this.checkBoxSDPoverwrite.AutoSize = true;
-            this.checkBoxSDPoverwrite.Location = new System.Drawing.Point(200, 22);
+            this.checkBoxSDPoverwrite.Location = new System.Drawing.Point(250, 22);
             this.checkBoxSDPoverwrite.Name = "checkBoxSDPoverwrite";
             this.checkBoxSDPoverwrite.TabIndex = 2;
             this.checkBoxSDPoverwrite.Text = "Overwrite SDP";
