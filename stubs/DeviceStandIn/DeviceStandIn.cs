@@ -598,7 +598,11 @@ namespace GalreVan.Stubs
                 else if (first == 0x03)
                     HostCommit();
                 else if (first == 0x04 && hostSnapshot != null)
+                {
+                    byte selected = Selector(PageHost, 3);
                     memory.RestorePages(hostSnapshot, SocAddress, new[] { PageHost });
+                    memory.Put(SocAddress, PageHost, CardMemory.Unbanked, 3, selected);
+                }
             }
             else if (page == PageManagement && first == 0x03)
             {
