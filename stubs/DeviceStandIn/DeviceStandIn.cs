@@ -85,13 +85,16 @@ namespace GalreVan.Stubs
 
         public static string DefaultSeedPath()
         {
-            string dir = Path.GetDirectoryName(typeof(DeviceStandIn).Assembly.Location);
-            for (int up = 0; dir != null && up < 6; up++, dir = Path.GetDirectoryName(dir))
+            foreach (string start in new[] { Path.GetDirectoryName(typeof(DeviceStandIn).Assembly.Location), AppDomain.CurrentDomain.BaseDirectory })
             {
-                foreach (string candidate in new[] { Path.Combine(dir, "card.seed"), Path.Combine(dir, "stubs", "card.seed") })
+                string dir = start;
+                for (int up = 0; !string.IsNullOrEmpty(dir) && up < 6; up++, dir = Path.GetDirectoryName(dir))
                 {
-                    if (File.Exists(candidate))
-                        return candidate;
+                    foreach (string candidate in new[] { Path.Combine(dir, "card.seed"), Path.Combine(dir, "stubs", "card.seed") })
+                    {
+                        if (File.Exists(candidate))
+                            return candidate;
+                    }
                 }
             }
             return Path.Combine("stubs", "card.seed");
@@ -147,7 +150,7 @@ namespace GalreVan.Stubs
             }
         }
 
-        /// <summary>Reads one explicit bank (-1 = unbanked; page 79: ch*256+flow; NMOS string n: 0x10000+n).</summary>
+        /// <summary>Reads one explicit bank of a byte page (-1 = unbanked; page 79: ch*256+flow; NMOS string n: 0x10000+n).</summary>
         public byte[] ReadBank(byte dev, byte page, int bank, byte addr, int len)
         {
             lock (sync)
