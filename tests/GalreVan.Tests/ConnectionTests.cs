@@ -66,5 +66,21 @@ namespace GalreVan.Tests
                 Assert.False(card.Ui(() => card.Get<System.IO.Ports.SerialPort>("serialPort1").IsOpen));
             }
         }
+
+        [Fact]
+        public void MenusOpenOneAtATimeAndAboutOpens()
+        {
+            using (CardFixture card = new CardFixture(connect: false))
+            {
+                card.Click("btnFile");
+                Assert.Equal(66, card.Ui(() => card.Get<Panel>("fileTabPanel").Height));
+                card.Click("btnHelp");
+                Assert.Equal(new[] { 22, 44 }, card.Ui(() => new[] { card.Get<Panel>("fileTabPanel").Height, card.Get<Panel>("aboutTabPanel").Height }));
+                card.Click("btnAbout2");
+                Form about = card.Ui(() => Application.OpenForms.OfType<About>().Single());
+                Assert.Equal(22, card.Ui(() => card.Get<Panel>("aboutTabPanel").Height));
+                card.Ui(() => about.Close());
+            }
+        }
     }
 }
