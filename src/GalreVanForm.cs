@@ -376,7 +376,7 @@ namespace GalreVan
             this.label78 = new System.Windows.Forms.Label();
             this.labelSfpVoltage = new System.Windows.Forms.Label();
             this.labelSfpVoltageStat = new System.Windows.Forms.Label();
-            this.label82 = new System.Windows.Forms.Label();
+            this.label83 = new System.Windows.Forms.Label();
             this.label85 = new System.Windows.Forms.Label();
             this.label79 = new System.Windows.Forms.Label();
             this.labelSfpSigDirCh1 = new System.Windows.Forms.Label();
@@ -910,7 +910,7 @@ namespace GalreVan
             this.groupBoxSFPinfo.Controls.Add(this.label78);
             this.groupBoxSFPinfo.Controls.Add(this.labelSfpVoltage);
             this.groupBoxSFPinfo.Controls.Add(this.labelSfpVoltageStat);
-            this.groupBoxSFPinfo.Controls.Add(this.label82);
+            this.groupBoxSFPinfo.Controls.Add(this.label83);
             this.groupBoxSFPinfo.Controls.Add(this.label85);
             this.groupBoxSFPinfo.Controls.Add(this.label79);
             this.groupBoxSFPinfo.Controls.Add(this.labelSfpSigDirCh1);
@@ -1056,13 +1056,13 @@ namespace GalreVan
             this.labelSfpVoltageStat.TabIndex = 13;
             this.labelSfpVoltageStat.Text = "-";
             // 
-            // label82
+            // label83
             // 
-            this.label82.AutoSize = true;
-            this.label82.Location = new System.Drawing.Point(130, 176);
-            this.label82.Name = "label82";
-            this.label82.TabIndex = 27;
-            this.label82.Text = "Ch1";
+            this.label83.AutoSize = true;
+            this.label83.Location = new System.Drawing.Point(130, 176);
+            this.label83.Name = "label83";
+            this.label83.TabIndex = 14;
+            this.label83.Text = "Ch1";
             // 
             // label85
             // 
