@@ -303,7 +303,7 @@ namespace GalreVan
                         groupBoxPriVidPacketFiltering.Show();
                         // All items are cleared first so a bit now clear on the device does not
                         // leave an old tick in place.
-                        foreach (int index in checkedListBoxPriVidPacketFiltering.CheckedIndices)
+                        foreach (int index in checkedListBoxPriVidPacketFiltering.CheckedIndices.Cast<int>().ToArray())
                         {
                             checkedListBoxPriVidPacketFiltering.SetItemCheckState(index, CheckState.Unchecked);
                         }
@@ -672,7 +672,7 @@ namespace GalreVan
                         labelSecTxRxPacketCount.Text = "Rx Packet Count:";
                         groupBoxSecVidPacketFiltering.Show();
 
-                        foreach (int index in checkedListBoxSecVidPacketFiltering.CheckedIndices)
+                        foreach (int index in checkedListBoxSecVidPacketFiltering.CheckedIndices.Cast<int>().ToArray())
                         {
                             checkedListBoxSecVidPacketFiltering.SetItemCheckState(index, CheckState.Unchecked);
                         }
