@@ -28,6 +28,52 @@ namespace GalreVan.Tests
             card.Ui(() => card.Get<TabControl>("tabControlVideoInterface").SelectedIndex = secondary ? 1 : 0);
         }
 
+        static void Type(CardFixture card, string box, string text)
+        {
+            card.Ui(() => card.Get<Control>(box).Text = text);
+        }
+
+        static void Pick(CardFixture card, string combo, string item)
+        {
+            card.Ui(() => card.Get<ComboBox>(combo).SelectedItem = item);
+        }
+
+        static void Tick(CardFixture card, string button, bool on = true)
+        {
+            card.Ui(() =>
+            {
+                ButtonBase b = card.Get<ButtonBase>(button);
+                if (b is RadioButton r)
+                {
+                    r.Checked = on;
+                    // A person's click: the loss-of-SDI buttons listen to MouseClick.
+                    typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(r, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 4, 4, 0) });
+                }
+                else
+                    ((CheckBox)b).Checked = on;
+            });
+        }
+
+        /// <summary>Clicks an item of a packet-filter list (CheckOnClick: selects and toggles it).</summary>
+        static void Filter(CardFixture card, string list, string item, bool on)
+        {
+            card.Ui(() =>
+            {
+                CheckedListBox box = card.Get<CheckedListBox>(list);
+                int index = box.Items.IndexOf(item);
+                box.SelectedIndex = index;
+                box.SetItemChecked(index, on);
+            });
+        }
+
+        static string[] Set(CardFixture card)
+        {
+            card.TakeBoxes();
+            card.Click("btnSetVidParams");
+            return card.TakeBoxes().ToArray();
+        }
+
         [Fact]
         public void VideoNodeReadsTheChannelsPrimaryAndSecondaryFlows()
         {
@@ -87,6 +133,116 @@ namespace GalreVan.Tests
                 Assert.Equal("Frame Sync:   ", card.Text("cBoxFrameBuffer"));
                 Assert.True(Checked(card, "cBoxFrameBuffer"));
                 Assert.Empty(card.TakeBoxes());
+            }
+        }
+
+        [Fact]
+        public void SetWritesTheChangedFieldsOfTheShownChannelAndFlow()
+        {
+            using (CardFixture card = new CardFixture())
+            {
+                byte soc = card.Device.SocAddress;
+                // Decap channel 4, primary flow: flow, format, filtering, SDI output and bit-rate fields.
+                card.Select("treeNodeCh4Vid");
+                Type(card, "txtBoxPriVidFlowName", "CH4-STUDIO-B");
+                Type(card, "txtBoxPriVidSrcIP", "10.20.30.40");
+                Type(card, "txtBoxPriVidDstPort", "6000");
+                Tick(card, "checkBoxPriVidFlowStatus", false);
+                Pick(card, "cBoxPriVidVideoFormat", "3840x2160");
+                Pick(card, "cBoxPriVidFrameRate", "59.94");
+                Pick(card, "cBoxPriVidSamplingFormat", "RGB");
+                Pick(card, "cBoxPriVidBitDepth", "12 bits");
+                Pick(card, "cBoxPriVidColorimetry", "BT2100");
+                Pick(card, "cBoxPriVidDynamicRange", "PQ");
+                Pick(card, "cBoxPriVidICtCp", "Active");
+                Pick(card, "cBoxPriCompositeDisposition", "2SI");
+                Filter(card, "checkedListBoxPriVidPacketFiltering", "VLAN", true);
+                Filter(card, "checkedListBoxPriVidPacketFiltering", "Source IP", false);
+                Tick(card, "rBtnPriSdiColourBar");
+                Tick(card, "rBtnOffsetLines");
+                Type(card, "txtBoxOffsetLines", "-12");
+                Type(card, "txtBoxOffsetPixels", "34");
+                Tick(card, "cBoxFrameBuffer");
+                Tick(card, "bitRateFractional");
+                Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
+
+                Assert.Equal("CH4-STUDIO-B", System.Text.Encoding.ASCII.GetString(card.Device.ReadBank(soc, PriFlowPage, 3, 101, 16)).TrimEnd('\0'));
+                Assert.Equal(new byte[] { 10, 20, 30, 40 }, card.Device.ReadBank(soc, PriFlowPage, 3, 10, 4));
+                Assert.Equal(new byte[] { 0x17, 0x70 }, card.Device.ReadBank(soc, PriFlowPage, 3, 20, 2));
+                Assert.Equal(new byte[] { 0xAA }, card.Device.ReadBank(soc, PriFlowPage, 3, 32, 1));
+                Assert.Equal(new byte[] { 0x58 }, card.Device.ReadBank(soc, PriFlowPage, 3, 61, 1));
+                Assert.Equal(new byte[] { 0x01, 0x02, 0x03, 0x02 }, card.Device.ReadBank(soc, PriFlowPage, 3, 51, 4));
+                Assert.Equal(new byte[] { 0x02 }, card.Device.ReadBank(soc, PriFlowPage, 3, 119, 1));
+                Assert.Equal(new byte[] { 0x01, 0x01 }, card.Device.ReadBank(soc, SdiPage, 3, 70, 2));
+                Assert.Equal(new byte[] { 0x01, 0, 0, 0, 0, 0xFF, 0xF4, 0x00, 0x22 }, card.Device.ReadBank(soc, SdiPage, 3, 50, 9));
+                Assert.Equal(new byte[] { 0x01 }, card.Device.ReadBank(soc, SdiPage, 3, 76, 1));
+                Assert.Equal(new byte[] { 0x00 }, card.Device.Read(soc, 10, 1, 1));
+                // The other channels keep their flows.
+                Assert.Equal("CH2-VID-PRI", System.Text.Encoding.ASCII.GetString(card.Device.ReadBank(soc, PriFlowPage, 1, 101, 16)).TrimEnd('\0'));
+                Assert.Equal(new byte[] { 0x90 }, card.Device.ReadBank(soc, PriFlowPage, 1, 32, 1));
+
+                // The re-read after the write shows what the card now holds.
+                Assert.Equal("CH4-STUDIO-B", Flow(card, "txtBoxPriVidFlowName"));
+                Assert.Equal("10.20.30.40", card.Text("txtBoxPriVidSrcIP"));
+                Assert.Equal("6000", card.Text("txtBoxPriVidDstPort"));
+                Assert.False(Checked(card, "checkBoxPriVidFlowStatus"));
+                Assert.Equal(new[] { "3840x2160", "59.94", "RGB", "12 bits", "BT2100", "PQ", "Active", "2SI" },
+                    new[] { "cBoxPriVidVideoFormat", "cBoxPriVidFrameRate", "cBoxPriVidSamplingFormat", "cBoxPriVidBitDepth",
+                        "cBoxPriVidColorimetry", "cBoxPriVidDynamicRange", "cBoxPriVidICtCp", "cBoxPriCompositeDisposition" }.Select(card.Text).ToArray());
+                Assert.Equal(new[] { "Destination IP", "Destination UDP Port", "VLAN" }, Ticked(card, "checkedListBoxPriVidPacketFiltering"));
+                Assert.True(Checked(card, "rBtnPriSdiColourBar"));
+                Assert.True(Checked(card, "rBtnOffsetLines"));
+                Assert.Equal("-12", card.Text("txtBoxOffsetLines"));
+                Assert.Equal("Range: ±2159 lines", card.Text("labelOffsetLinesMax"));
+                Assert.True(Checked(card, "cBoxFrameBuffer"));
+                Assert.True(Checked(card, "bitRateFractional"));
+
+                // Encap channel 3, secondary flow: only the flow fields and the frame sync are written.
+                card.Select("treeNodeCh3Vid");
+                ShowSecondary(card, true);
+                Assert.False(card.Ui(() => card.Get<ComboBox>("cBoxSecVidFrameRate").Enabled));
+                Type(card, "txtBoxSecVidFlowName", "CH3-OUT-SEC");
+                Type(card, "txtBoxSecVidDstIP", "239.1.2.3");
+                Tick(card, "cBoxFrameBuffer", false);
+                Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
+                Assert.Equal("CH3-OUT-SEC", System.Text.Encoding.ASCII.GetString(card.Device.ReadBank(soc, SecFlowPage, 2, 101, 16)).TrimEnd('\0'));
+                Assert.Equal(new byte[] { 239, 1, 2, 3 }, card.Device.ReadBank(soc, SecFlowPage, 2, 14, 4));
+                Assert.Equal(new byte[] { 0x00, 0x00 }, card.Device.ReadBank(soc, SdiPage, 2, 76, 2));
+                Assert.Equal("CH3-OUT-SEC", Flow(card, "txtBoxSecVidFlowName"));
+                Assert.Equal("CH3-VID-PRI", System.Text.Encoding.ASCII.GetString(card.Device.ReadBank(soc, PriFlowPage, 2, 101, 16)).TrimEnd('\0'));
+            }
+        }
+
+        [Fact]
+        public void SetRefusesInvalidFlowFieldsAndAnUnchangedPage()
+        {
+            using (CardFixture card = new CardFixture())
+            {
+                byte soc = card.Device.SocAddress;
+                card.Select("treeNodeCh2Vid");
+                Assert.Equal(new[] { "Commit changes?", "No parameters have been changed." }, Set(card));
+                foreach (var bad in new[]
+                {
+                    new[] { "txtBoxPriVidFlowName", "SEVENTEEN-CHARS-X", "Primary Flow Name is too long (Max 16 characters)" },
+                    new[] { "txtBoxPriVidSrcIP", "192.168.10.256", "Primary Source IP is invalid" },
+                    new[] { "txtBoxPriVidDstIP", "239.10.1", "Primary Destination IP is invalid" },
+                    new[] { "txtBoxPriVidSrcPort", "", "Primary Source IP Port is empty" },
+                    new[] { "txtBoxPriVidDstPort", "65536", "Primary Destination IP Port is out of bounds (1-65535)" },
+                })
+                {
+                    Type(card, bad[0], bad[1]);
+                    Assert.Equal(new[] { "Commit changes?", bad[2] }, Set(card));
+                    card.Click("btnGetVidParams");
+                }
+                Assert.Equal("CH2-VID-PRI", System.Text.Encoding.ASCII.GetString(card.Device.ReadBank(soc, PriFlowPage, 1, 101, 16)).TrimEnd('\0'));
+
+                ShowSecondary(card, true);
+                Type(card, "txtBoxSecVidFlowName", "SEVENTEEN-CHARS-X");
+                Assert.Equal(new[] { "Commit changes?", "Secondary Flow name too long (Max 16 characters)" }, Set(card));
+                card.Click("btnGetVidParams");
+                Type(card, "txtBoxSecVidSrcPort", "99999");
+                Assert.Equal(new[] { "Commit changes?", "Secondary Source IP Port is out of bounds (1-65535)" }, Set(card));
+                Assert.Equal(new byte[] { 0x13, 0x8C }, card.Device.ReadBank(soc, SecFlowPage, 1, 18, 2));
             }
         }
     }
