@@ -245,5 +245,47 @@ namespace GalreVan.Tests
                 Assert.Equal(new byte[] { 0x13, 0x8C }, card.Device.ReadBank(soc, SecFlowPage, 1, 18, 2));
             }
         }
+
+        [Fact]
+        public void JpegXsBitRateIsShownAndSetOnlyWithTheJpegXsFirmware()
+        {
+            using (CardFixture card = new CardFixture(connect: false))
+            {
+                byte soc = card.Device.SocAddress;
+                // The running image's version block at 43 reads 0.3.0: the JPEG XS firmware variant.
+                card.Device.Set(soc, 122, 1, 0x03);
+                card.Connect();
+                card.Select("treeNodeCh1Vid");
+                Assert.True(card.Ui(() => card.Get<GroupBox>("groupBoxJPEGXS").Visible && card.Get<GroupBox>("groupBoxJPEGXSEncap").Visible));
+                Assert.False(card.Ui(() => card.Get<CheckBox>("checkBoxSDPoverwrite").Visible || card.Get<RadioButton>("bitRateAuto").Visible));
+                Assert.True(Checked(card, "rBtnJpegXsActive"));
+                Assert.Equal("200000", card.Text("textBoxRequestedBitRate"));
+                Assert.Equal("200000", card.Text("labelAppliedBitRate"));
+                Assert.NotEqual("0", card.Text("labelBitrateMax"));
+                Assert.False(card.Ui(() => card.Get<PictureBox>("pictureBoxJpegxsError").Visible));
+
+                Type(card, "textBoxRequestedBitRate", "5");
+                Assert.True(card.Ui(() => card.Get<PictureBox>("pictureBoxJpegxsError").Visible));
+                Type(card, "textBoxRequestedBitRate", "");
+                Assert.Equal(new[] { "Commit changes?", "Requested bit rate is out of bound" }, Set(card));
+                Type(card, "textBoxRequestedBitRate", "300000");
+                Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
+                Assert.Equal(new byte[] { 0x00, 0x04, 0x93, 0xE0 }, card.Device.ReadBank(soc, JpegXsPage, 0, 3, 4));
+                Assert.Equal("300000", card.Text("textBoxRequestedBitRate"));
+                Assert.Equal("300000", card.Text("labelAppliedBitRate"));
+
+                // Decap channel 2 offers the SDP overwrite instead; its own bank takes the change.
+                card.Select("treeNodeCh2Vid");
+                Assert.True(card.Ui(() => card.Get<CheckBox>("checkBoxSDPoverwrite").Visible));
+                Assert.False(card.Ui(() => card.Get<GroupBox>("groupBoxJPEGXSEncap").Visible));
+                Tick(card, "checkBoxSDPoverwrite");
+                Tick(card, "rBtnJpegXsRaw");
+                Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
+                Assert.Equal(new byte[] { 0x00, 0x00, 0x03, 0x0D, 0x40, 0x01 }, card.Device.ReadBank(soc, JpegXsPage, 1, 2, 6));
+                Assert.Equal(new byte[] { 0x01 }, card.Device.ReadBank(soc, JpegXsPage, 0, 2, 1));
+                Assert.True(Checked(card, "rBtnJpegXsRaw"));
+                Assert.False(card.Ui(() => card.Get<CheckBox>("checkBoxSDPoverwrite").Visible));
+            }
+        }
     }
 }
