@@ -279,12 +279,10 @@ namespace GalreVan.Tests
                 Assert.True(card.Ui(() => card.Get<CheckBox>("checkBoxSDPoverwrite").Visible));
                 Assert.False(card.Ui(() => card.Get<GroupBox>("groupBoxJPEGXSEncap").Visible));
                 Tick(card, "checkBoxSDPoverwrite");
-                Tick(card, "rBtnJpegXsRaw");
                 Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
-                Assert.Equal(new byte[] { 0x00, 0x00, 0x03, 0x0D, 0x40, 0x01 }, card.Device.ReadBank(soc, JpegXsPage, 1, 2, 6));
-                Assert.Equal(new byte[] { 0x01 }, card.Device.ReadBank(soc, JpegXsPage, 0, 2, 1));
-                Assert.True(Checked(card, "rBtnJpegXsRaw"));
-                Assert.False(card.Ui(() => card.Get<CheckBox>("checkBoxSDPoverwrite").Visible));
+                Assert.Equal(new byte[] { 0x01 }, card.Device.ReadBank(soc, JpegXsPage, 1, 7, 1));
+                Assert.Equal(new byte[] { 0x00 }, card.Device.ReadBank(soc, JpegXsPage, 0, 7, 1));
+                Assert.True(Checked(card, "checkBoxSDPoverwrite"));
             }
         }
     }
