@@ -81,6 +81,7 @@ namespace GalreVan.Tests
             {
                 // Channel 2 decapsulates: every format control, filtering and the SDI output are shown.
                 card.Device.SetBank(card.Device.SocAddress, SdiPage, 1, 70, 0x02, 0x00);
+                card.Device.SetBank(card.Device.SocAddress, SdiPage, 1, 51, 0xFF, 0xFF, 0xFB, 0x2E);
                 card.Select("treeNodeCh2Vid");
                 Assert.Equal("Channel 2", card.Text("groupBoxVid"));
                 Assert.Equal("CH2-VID-PRI", Flow(card, "txtBoxPriVidFlowName"));
@@ -101,6 +102,7 @@ namespace GalreVan.Tests
                 Assert.True(Checked(card, "rBtnPriSdiBlue"));
                 Assert.False(Checked(card, "rBtnPriSdiBlack"));
                 Assert.True(Checked(card, "rBtnOffsetMicroS"));
+                Assert.Equal("-1234", card.Text("txtBoxOffsetMicroS"));
                 Assert.Equal("Range: ±20000 µs", card.Text("labelOffsetuSMax"));
                 Assert.Equal("Range: ±1079 lines", card.Text("labelOffsetLinesMax"));
                 Assert.Equal("Frame Buffer: ", card.Text("cBoxFrameBuffer"));
