@@ -407,6 +407,45 @@ namespace GalreVan
             this.tabPageAncillary = new System.Windows.Forms.TabPage();
             this.tabPageNMOS = new System.Windows.Forms.TabPage();
             this.tabPagePTP = new System.Windows.Forms.TabPage();
+            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.label123 = new System.Windows.Forms.Label();
+            this.cBoxPTP_Mode = new System.Windows.Forms.CheckedListBox();
+            this.label125 = new System.Windows.Forms.Label();
+            this.cBoxPTP_Master = new System.Windows.Forms.CheckedListBox();
+            this.labelSourceSelection = new System.Windows.Forms.Label();
+            this.cBoxPTP_SourceSelection = new System.Windows.Forms.CheckedListBox();
+            this.groupBox28 = new System.Windows.Forms.GroupBox();
+            this.label111 = new System.Windows.Forms.Label();
+            this.labelPriPTPversion = new System.Windows.Forms.Label();
+            this.label106 = new System.Windows.Forms.Label();
+            this.labelPriPTPpresent = new System.Windows.Forms.Label();
+            this.label132 = new System.Windows.Forms.Label();
+            this.labelPriPTPdomain = new System.Windows.Forms.TextBox();
+            this.label138 = new System.Windows.Forms.Label();
+            this.labelPriPTPvlan = new System.Windows.Forms.TextBox();
+            this.label141 = new System.Windows.Forms.Label();
+            this.labelPriPTPdscp = new System.Windows.Forms.TextBox();
+            this.label139 = new System.Windows.Forms.Label();
+            this.labelPriPTPGrandMasterID = new System.Windows.Forms.TextBox();
+            this.label140 = new System.Windows.Forms.Label();
+            this.labelPriPTPClockID = new System.Windows.Forms.Label();
+            this.groupBox26 = new System.Windows.Forms.GroupBox();
+            this.label113 = new System.Windows.Forms.Label();
+            this.labelSecPTPversion = new System.Windows.Forms.Label();
+            this.label116 = new System.Windows.Forms.Label();
+            this.labelSecPTPpresent = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.labelSecPTPdomain = new System.Windows.Forms.TextBox();
+            this.label119 = new System.Windows.Forms.Label();
+            this.labelSecPTPvlan = new System.Windows.Forms.TextBox();
+            this.label120 = new System.Windows.Forms.Label();
+            this.labelSecPTPdscp = new System.Windows.Forms.TextBox();
+            this.label121 = new System.Windows.Forms.Label();
+            this.labelSecPTPGrandMasterID = new System.Windows.Forms.TextBox();
+            this.label122 = new System.Windows.Forms.Label();
+            this.labelSecPTPClockID = new System.Windows.Forms.Label();
+            this.btnGetPTP = new System.Windows.Forms.Button();
+            this.btnSetPTP = new System.Windows.Forms.Button();
             this.tabPageSettings = new System.Windows.Forms.TabPage();
             this.tabPageAdvanced = new System.Windows.Forms.TabPage();
             this.GarrizaGroupBox = new System.Windows.Forms.GroupBox();
@@ -1308,12 +1347,395 @@ namespace GalreVan
             // 
             // tabPagePTP
             // 
+            this.tabPagePTP.Controls.Add(this.groupBox15);
+            this.tabPagePTP.Controls.Add(this.groupBox28);
+            this.tabPagePTP.Controls.Add(this.groupBox26);
+            this.tabPagePTP.Controls.Add(this.btnGetPTP);
+            this.tabPagePTP.Controls.Add(this.btnSetPTP);
             this.tabPagePTP.Location = new System.Drawing.Point(4, 22);
             this.tabPagePTP.Name = "tabPagePTP";
             this.tabPagePTP.Padding = new System.Windows.Forms.Padding(3);
             this.tabPagePTP.Size = new System.Drawing.Size(1040, 650);
             this.tabPagePTP.Text = "PTP";
             this.tabPagePTP.UseVisualStyleBackColor = true;
+            // 
+            // groupBox15
+            // 
+            this.groupBox15.Controls.Add(this.label123);
+            this.groupBox15.Controls.Add(this.cBoxPTP_Mode);
+            this.groupBox15.Controls.Add(this.label125);
+            this.groupBox15.Controls.Add(this.cBoxPTP_Master);
+            this.groupBox15.Controls.Add(this.labelSourceSelection);
+            this.groupBox15.Controls.Add(this.cBoxPTP_SourceSelection);
+            this.groupBox15.Location = new System.Drawing.Point(6, 6);
+            this.groupBox15.Name = "groupBox15";
+            this.groupBox15.Size = new System.Drawing.Size(1020, 100);
+            this.groupBox15.TabIndex = 0;
+            this.groupBox15.Text = "PTP settings";
+            // 
+            // label123
+            // 
+            this.label123.AutoSize = true;
+            this.label123.Location = new System.Drawing.Point(12, 24);
+            this.label123.Name = "label123";
+            this.label123.TabIndex = 0;
+            this.label123.Text = "Mode:";
+            // 
+            // cBoxPTP_Mode
+            // 
+            this.cBoxPTP_Mode.FormattingEnabled = true;
+            this.cBoxPTP_Mode.Items.AddRange(new object[] {
+                        "Multicast",
+                        "Unicast"});
+            this.cBoxPTP_Mode.Location = new System.Drawing.Point(12, 42);
+            this.cBoxPTP_Mode.Name = "cBoxPTP_Mode";
+            this.cBoxPTP_Mode.Size = new System.Drawing.Size(150, 34);
+            this.cBoxPTP_Mode.TabIndex = 1;
+            this.cBoxPTP_Mode.SelectedIndexChanged += new System.EventHandler(this.cBoxPTP_Mode_SelectedIndexChanged);
+            // 
+            // label125
+            // 
+            this.label125.AutoSize = true;
+            this.label125.Location = new System.Drawing.Point(200, 24);
+            this.label125.Name = "label125";
+            this.label125.TabIndex = 2;
+            this.label125.Text = "Master selection:";
+            // 
+            // cBoxPTP_Master
+            // 
+            this.cBoxPTP_Master.FormattingEnabled = true;
+            this.cBoxPTP_Master.Items.AddRange(new object[] {
+                        "Auto",
+                        "Manual"});
+            this.cBoxPTP_Master.Location = new System.Drawing.Point(200, 42);
+            this.cBoxPTP_Master.Name = "cBoxPTP_Master";
+            this.cBoxPTP_Master.Size = new System.Drawing.Size(150, 34);
+            this.cBoxPTP_Master.TabIndex = 3;
+            this.cBoxPTP_Master.SelectedIndexChanged += new System.EventHandler(this.cBoxPTP_Master_SelectedIndexChanged);
+            // 
+            // labelSourceSelection
+            // 
+            this.labelSourceSelection.AutoSize = true;
+            this.labelSourceSelection.Location = new System.Drawing.Point(388, 24);
+            this.labelSourceSelection.Name = "labelSourceSelection";
+            this.labelSourceSelection.TabIndex = 4;
+            this.labelSourceSelection.Text = "Source selection:";
+            // 
+            // cBoxPTP_SourceSelection
+            // 
+            this.cBoxPTP_SourceSelection.FormattingEnabled = true;
+            this.cBoxPTP_SourceSelection.Items.AddRange(new object[] {
+                        "Source 1",
+                        "Source 2"});
+            this.cBoxPTP_SourceSelection.Location = new System.Drawing.Point(388, 42);
+            this.cBoxPTP_SourceSelection.Name = "cBoxPTP_SourceSelection";
+            this.cBoxPTP_SourceSelection.Size = new System.Drawing.Size(150, 34);
+            this.cBoxPTP_SourceSelection.TabIndex = 5;
+            this.cBoxPTP_SourceSelection.SelectedIndexChanged += new System.EventHandler(this.cBoxPTP_SourceSelection_SelectedIndexChanged);
+            // 
+            // groupBox28
+            // 
+            this.groupBox28.Controls.Add(this.label111);
+            this.groupBox28.Controls.Add(this.labelPriPTPversion);
+            this.groupBox28.Controls.Add(this.label106);
+            this.groupBox28.Controls.Add(this.labelPriPTPpresent);
+            this.groupBox28.Controls.Add(this.label132);
+            this.groupBox28.Controls.Add(this.labelPriPTPdomain);
+            this.groupBox28.Controls.Add(this.label138);
+            this.groupBox28.Controls.Add(this.labelPriPTPvlan);
+            this.groupBox28.Controls.Add(this.label141);
+            this.groupBox28.Controls.Add(this.labelPriPTPdscp);
+            this.groupBox28.Controls.Add(this.label139);
+            this.groupBox28.Controls.Add(this.labelPriPTPGrandMasterID);
+            this.groupBox28.Controls.Add(this.label140);
+            this.groupBox28.Controls.Add(this.labelPriPTPClockID);
+            this.groupBox28.Location = new System.Drawing.Point(6, 112);
+            this.groupBox28.Name = "groupBox28";
+            this.groupBox28.Size = new System.Drawing.Size(505, 250);
+            this.groupBox28.TabIndex = 1;
+            this.groupBox28.Text = "Primary clock (Source 1)";
+            // 
+            // label111
+            // 
+            this.label111.AutoSize = true;
+            this.label111.Location = new System.Drawing.Point(12, 28);
+            this.label111.Name = "label111";
+            this.label111.TabIndex = 0;
+            this.label111.Text = "Version:";
+            // 
+            // labelPriPTPversion
+            // 
+            this.labelPriPTPversion.AutoSize = true;
+            this.labelPriPTPversion.Location = new System.Drawing.Point(130, 28);
+            this.labelPriPTPversion.Name = "labelPriPTPversion";
+            this.labelPriPTPversion.TabIndex = 1;
+            this.labelPriPTPversion.Text = "-";
+            // 
+            // label106
+            // 
+            this.label106.AutoSize = true;
+            this.label106.Location = new System.Drawing.Point(12, 58);
+            this.label106.Name = "label106";
+            this.label106.TabIndex = 2;
+            this.label106.Text = "Status:";
+            // 
+            // labelPriPTPpresent
+            // 
+            this.labelPriPTPpresent.AutoSize = true;
+            this.labelPriPTPpresent.Location = new System.Drawing.Point(130, 58);
+            this.labelPriPTPpresent.Name = "labelPriPTPpresent";
+            this.labelPriPTPpresent.TabIndex = 3;
+            this.labelPriPTPpresent.Text = "-";
+            // 
+            // label132
+            // 
+            this.label132.AutoSize = true;
+            this.label132.Location = new System.Drawing.Point(12, 88);
+            this.label132.Name = "label132";
+            this.label132.TabIndex = 4;
+            this.label132.Text = "Domain:";
+            // 
+            // labelPriPTPdomain
+            // 
+            this.labelPriPTPdomain.Location = new System.Drawing.Point(130, 85);
+            this.labelPriPTPdomain.Name = "labelPriPTPdomain";
+            this.labelPriPTPdomain.Size = new System.Drawing.Size(80, 20);
+            this.labelPriPTPdomain.TabIndex = 5;
+            this.labelPriPTPdomain.Text = "0";
+            this.labelPriPTPdomain.TextChanged += new System.EventHandler(this.labelPriPTPdomain_TextChanged);
+            this.labelPriPTPdomain.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label138
+            // 
+            this.label138.AutoSize = true;
+            this.label138.Location = new System.Drawing.Point(12, 118);
+            this.label138.Name = "label138";
+            this.label138.TabIndex = 6;
+            this.label138.Text = "VLAN ID:";
+            // 
+            // labelPriPTPvlan
+            // 
+            this.labelPriPTPvlan.Location = new System.Drawing.Point(130, 115);
+            this.labelPriPTPvlan.Name = "labelPriPTPvlan";
+            this.labelPriPTPvlan.Size = new System.Drawing.Size(80, 20);
+            this.labelPriPTPvlan.TabIndex = 7;
+            this.labelPriPTPvlan.Text = "0";
+            this.labelPriPTPvlan.TextChanged += new System.EventHandler(this.labelPriPTPvlan_TextChanged);
+            this.labelPriPTPvlan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label141
+            // 
+            this.label141.AutoSize = true;
+            this.label141.Location = new System.Drawing.Point(12, 148);
+            this.label141.Name = "label141";
+            this.label141.TabIndex = 8;
+            this.label141.Text = "DSCP:";
+            // 
+            // labelPriPTPdscp
+            // 
+            this.labelPriPTPdscp.Location = new System.Drawing.Point(130, 145);
+            this.labelPriPTPdscp.Name = "labelPriPTPdscp";
+            this.labelPriPTPdscp.Size = new System.Drawing.Size(80, 20);
+            this.labelPriPTPdscp.TabIndex = 9;
+            this.labelPriPTPdscp.Text = "0";
+            this.labelPriPTPdscp.TextChanged += new System.EventHandler(this.labelPriPTPdscp_TextChanged);
+            this.labelPriPTPdscp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label139
+            // 
+            this.label139.AutoSize = true;
+            this.label139.Location = new System.Drawing.Point(12, 178);
+            this.label139.Name = "label139";
+            this.label139.TabIndex = 10;
+            this.label139.Text = "Grand master ID:";
+            // 
+            // labelPriPTPGrandMasterID
+            // 
+            this.labelPriPTPGrandMasterID.Location = new System.Drawing.Point(130, 175);
+            this.labelPriPTPGrandMasterID.Name = "labelPriPTPGrandMasterID";
+            this.labelPriPTPGrandMasterID.ReadOnly = true;
+            this.labelPriPTPGrandMasterID.Size = new System.Drawing.Size(200, 20);
+            this.labelPriPTPGrandMasterID.TabIndex = 11;
+            this.labelPriPTPGrandMasterID.Text = "00-00-00-00-00-00-00-00";
+            this.labelPriPTPGrandMasterID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.labelPTPGrandMasterID_KeyPress);
+            // 
+            // label140
+            // 
+            this.label140.AutoSize = true;
+            this.label140.Location = new System.Drawing.Point(12, 208);
+            this.label140.Name = "label140";
+            this.label140.TabIndex = 12;
+            this.label140.Text = "Clock ID:";
+            // 
+            // labelPriPTPClockID
+            // 
+            this.labelPriPTPClockID.AutoSize = true;
+            this.labelPriPTPClockID.Location = new System.Drawing.Point(130, 208);
+            this.labelPriPTPClockID.Name = "labelPriPTPClockID";
+            this.labelPriPTPClockID.TabIndex = 13;
+            this.labelPriPTPClockID.Text = "-";
+            // 
+            // groupBox26
+            // 
+            this.groupBox26.Controls.Add(this.label113);
+            this.groupBox26.Controls.Add(this.labelSecPTPversion);
+            this.groupBox26.Controls.Add(this.label116);
+            this.groupBox26.Controls.Add(this.labelSecPTPpresent);
+            this.groupBox26.Controls.Add(this.label117);
+            this.groupBox26.Controls.Add(this.labelSecPTPdomain);
+            this.groupBox26.Controls.Add(this.label119);
+            this.groupBox26.Controls.Add(this.labelSecPTPvlan);
+            this.groupBox26.Controls.Add(this.label120);
+            this.groupBox26.Controls.Add(this.labelSecPTPdscp);
+            this.groupBox26.Controls.Add(this.label121);
+            this.groupBox26.Controls.Add(this.labelSecPTPGrandMasterID);
+            this.groupBox26.Controls.Add(this.label122);
+            this.groupBox26.Controls.Add(this.labelSecPTPClockID);
+            this.groupBox26.Location = new System.Drawing.Point(521, 112);
+            this.groupBox26.Name = "groupBox26";
+            this.groupBox26.Size = new System.Drawing.Size(505, 250);
+            this.groupBox26.TabIndex = 2;
+            this.groupBox26.Text = "Secondary clock (Source 2)";
+            // 
+            // label113
+            // 
+            this.label113.AutoSize = true;
+            this.label113.Location = new System.Drawing.Point(12, 28);
+            this.label113.Name = "label113";
+            this.label113.TabIndex = 0;
+            this.label113.Text = "Version:";
+            // 
+            // labelSecPTPversion
+            // 
+            this.labelSecPTPversion.AutoSize = true;
+            this.labelSecPTPversion.Location = new System.Drawing.Point(130, 28);
+            this.labelSecPTPversion.Name = "labelSecPTPversion";
+            this.labelSecPTPversion.TabIndex = 1;
+            this.labelSecPTPversion.Text = "-";
+            // 
+            // label116
+            // 
+            this.label116.AutoSize = true;
+            this.label116.Location = new System.Drawing.Point(12, 58);
+            this.label116.Name = "label116";
+            this.label116.TabIndex = 2;
+            this.label116.Text = "Status:";
+            // 
+            // labelSecPTPpresent
+            // 
+            this.labelSecPTPpresent.AutoSize = true;
+            this.labelSecPTPpresent.Location = new System.Drawing.Point(130, 58);
+            this.labelSecPTPpresent.Name = "labelSecPTPpresent";
+            this.labelSecPTPpresent.TabIndex = 3;
+            this.labelSecPTPpresent.Text = "-";
+            // 
+            // label117
+            // 
+            this.label117.AutoSize = true;
+            this.label117.Location = new System.Drawing.Point(12, 88);
+            this.label117.Name = "label117";
+            this.label117.TabIndex = 4;
+            this.label117.Text = "Domain:";
+            // 
+            // labelSecPTPdomain
+            // 
+            this.labelSecPTPdomain.Location = new System.Drawing.Point(130, 85);
+            this.labelSecPTPdomain.Name = "labelSecPTPdomain";
+            this.labelSecPTPdomain.Size = new System.Drawing.Size(80, 20);
+            this.labelSecPTPdomain.TabIndex = 5;
+            this.labelSecPTPdomain.Text = "0";
+            this.labelSecPTPdomain.TextChanged += new System.EventHandler(this.labelSecPTPdomain_TextChanged);
+            this.labelSecPTPdomain.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label119
+            // 
+            this.label119.AutoSize = true;
+            this.label119.Location = new System.Drawing.Point(12, 118);
+            this.label119.Name = "label119";
+            this.label119.TabIndex = 6;
+            this.label119.Text = "VLAN ID:";
+            // 
+            // labelSecPTPvlan
+            // 
+            this.labelSecPTPvlan.Location = new System.Drawing.Point(130, 115);
+            this.labelSecPTPvlan.Name = "labelSecPTPvlan";
+            this.labelSecPTPvlan.Size = new System.Drawing.Size(80, 20);
+            this.labelSecPTPvlan.TabIndex = 7;
+            this.labelSecPTPvlan.Text = "0";
+            this.labelSecPTPvlan.TextChanged += new System.EventHandler(this.labelSecPTPvlan_TextChanged);
+            this.labelSecPTPvlan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label120
+            // 
+            this.label120.AutoSize = true;
+            this.label120.Location = new System.Drawing.Point(12, 148);
+            this.label120.Name = "label120";
+            this.label120.TabIndex = 8;
+            this.label120.Text = "DSCP:";
+            // 
+            // labelSecPTPdscp
+            // 
+            this.labelSecPTPdscp.Location = new System.Drawing.Point(130, 145);
+            this.labelSecPTPdscp.Name = "labelSecPTPdscp";
+            this.labelSecPTPdscp.Size = new System.Drawing.Size(80, 20);
+            this.labelSecPTPdscp.TabIndex = 9;
+            this.labelSecPTPdscp.Text = "0";
+            this.labelSecPTPdscp.TextChanged += new System.EventHandler(this.labelSecPTPdscp_TextChanged);
+            this.labelSecPTPdscp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label121
+            // 
+            this.label121.AutoSize = true;
+            this.label121.Location = new System.Drawing.Point(12, 178);
+            this.label121.Name = "label121";
+            this.label121.TabIndex = 10;
+            this.label121.Text = "Grand master ID:";
+            // 
+            // labelSecPTPGrandMasterID
+            // 
+            this.labelSecPTPGrandMasterID.Location = new System.Drawing.Point(130, 175);
+            this.labelSecPTPGrandMasterID.Name = "labelSecPTPGrandMasterID";
+            this.labelSecPTPGrandMasterID.ReadOnly = true;
+            this.labelSecPTPGrandMasterID.Size = new System.Drawing.Size(200, 20);
+            this.labelSecPTPGrandMasterID.TabIndex = 11;
+            this.labelSecPTPGrandMasterID.Text = "00-00-00-00-00-00-00-00";
+            this.labelSecPTPGrandMasterID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.labelPTPGrandMasterID_KeyPress);
+            // 
+            // label122
+            // 
+            this.label122.AutoSize = true;
+            this.label122.Location = new System.Drawing.Point(12, 208);
+            this.label122.Name = "label122";
+            this.label122.TabIndex = 12;
+            this.label122.Text = "Clock ID:";
+            // 
+            // labelSecPTPClockID
+            // 
+            this.labelSecPTPClockID.AutoSize = true;
+            this.labelSecPTPClockID.Location = new System.Drawing.Point(130, 208);
+            this.labelSecPTPClockID.Name = "labelSecPTPClockID";
+            this.labelSecPTPClockID.TabIndex = 13;
+            this.labelSecPTPClockID.Text = "-";
+            // 
+            // btnGetPTP
+            // 
+            this.btnGetPTP.Location = new System.Drawing.Point(6, 370);
+            this.btnGetPTP.Name = "btnGetPTP";
+            this.btnGetPTP.Size = new System.Drawing.Size(100, 28);
+            this.btnGetPTP.TabIndex = 3;
+            this.btnGetPTP.Text = "Get";
+            this.btnGetPTP.UseVisualStyleBackColor = true;
+            this.btnGetPTP.Click += new System.EventHandler(this.btnGetPTP_Click);
+            // 
+            // btnSetPTP
+            // 
+            this.btnSetPTP.Location = new System.Drawing.Point(112, 370);
+            this.btnSetPTP.Name = "btnSetPTP";
+            this.btnSetPTP.Size = new System.Drawing.Size(100, 28);
+            this.btnSetPTP.TabIndex = 4;
+            this.btnSetPTP.Text = "Set";
+            this.btnSetPTP.UseVisualStyleBackColor = true;
+            this.btnSetPTP.Click += new System.EventHandler(this.btnSetPTP_Click);
             // 
             // tabPageSettings
             // 
