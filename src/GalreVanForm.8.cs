@@ -23,17 +23,17 @@ namespace GalreVan
                 byte[] ptpsoc = readFromPIC(MEM_SOC, SoC_priClockPage, 0, 70);
 
                 // Unselect Everything
-                foreach (int index in cBoxPTP_Mode.CheckedIndices)
+                foreach (int index in cBoxPTP_Mode.CheckedIndices.Cast<int>().ToArray())
                     cBoxPTP_Mode.SetItemCheckState(index, CheckState.Unchecked);
 
                 // The lists are cleared first because SetItemChecked below only checks one index
                 // and leaves the other items as they were. Index 1 stands for a set bit. The Set
                 // button finds items by the texts "Unicast" and "Manual", so index 1 of each list
                 // must hold those texts for a read followed by a write to keep the same bits.
-                foreach (int index in cBoxPTP_Master.CheckedIndices)
+                foreach (int index in cBoxPTP_Master.CheckedIndices.Cast<int>().ToArray())
                     cBoxPTP_Master.SetItemCheckState(index, CheckState.Unchecked);
 
-                foreach (int index in cBoxPTP_SourceSelection.CheckedIndices)
+                foreach (int index in cBoxPTP_SourceSelection.CheckedIndices.Cast<int>().ToArray())
                     cBoxPTP_SourceSelection.SetItemCheckState(index, CheckState.Unchecked);
 
                 // Select From Data
