@@ -57,7 +57,7 @@ namespace GalreVan
 
                 // Start colon, count, address, type, data and checksum. For example, a record with
                 // 16 data bytes must be 1+2+4+2+32+2 = 43 characters.
-                int expectedLength = 1 + 2 + 2 + 2 + (byteCount * 2) + 2;
+                int expectedLength = 1 + 2 + 4 + 2 + (byteCount * 2) + 2;
                 if (line.Length != expectedLength)
                     throw new FormatException(string.Format("Line {0}: Record length is invalid.", lineNumber));
 

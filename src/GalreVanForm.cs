@@ -411,6 +411,13 @@ namespace GalreVan
             this.tabPageAdvanced = new System.Windows.Forms.TabPage();
             this.GarrizaGroupBox = new System.Windows.Forms.GroupBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.btnBootMode2 = new System.Windows.Forms.Button();
+            this.btnLoadHex = new System.Windows.Forms.Button();
+            this.lblFlashStatus = new System.Windows.Forms.Label();
+            this.lblHexFile = new System.Windows.Forms.Label();
+            this.firmwareProgress = new System.Windows.Forms.ProgressBar();
+            this.lblProgress = new System.Windows.Forms.Label();
+            this.lstFirmwareLog = new System.Windows.Forms.ListBox();
             this.btnFlash = new System.Windows.Forms.Button();
             this.txtSerialNumber = new System.Windows.Forms.TextBox();
             this.btnSerialNumberSet = new System.Windows.Forms.Button();
@@ -1345,17 +1352,93 @@ namespace GalreVan
             // 
             // groupBox3
             // 
+            this.groupBox3.Controls.Add(this.btnBootMode2);
+            this.groupBox3.Controls.Add(this.btnLoadHex);
+            this.groupBox3.Controls.Add(this.btnFlash);
+            this.groupBox3.Controls.Add(this.lblFlashStatus);
+            this.groupBox3.Controls.Add(this.lblHexFile);
+            this.groupBox3.Controls.Add(this.firmwareProgress);
+            this.groupBox3.Controls.Add(this.lblProgress);
+            this.groupBox3.Controls.Add(this.lstFirmwareLog);
             this.groupBox3.Location = new System.Drawing.Point(6, 432);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(1026, 210);
             this.groupBox3.TabIndex = 1;
             this.groupBox3.Text = "Firmware";
             // 
+            // btnBootMode2
+            // 
+            this.btnBootMode2.Location = new System.Drawing.Point(12, 24);
+            this.btnBootMode2.Name = "btnBootMode2";
+            this.btnBootMode2.Size = new System.Drawing.Size(140, 30);
+            this.btnBootMode2.TabIndex = 0;
+            this.btnBootMode2.Text = "Boot mode (firmware)";
+            this.btnBootMode2.UseVisualStyleBackColor = true;
+            this.btnBootMode2.Click += new System.EventHandler(this.btnBootMode2_Click);
+            // 
+            // btnLoadHex
+            // 
+            this.btnLoadHex.Location = new System.Drawing.Point(12, 62);
+            this.btnLoadHex.Name = "btnLoadHex";
+            this.btnLoadHex.Size = new System.Drawing.Size(140, 30);
+            this.btnLoadHex.TabIndex = 1;
+            this.btnLoadHex.Text = "Load HEX file";
+            this.btnLoadHex.UseVisualStyleBackColor = true;
+            this.btnLoadHex.Click += new System.EventHandler(this.btnLoadHex_Click);
+            // 
+            // lblFlashStatus
+            // 
+            this.lblFlashStatus.Location = new System.Drawing.Point(164, 28);
+            this.lblFlashStatus.Name = "lblFlashStatus";
+            this.lblFlashStatus.Size = new System.Drawing.Size(420, 22);
+            this.lblFlashStatus.TabIndex = 3;
+            this.lblFlashStatus.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblFlashStatus.Visible = false;
+            // 
+            // lblHexFile
+            // 
+            this.lblHexFile.AutoEllipsis = true;
+            this.lblHexFile.Location = new System.Drawing.Point(164, 68);
+            this.lblHexFile.Name = "lblHexFile";
+            this.lblHexFile.Size = new System.Drawing.Size(420, 20);
+            this.lblHexFile.TabIndex = 4;
+            this.lblHexFile.Text = "No HEX file selected";
+            // 
+            // firmwareProgress
+            // 
+            this.firmwareProgress.Location = new System.Drawing.Point(164, 104);
+            this.firmwareProgress.Maximum = 1;
+            this.firmwareProgress.Name = "firmwareProgress";
+            this.firmwareProgress.Size = new System.Drawing.Size(300, 23);
+            this.firmwareProgress.TabIndex = 5;
+            // 
+            // lblProgress
+            // 
+            this.lblProgress.Location = new System.Drawing.Point(474, 108);
+            this.lblProgress.Name = "lblProgress";
+            this.lblProgress.Size = new System.Drawing.Size(110, 20);
+            this.lblProgress.TabIndex = 6;
+            this.lblProgress.Text = "0 / 0 blocks";
+            // 
+            // lstFirmwareLog
+            // 
+            this.lstFirmwareLog.FormattingEnabled = true;
+            this.lstFirmwareLog.HorizontalScrollbar = true;
+            this.lstFirmwareLog.Location = new System.Drawing.Point(596, 20);
+            this.lstFirmwareLog.Name = "lstFirmwareLog";
+            this.lstFirmwareLog.Size = new System.Drawing.Size(418, 173);
+            this.lstFirmwareLog.TabIndex = 7;
+            // 
             // btnFlash
             // 
+            this.btnFlash.Enabled = false;
+            this.btnFlash.Location = new System.Drawing.Point(12, 100);
             this.btnFlash.Name = "btnFlash";
-            this.btnFlash.TabIndex = 0;
+            this.btnFlash.Size = new System.Drawing.Size(140, 30);
+            this.btnFlash.TabIndex = 2;
+            this.btnFlash.Text = "Flash";
             this.btnFlash.UseVisualStyleBackColor = true;
+            this.btnFlash.Click += new System.EventHandler(this.btnFlash_Click);
             // 
             // txtSerialNumber
             // 
