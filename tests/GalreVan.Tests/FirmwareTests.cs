@@ -1,0 +1,408 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using GalreVan.Stubs;
+using Xunit;
+
+namespace GalreVan.Tests
+{
+    // Issue 11: HEX loading and flashing from the main window (Advanced page) and from File -> Firmware
+    // upgrade, plus the parser, image and bootloader rules the flash rests on.
+    public class FirmwareTests : IClassFixture<CardFixture>
+    {
+        private readonly CardFixture fx;
+        private readonly string dir;
+
+        public FirmwareTests(CardFixture fixture)
+        {
+            fx = fixture;
+            dir = Path.Combine(Path.GetTempPath(), "galrevan-fw-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+        }
+
+        // ------------------------------------------------------------------ jobs
+
+        [Fact]
+        public void LoadHex_AcceptsValidFile_AndRefusesMalformedWithReason()
+        {
+            OpenFirmwareGroup();
+            string good = WriteHex("good.hex", Sample());
+            ChooseFile(() => Ctl<Button>("btnLoadHex").PerformClick(), good);
+            Assert.Equal("good.hex", fx.Ui(() => Ctl<Label>("lblHexFile").Text));
+            Assert.Equal("HEX file loaded and validated.", fx.Ui(() => Ctl<Label>("lblFlashStatus").Text));
+            Assert.True(fx.Ui(() => Ctl<Button>("btnFlash").Enabled));
+
+            string[] lines = HexLines(Sample());
+            string[] badSum = (string[])lines.Clone();
+            badSum[1] = badSum[1].Substring(0, badSum[1].Length - 2) + "00";
+            var cases = new[]
+            {
+                Tuple.Create("badsum.hex", badSum, "Line 2: Intel HEX checksum is invalid."),
+                Tuple.Create("noeof.hex", lines.Take(lines.Length - 1).ToArray(), "Intel HEX file does not contain an EOF record."),
+            };
+            foreach (var c in cases)
+            {
+                File.WriteAllLines(Path.Combine(dir, c.Item1), c.Item2);
+                int before = BoxCount();
+                ChooseFile(() => Ctl<Button>("btnLoadHex").PerformClick(), Path.Combine(dir, c.Item1));
+                Assert.Contains("The selected HEX file is not valid:\n" + c.Item3, BoxesSince(before));
+                Assert.Equal("No HEX file selected", fx.Ui(() => Ctl<Label>("lblHexFile").Text));
+                Assert.Equal("Invalid HEX file.", fx.Ui(() => Ctl<Label>("lblFlashStatus").Text));
+                Assert.False(fx.Ui(() => Ctl<Button>("btnFlash").Enabled));
+            }
+        }
+
+        [Fact]
+        public void BootModeAndFlash_FromMainWindow_WritesTheFileIntoTheCard()
+        {
+            OpenFirmwareGroup();
+            var data = Sample();
+            ChooseFile(() => Ctl<Button>("btnLoadHex").PerformClick(), WriteHex("main.hex", data));
+
+            int before = BoxCount();
+            fx.Ui(() => Ctl<Button>("btnBootMode2").PerformClick());
+            Assert.Contains("Device is in boot-mode. Please load the new firmware or reboot the device", BoxesSince(before));
+            Assert.True(fx.Card.InBootMode);
+
+            fx.Ui(() => Ctl<Button>("btnFlash").PerformClick());
+            WaitUntil(() => fx.Ui(() => Ctl<Button>("btnLoadHex").Enabled), 60);
+
+            string[] log = fx.Ui(() => Ctl<ListBox>("lstFirmwareLog").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+            Assert.Contains(log, l => l.EndsWith("Writing 3 non-blank blocks of 256 bytes."));
+            Assert.EndsWith("Firmware update complete. Device restarting...", log.Last());
+            Assert.Equal("3 / 3 blocks", fx.Ui(() => Ctl<Label>("lblProgress").Text));
+            Assert.Equal(3, fx.Ui(() => Ctl<ProgressBar>("firmwareProgress").Value));
+            Assert.DoesNotContain("Failed", fx.Ui(() => Ctl<Label>("lblFlashStatus").Text));
+            Assert.Equal(Image(data), fx.Card.ReadFlash(0x3000, 0x10000));
+            Assert.False(fx.Card.InBootMode);
+        }
+
+        [Fact]
+        public void FirmwareUpgradeDialog_OnTheSharedPort_EntersBootModeLoadsAndFlashes()
+        {
+            var data = Sample();
+            data[0x9000] = Enumerable.Range(0, 40).Select(i => (byte)(0xA0 ^ i)).ToArray();
+            string path = WriteHex("dialog.hex", data);
+
+            fx.Form.BeginInvoke((Action)(() => Ctl<Button>("btnFirmwareUpgrade").PerformClick()));
+            FirmwareUpgradeForm dlg = null;
+            WaitUntil(() => (dlg = fx.Ui(() => Application.OpenForms.OfType<FirmwareUpgradeForm>().FirstOrDefault())) != null, 10);
+            try
+            {
+                Assert.Equal("Disconnect", fx.Ui(() => DlgCtl<Button>(dlg, "btnConnect").Text));
+
+                int before = BoxCount();
+                fx.Ui(() => DlgCtl<Button>(dlg, "btnBootMode").PerformClick());
+                Assert.Contains("Device is in boot-mode. Please load the new firmware or reboot the device", BoxesSince(before));
+                Assert.True(fx.Card.InBootMode);
+
+                ChooseFile(() => DlgCtl<Button>(dlg, "btnLoadHex").PerformClick(), path);
+                Assert.Equal("dialog.hex", fx.Ui(() => DlgCtl<Label>(dlg, "lblHexFile").Text));
+
+                fx.Ui(() => DlgCtl<Button>(dlg, "btnFlash").PerformClick());
+                WaitUntil(() => fx.Ui(() => DlgCtl<Button>(dlg, "btnClose").Enabled), 60);
+
+                Assert.Equal("Firmware update successful.", fx.Ui(() => DlgCtl<Label>(dlg, "lblFlashStatus").Text));
+                Assert.Equal("4 / 4 blocks", fx.Ui(() => DlgCtl<Label>(dlg, "lblProgress").Text));
+                Assert.Equal(Image(data), fx.Card.ReadFlash(0x3000, 0x10000));
+                Assert.False(fx.Card.InBootMode);
+            }
+            finally
+            {
+                fx.Ui(() => dlg.Close());
+            }
+        }
+
+        // ------------------------------------------------------------------ rules
+
+        [Fact]
+        public void Parser_ReadsAddressRecords_AndRefusesMalformedLines()
+        {
+            // 02 segment base 0x1000 * 16, then 04 linear base 0x0001 << 16; lines after EOF are not read.
+            string ok = WriteText("ok.hex", ":020000021000EC", ":0400100001020304E2", ":020000040001F9",
+                ":02FFF000AABBAA", ":00000001FF", "garbage after EOF");
+            var records = IntelHexParser.Parse(ok);
+            Assert.Equal(new uint[] { 0x10010, 0x1FFF0 }, records.Select(r => r.Address).ToArray());
+            Assert.Equal(new byte[] { 1, 2, 3, 4 }, records[0].Data);
+
+            var bad = new Dictionary<string, string>
+            {
+                { "0400100001020304E2", "Line 1: Intel HEX records must start with ':'." },
+                { ":0400100001020304", "Line 1: Record length is invalid." },
+                { ":0400100001020304E3", "Line 1: Intel HEX checksum is invalid." },
+                { ":0100000601F8", "Line 1: Unsupported Intel HEX record type 0x06." },
+                { ":0100000400FB", "Line 1: Extended linear address record must contain 2 bytes." },
+                { ":04001000010G0304E2", "Line 1: Invalid hex byte at column 12." },
+            };
+            foreach (var c in bad)
+            {
+                var ex = Assert.Throws<FormatException>(() => IntelHexParser.Parse(WriteText("bad.hex", c.Key, ":00000001FF")));
+                Assert.Equal(c.Value, ex.Message);
+            }
+        }
+
+        [Fact]
+        public void FlashService_DropsRecordsOutsideTheApplication_AndSkipsBlankBlocks()
+        {
+            var data = new SortedDictionary<uint, byte[]>
+            {
+                { 0x1000, Bytes(16, 1) },                                    // below 0x3000: dropped
+                { 0x2FF8, Bytes(16, 2) },                                    // straddles 0x3000: clipped
+                { 0x5000, Enumerable.Repeat((byte)0xFF, 256).ToArray() },    // blank block: not written
+                { 0xFFF0, Bytes(16, 3) },                                    // last application bytes
+                { 0x10000, Bytes(16, 4) },                                   // above 0xFFFF: dropped
+            };
+            using (var card = new DeviceStandIn("COM93", CardFixture.SeedPath))
+            {
+                card.Start();
+                card.InBootMode = true;
+                var run = Flash(WriteHex("rules.hex", data), "COM93");
+                Assert.Contains("Ignored 2 HEX records outside application flash range 0x003000-0x00FFFF.", run.Log);
+                Assert.Contains("Writing 2 non-blank blocks of 256 bytes.", run.Log);
+                Assert.Equal(new[] { "Parse HEX", "Bootloader Handshake", "Erase Flash", "Write Flash", "Reset" }, run.Passed);
+                Assert.Null(run.Failed);
+                Assert.Equal(new uint[] { 0x3000, 0xFF00 }, card.Flash.Keys.ToArray());
+                Assert.Equal(Image(data), card.ReadFlash(0x3000, 0x10000));
+            }
+        }
+
+        [Fact]
+        public void Bootloader_BadStatusOrEchoFailsItsStage_AndStopsTheRun()
+        {
+            string hex = WriteHex("stage.hex", Sample());
+            var stages = new[] { "Parse HEX", "Bootloader Handshake", "Erase Flash", "Write Flash", "Reset" };
+            // (reply to corrupt: command, how) -> stage that fails and the logged reason
+            var cases = new[]
+            {
+                Tuple.Create((byte)0x00, (Func<byte[], byte[]>)(a => { a[0] = 0xAA; return a; }),
+                    "Bootloader Handshake", "No response from bootloader: Read Version failed: invalid start byte 0xAA."),
+                Tuple.Create((byte)0x03, (Func<byte[], byte[]>)(a => { a[10] = 0xFD; return a; }),
+                    "Erase Flash", "Erase failed: Erase Flash failed: Processing error (0xFD)"),
+                Tuple.Create((byte)0x02, (Func<byte[], byte[]>)(a => { a[1] = 0x03; return a; }),
+                    "Write Flash", "Write failed: Write Flash at 0x003000 failed: unexpected command echo 0x03."),
+                Tuple.Create((byte)0x09, (Func<byte[], byte[]>)(a => { a[10] = 0x42; return a; }),
+                    "Reset", "Reset command failed: Reset failed: Unknown response 0x42"),
+            };
+            foreach (var c in cases)
+            {
+                using (var fake = new FakeBootloader("COM94", c.Item1, c.Item2))
+                {
+                    var run = Flash(hex, "COM94");
+                    Assert.Equal(c.Item3, run.Failed);
+                    Assert.Contains(c.Item4, run.Log);
+                    Assert.Equal(stages.TakeWhile(st => st != c.Item3), run.Passed);
+                }
+            }
+        }
+
+        // ------------------------------------------------------------------ helpers
+
+        private sealed class FlashRun
+        {
+            public List<string> Log = new List<string>();
+            public List<string> Passed = new List<string>();
+            public string Failed;
+        }
+
+        private static FlashRun Flash(string hex, string portName)
+        {
+            var run = new FlashRun();
+            using (var port = new SerialPort(portName, 115200))
+            {
+                port.Open();
+                var service = new FirmwareFlashService(port);
+                service.OnLog += m => { lock (run) run.Log.Add(m); };
+                service.OnStageResult += (ok, stage) => { lock (run) { if (ok) run.Passed.Add(stage); else run.Failed = stage; } };
+                Assert.True(service.FlashAsync(hex).Wait(60000));
+            }
+            return run;
+        }
+
+        /// <summary>A bootloader on its own pty that answers every frame as the card does, corrupting one reply.</summary>
+        private sealed class FakeBootloader : IDisposable
+        {
+            private readonly Pty pty;
+            private readonly Thread thread;
+            private volatile bool stop;
+
+            public FakeBootloader(string name, byte corruptCommand, Func<byte[], byte[]> corrupt)
+            {
+                pty = new Pty(name);
+                thread = new Thread(() =>
+                {
+                    var rx = new List<byte>();
+                    var buf = new byte[4096];
+                    while (!stop)
+                    {
+                        int n = pty.Read(buf, 50);
+                        rx.AddRange(buf.Take(n));
+                        int payload = rx.Count >= 4 && rx[1] == 0x02 ? rx[2] | rx[3] << 8 : 0;
+                        if (rx.Count < 10 + payload)
+                            continue;
+                        byte cmd = rx[1];
+                        byte[] reply = rx.Take(10).Concat(new byte[] { 0x01 }).ToArray();
+                        rx.RemoveRange(0, 10 + payload);
+                        pty.Write(cmd == corruptCommand ? corrupt(reply) : reply);
+                    }
+                }) { IsBackground = true };
+                thread.Start();
+            }
+
+            public void Dispose()
+            {
+                stop = true;
+                thread.Join(1000);
+                pty.Dispose();
+            }
+        }
+
+        private void OpenFirmwareGroup()
+        {
+            fx.Ui(() =>
+            {
+                var tabs = Ctl<TabControl>("tabControlBC880");
+                var tree = Ctl<TreeView>("treeViewDevice");
+                if (!tabs.TabPages.Contains(Ctl<TabPage>("tabPageAdvanced")))
+                {
+                    tree.SelectedNode = Find(tree.Nodes, "treeNodeSettings");
+                    var click = typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                    for (int i = 0; i < 11; i++)
+                        click.Invoke(Ctl<Label>("ConnectionStatTxt"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                }
+                tree.SelectedNode = Find(tree.Nodes, "treeNodeAdvanced");
+                Assert.Same(Ctl<TabPage>("tabPageAdvanced"), tabs.SelectedTab);
+            });
+        }
+
+        private static TreeNode Find(TreeNodeCollection nodes, string name)
+        {
+            return nodes.Find(name, true).FirstOrDefault();
+        }
+
+        /// <summary>Clicks a Load button, then types the path into the open-file dialog and presses Open.</summary>
+        private void ChooseFile(Action clickLoad, string path)
+        {
+            var done = new ManualResetEvent(false);
+            fx.Form.BeginInvoke((Action)(() => { try { clickLoad(); } finally { done.Set(); } }));
+            FileDialog fd = null;
+            WaitUntil(() => (fd = fx.Ui(() => Application.OpenForms.Cast<Form>()
+                .Where(f => f.GetType().Name == "DialogForm")
+                .Select(f => f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f))
+                .OfType<FileDialog>().FirstOrDefault())) != null, 10);
+            fx.Ui(() =>
+            {
+                Field<ComboBox>(typeof(FileDialog), fd, "fileNameComboBox").Text = path;
+                Field<Button>(typeof(FileDialog), fd, "openSaveButton").PerformClick();
+            });
+            Assert.True(done.WaitOne(10000), "load handler did not return");
+        }
+
+        private T Ctl<T>(string name)
+        {
+            return Field<T>(typeof(GalreVanForm), fx.Form, name);
+        }
+
+        private static T DlgCtl<T>(FirmwareUpgradeForm dlg, string name)
+        {
+            return Field<T>(typeof(FirmwareUpgradeForm), dlg, name);
+        }
+
+        private static T Field<T>(Type type, object owner, string name)
+        {
+            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private int BoxCount()
+        {
+            lock (fx.Boxes) return fx.Boxes.Count;
+        }
+
+        private List<string> BoxesSince(int count)
+        {
+            lock (fx.Boxes) return fx.Boxes.Skip(count).ToList();
+        }
+
+        private static void WaitUntil(Func<bool> condition, int seconds)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(seconds);
+            while (!condition())
+            {
+                Assert.True(DateTime.UtcNow < end, "timed out");
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Two blocks from 0x3000 (the second partly filled) and 32 bytes at 0x8000: 3 blocks.</summary>
+        private static SortedDictionary<uint, byte[]> Sample()
+        {
+            return new SortedDictionary<uint, byte[]> { { 0x3000, Bytes(0x120, 7) }, { 0x8010, Bytes(32, 9) } };
+        }
+
+        private static byte[] Bytes(int count, int seed)
+        {
+            return Enumerable.Range(0, count).Select(i => (byte)(i * 31 + seed)).ToArray();
+        }
+
+        /// <summary>The application area 0x3000-0xFFFF as the card should hold it after a flash of data.</summary>
+        private static byte[] Image(SortedDictionary<uint, byte[]> data)
+        {
+            byte[] image = Enumerable.Repeat((byte)0xFF, 0xD000).ToArray();
+            foreach (var d in data)
+                for (int i = 0; i < d.Value.Length; i++)
+                    if (d.Key + i >= 0x3000 && d.Key + i < 0x10000)
+                        image[d.Key + i - 0x3000] = d.Value[i];
+            return image;
+        }
+
+        private string WriteHex(string name, SortedDictionary<uint, byte[]> data)
+        {
+            return WriteText(name, HexLines(data));
+        }
+
+        private string WriteText(string name, params string[] lines)
+        {
+            string path = Path.Combine(dir, name);
+            File.WriteAllLines(path, lines);
+            return path;
+        }
+
+        /// <summary>Intel HEX: 16-byte data records, a type 04 record whenever the upper address changes, EOF.</summary>
+        private static string[] HexLines(SortedDictionary<uint, byte[]> data)
+        {
+            var lines = new List<string>();
+            uint upper = 0;
+            foreach (var d in data)
+            {
+                for (int off = 0; off < d.Value.Length; off += 16)
+                {
+                    uint addr = d.Key + (uint)off;
+                    if (addr >> 16 != upper)
+                    {
+                        upper = addr >> 16;
+                        lines.Add(Record(0, 4, new[] { (byte)(upper >> 8), (byte)upper }));
+                    }
+                    lines.Add(Record((ushort)addr, 0, d.Value.Skip(off).Take(16).ToArray()));
+                }
+            }
+            lines.Add(Record(0, 1, new byte[0]));
+            return lines.ToArray();
+        }
+
+        private static string Record(ushort addr, byte type, byte[] data)
+        {
+            var bytes = new List<byte> { (byte)data.Length, (byte)(addr >> 8), (byte)addr, type };
+            bytes.AddRange(data);
+            bytes.Add((byte)(-bytes.Sum(b => b) & 0xFF));
+            var sb = new StringBuilder(":");
+            foreach (byte b in bytes)
+                sb.Append(b.ToString("X2"));
+            return sb.ToString();
+        }
+    }
+}
