@@ -14,16 +14,19 @@ namespace GalreVan.Tests
 {
     // Issue 11: HEX loading and flashing from the main window (Advanced page) and from File -> Firmware
     // upgrade, plus the parser, image and bootloader rules the flash rests on.
-    public class FirmwareTests : IClassFixture<CardFixture>
+    public class FirmwareTests : IDisposable
     {
-        private readonly CardFixture fx;
         private readonly string dir;
 
-        public FirmwareTests(CardFixture fixture)
+        public FirmwareTests()
         {
-            fx = fixture;
             dir = Path.Combine(Path.GetTempPath(), "galrevan-fw-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
         }
 
         // ------------------------------------------------------------------ jobs
@@ -31,56 +34,61 @@ namespace GalreVan.Tests
         [Fact]
         public void LoadHex_AcceptsValidFile_AndRefusesMalformedWithReason()
         {
-            OpenFirmwareGroup();
-            string good = WriteHex("good.hex", Sample());
-            ChooseFile(() => Ctl<Button>("btnLoadHex").PerformClick(), good);
-            Assert.Equal("good.hex", fx.Ui(() => Ctl<Label>("lblHexFile").Text));
-            Assert.Equal("HEX file loaded and validated.", fx.Ui(() => Ctl<Label>("lblFlashStatus").Text));
-            Assert.True(fx.Ui(() => Ctl<Button>("btnFlash").Enabled));
+            using (var card = new CardFixture())
+            {
+                OpenFirmwareGroup(card);
+                ChooseFile(card, () => card.Click("btnLoadHex"), WriteHex("good.hex", Sample()));
+                Assert.Equal("good.hex", card.Text("lblHexFile"));
+                Assert.Equal("HEX file loaded and validated.", card.Text("lblFlashStatus"));
+                Assert.True(card.Ui(() => card.Get<Button>("btnFlash").Enabled));
 
-            string[] lines = HexLines(Sample());
-            string[] badSum = (string[])lines.Clone();
-            badSum[1] = badSum[1].Substring(0, badSum[1].Length - 2) + "00";
-            var cases = new[]
-            {
-                Tuple.Create("badsum.hex", badSum, "Line 2: Intel HEX checksum is invalid."),
-                Tuple.Create("noeof.hex", lines.Take(lines.Length - 1).ToArray(), "Intel HEX file does not contain an EOF record."),
-            };
-            foreach (var c in cases)
-            {
-                File.WriteAllLines(Path.Combine(dir, c.Item1), c.Item2);
-                int before = BoxCount();
-                ChooseFile(() => Ctl<Button>("btnLoadHex").PerformClick(), Path.Combine(dir, c.Item1));
-                Assert.Contains("The selected HEX file is not valid:\n" + c.Item3, BoxesSince(before));
-                Assert.Equal("No HEX file selected", fx.Ui(() => Ctl<Label>("lblHexFile").Text));
-                Assert.Equal("Invalid HEX file.", fx.Ui(() => Ctl<Label>("lblFlashStatus").Text));
-                Assert.False(fx.Ui(() => Ctl<Button>("btnFlash").Enabled));
+                string[] lines = HexLines(Sample());
+                string[] badSum = (string[])lines.Clone();
+                badSum[1] = badSum[1].Substring(0, badSum[1].Length - 2) + "00";
+                var cases = new[]
+                {
+                    Tuple.Create(WriteText("badsum.hex", badSum), "Line 2: Intel HEX checksum is invalid."),
+                    Tuple.Create(WriteText("noeof.hex", lines.Take(lines.Length - 1).ToArray()), "Intel HEX file does not contain an EOF record."),
+                };
+                foreach (var c in cases)
+                {
+                    card.TakeBoxes();
+                    ChooseFile(card, () => card.Click("btnLoadHex"), c.Item1);
+                    Assert.Equal(new[] { "The selected HEX file is not valid:\n" + c.Item2 }, card.TakeBoxes());
+                    Assert.Equal("No HEX file selected", card.Text("lblHexFile"));
+                    Assert.Equal("Invalid HEX file.", card.Text("lblFlashStatus"));
+                    Assert.False(card.Ui(() => card.Get<Button>("btnFlash").Enabled));
+                }
             }
         }
 
         [Fact]
         public void BootModeAndFlash_FromMainWindow_WritesTheFileIntoTheCard()
         {
-            OpenFirmwareGroup();
-            var data = Sample();
-            ChooseFile(() => Ctl<Button>("btnLoadHex").PerformClick(), WriteHex("main.hex", data));
+            using (var card = new CardFixture())
+            {
+                OpenFirmwareGroup(card);
+                var data = Sample();
+                ChooseFile(card, () => card.Click("btnLoadHex"), WriteHex("main.hex", data));
 
-            int before = BoxCount();
-            fx.Ui(() => Ctl<Button>("btnBootMode2").PerformClick());
-            Assert.Contains("Device is in boot-mode. Please load the new firmware or reboot the device", BoxesSince(before));
-            Assert.True(fx.Card.InBootMode);
+                card.TakeBoxes();
+                card.Click("btnBootMode2");
+                Assert.Contains("Device is in boot-mode. Please load the new firmware or reboot the device", card.TakeBoxes());
+                Assert.True(card.Device.InBootMode);
 
-            fx.Ui(() => Ctl<Button>("btnFlash").PerformClick());
-            WaitUntil(() => fx.Ui(() => Ctl<Button>("btnLoadHex").Enabled), 60);
+                card.Click("btnFlash");
+                WaitUntil(() => card.Ui(() => card.Get<Button>("btnLoadHex").Enabled));
 
-            string[] log = fx.Ui(() => Ctl<ListBox>("lstFirmwareLog").Items.Cast<object>().Select(o => o.ToString()).ToArray());
-            Assert.Contains(log, l => l.EndsWith("Writing 3 non-blank blocks of 256 bytes."));
-            Assert.EndsWith("Firmware update complete. Device restarting...", log.Last());
-            Assert.Equal("3 / 3 blocks", fx.Ui(() => Ctl<Label>("lblProgress").Text));
-            Assert.Equal(3, fx.Ui(() => Ctl<ProgressBar>("firmwareProgress").Value));
-            Assert.DoesNotContain("Failed", fx.Ui(() => Ctl<Label>("lblFlashStatus").Text));
-            Assert.Equal(Image(data), fx.Card.ReadFlash(0x3000, 0x10000));
-            Assert.False(fx.Card.InBootMode);
+                string[] log = card.Ui(() => card.Get<ListBox>("lstFirmwareLog").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+                Assert.Contains(log, l => l.EndsWith("Writing 3 non-blank blocks of 256 bytes."));
+                Assert.EndsWith("Firmware update complete. Device restarting...", log.Last());
+                Assert.Equal("3 / 3 blocks", card.Text("lblProgress"));
+                Assert.Equal(3, card.Ui(() => card.Get<ProgressBar>("firmwareProgress").Value));
+                Assert.DoesNotContain("Failed", card.Text("lblFlashStatus"));
+                Assert.Empty(card.TakeBoxes());
+                Assert.Equal(Image(data), card.Device.ReadFlash(0x3000, 0x10000));
+                Assert.False(card.Device.InBootMode);
+            }
         }
 
         [Fact]
@@ -89,33 +97,36 @@ namespace GalreVan.Tests
             var data = Sample();
             data[0x9000] = Enumerable.Range(0, 40).Select(i => (byte)(0xA0 ^ i)).ToArray();
             string path = WriteHex("dialog.hex", data);
-
-            fx.Form.BeginInvoke((Action)(() => Ctl<Button>("btnFirmwareUpgrade").PerformClick()));
-            FirmwareUpgradeForm dlg = null;
-            WaitUntil(() => (dlg = fx.Ui(() => Application.OpenForms.OfType<FirmwareUpgradeForm>().FirstOrDefault())) != null, 10);
-            try
+            using (var card = new CardFixture())
             {
-                Assert.Equal("Disconnect", fx.Ui(() => DlgCtl<Button>(dlg, "btnConnect").Text));
+                card.Form.BeginInvoke((Action)(() => card.Click("btnFirmwareUpgrade")));
+                FirmwareUpgradeForm dlg = null;
+                WaitUntil(() => (dlg = card.Ui(() => Application.OpenForms.OfType<FirmwareUpgradeForm>().FirstOrDefault())) != null);
+                Func<string, Control> ctl = name => Field<Control>(typeof(FirmwareUpgradeForm), dlg, name);
+                try
+                {
+                    Assert.Equal("Disconnect", card.Ui(() => ctl("btnConnect").Text));
 
-                int before = BoxCount();
-                fx.Ui(() => DlgCtl<Button>(dlg, "btnBootMode").PerformClick());
-                Assert.Contains("Device is in boot-mode. Please load the new firmware or reboot the device", BoxesSince(before));
-                Assert.True(fx.Card.InBootMode);
+                    card.TakeBoxes();
+                    card.Ui(() => ((Button)ctl("btnBootMode")).PerformClick());
+                    Assert.Contains("Device is in boot-mode. Please load the new firmware or reboot the device", card.TakeBoxes());
+                    Assert.True(card.Device.InBootMode);
 
-                ChooseFile(() => DlgCtl<Button>(dlg, "btnLoadHex").PerformClick(), path);
-                Assert.Equal("dialog.hex", fx.Ui(() => DlgCtl<Label>(dlg, "lblHexFile").Text));
+                    ChooseFile(card, () => ((Button)ctl("btnLoadHex")).PerformClick(), path);
+                    Assert.Equal("dialog.hex", card.Ui(() => ctl("lblHexFile").Text));
 
-                fx.Ui(() => DlgCtl<Button>(dlg, "btnFlash").PerformClick());
-                WaitUntil(() => fx.Ui(() => DlgCtl<Button>(dlg, "btnClose").Enabled), 60);
+                    card.Ui(() => ((Button)ctl("btnFlash")).PerformClick());
+                    WaitUntil(() => card.Ui(() => ctl("btnClose").Enabled));
 
-                Assert.Equal("Firmware update successful.", fx.Ui(() => DlgCtl<Label>(dlg, "lblFlashStatus").Text));
-                Assert.Equal("4 / 4 blocks", fx.Ui(() => DlgCtl<Label>(dlg, "lblProgress").Text));
-                Assert.Equal(Image(data), fx.Card.ReadFlash(0x3000, 0x10000));
-                Assert.False(fx.Card.InBootMode);
-            }
-            finally
-            {
-                fx.Ui(() => dlg.Close());
+                    Assert.Equal("Firmware update successful.", card.Ui(() => ctl("lblFlashStatus").Text));
+                    Assert.Equal("4 / 4 blocks", card.Ui(() => ctl("lblProgress").Text));
+                    Assert.Equal(Image(data), card.Device.ReadFlash(0x3000, 0x10000));
+                    Assert.False(card.Device.InBootMode);
+                }
+                finally
+                {
+                    card.Ui(() => dlg.Close());
+                }
             }
         }
 
@@ -158,11 +169,11 @@ namespace GalreVan.Tests
                 { 0xFFF0, Bytes(16, 3) },                                    // last application bytes
                 { 0x10000, Bytes(16, 4) },                                   // above 0xFFFF: dropped
             };
-            using (var card = new DeviceStandIn("COM93", CardFixture.SeedPath))
+            using (var card = new DeviceStandIn("FWCARD", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "card.seed")))
             {
                 card.Start();
                 card.InBootMode = true;
-                var run = Flash(WriteHex("rules.hex", data), "COM93");
+                var run = Flash(WriteHex("rules.hex", data), "FWCARD");
                 Assert.Contains("Ignored 2 HEX records outside application flash range 0x003000-0x00FFFF.", run.Log);
                 Assert.Contains("Writing 2 non-blank blocks of 256 bytes.", run.Log);
                 Assert.Equal(new[] { "Parse HEX", "Bootloader Handshake", "Erase Flash", "Write Flash", "Reset" }, run.Passed);
@@ -191,9 +202,9 @@ namespace GalreVan.Tests
             };
             foreach (var c in cases)
             {
-                using (var fake = new FakeBootloader("COM94", c.Item1, c.Item2))
+                using (var fake = new FakeBootloader("FWFAKE", c.Item1, c.Item2))
                 {
-                    var run = Flash(hex, "COM94");
+                    var run = Flash(hex, "FWFAKE");
                     Assert.Equal(c.Item3, run.Failed);
                     Assert.Contains(c.Item4, run.Log);
                     Assert.Equal(stages.TakeWhile(st => st != c.Item3), run.Passed);
@@ -262,55 +273,31 @@ namespace GalreVan.Tests
             }
         }
 
-        private void OpenFirmwareGroup()
+        /// <summary>Unlocks the Advanced page (eleven quick clicks on the status text on the Settings page) and opens it.</summary>
+        private static void OpenFirmwareGroup(CardFixture card)
         {
-            fx.Ui(() =>
-            {
-                var tabs = Ctl<TabControl>("tabControlBC880");
-                var tree = Ctl<TreeView>("treeViewDevice");
-                if (!tabs.TabPages.Contains(Ctl<TabPage>("tabPageAdvanced")))
-                {
-                    tree.SelectedNode = Find(tree.Nodes, "treeNodeSettings");
-                    var click = typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
-                    for (int i = 0; i < 11; i++)
-                        click.Invoke(Ctl<Label>("ConnectionStatTxt"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
-                }
-                tree.SelectedNode = Find(tree.Nodes, "treeNodeAdvanced");
-                Assert.Same(Ctl<TabPage>("tabPageAdvanced"), tabs.SelectedTab);
-            });
-        }
-
-        private static TreeNode Find(TreeNodeCollection nodes, string name)
-        {
-            return nodes.Find(name, true).FirstOrDefault();
+            card.Select("treeNodeSettings");
+            for (int i = 0; i < 11; i++)
+                card.Ui(() => card.Call("ConnectionStatTxt_MouseClick", card.Get<Label>("ConnectionStatTxt"), new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+            card.Select("treeNodeAdvanced");
+            Assert.True(card.Ui(() => card.Get<GroupBox>("groupBox3").Visible));
         }
 
         /// <summary>Clicks a Load button, then types the path into the open-file dialog and presses Open.</summary>
-        private void ChooseFile(Action clickLoad, string path)
+        private static void ChooseFile(CardFixture card, Action clickLoad, string path)
         {
             var done = new ManualResetEvent(false);
-            fx.Form.BeginInvoke((Action)(() => { try { clickLoad(); } finally { done.Set(); } }));
+            card.Form.BeginInvoke((Action)(() => { try { clickLoad(); } finally { done.Set(); } }));
             FileDialog fd = null;
-            WaitUntil(() => (fd = fx.Ui(() => Application.OpenForms.Cast<Form>()
+            WaitUntil(() => (fd = card.Ui(() => Application.OpenForms.Cast<Form>()
                 .Where(f => f.GetType().Name == "DialogForm")
-                .Select(f => f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f))
-                .OfType<FileDialog>().FirstOrDefault())) != null, 10);
-            fx.Ui(() =>
+                .Select(f => Field<object>(f.GetType(), f, "owner")).OfType<FileDialog>().FirstOrDefault())) != null);
+            card.Ui(() =>
             {
                 Field<ComboBox>(typeof(FileDialog), fd, "fileNameComboBox").Text = path;
                 Field<Button>(typeof(FileDialog), fd, "openSaveButton").PerformClick();
             });
-            Assert.True(done.WaitOne(10000), "load handler did not return");
-        }
-
-        private T Ctl<T>(string name)
-        {
-            return Field<T>(typeof(GalreVanForm), fx.Form, name);
-        }
-
-        private static T DlgCtl<T>(FirmwareUpgradeForm dlg, string name)
-        {
-            return Field<T>(typeof(FirmwareUpgradeForm), dlg, name);
+            Assert.True(done.WaitOne(10000), "the Load handler did not return");
         }
 
         private static T Field<T>(Type type, object owner, string name)
@@ -318,19 +305,9 @@ namespace GalreVan.Tests
             return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
-        private int BoxCount()
+        private static void WaitUntil(Func<bool> condition)
         {
-            lock (fx.Boxes) return fx.Boxes.Count;
-        }
-
-        private List<string> BoxesSince(int count)
-        {
-            lock (fx.Boxes) return fx.Boxes.Skip(count).ToList();
-        }
-
-        private static void WaitUntil(Func<bool> condition, int seconds)
-        {
-            DateTime end = DateTime.UtcNow.AddSeconds(seconds);
+            DateTime end = DateTime.UtcNow.AddSeconds(60);
             while (!condition())
             {
                 Assert.True(DateTime.UtcNow < end, "timed out");
