@@ -114,6 +114,8 @@ namespace GalreVan.Tests
                 Assert.Equal("CH2-VID-SEC", Flow(card, "txtBoxSecVidFlowName"));
                 Assert.Equal("239.10.17.1", card.Text("txtBoxSecVidDstIP"));
                 Assert.Equal("01:00:5E:0A:11:01", card.Text("txtBoxSecVidDstMAC"));
+                Assert.Equal(new[] { "1920x1080 (ST 274)", "50", "10 bits", "Single Flow" },
+                    new[] { "cBoxSecVidVideoFormat", "cBoxSecVidFrameRate", "cBoxSecVidBitDepth", "cBoxSecCompositeDisposition" }.Select(card.Text).ToArray());
                 Assert.Equal(new[] { "Source IP", "Destination IP", "Destination UDP Port" }, Ticked(card, "checkedListBoxSecVidPacketFiltering"));
 
                 // Channel 1 encapsulates (transmits): filtering, disposition and SDI output are hidden,
