@@ -405,7 +405,59 @@ namespace GalreVan
             this.tabPageAudio = new System.Windows.Forms.TabPage();
             this.tabPageAudMap = new System.Windows.Forms.TabPage();
             this.tabPageAncillary = new System.Windows.Forms.TabPage();
+            this.groupBoxAnc = new System.Windows.Forms.GroupBox();
+            this.groupBox10 = new System.Windows.Forms.GroupBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.txtBoxPriAncFlowName = new System.Windows.Forms.TextBox();
+            this.checkBoxPriAncFlowStatus = new System.Windows.Forms.CheckBox();
+            this.label30 = new System.Windows.Forms.Label();
+            this.txtBoxPriAncDstMAC = new System.Windows.Forms.TextBox();
+            this.label31 = new System.Windows.Forms.Label();
+            this.txtBoxPriAncSrcIP = new System.Windows.Forms.TextBox();
+            this.txtBoxPriAncSrcPort = new System.Windows.Forms.TextBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.txtBoxPriAncDstIP = new System.Windows.Forms.TextBox();
+            this.txtBoxPriAncDstPort = new System.Windows.Forms.TextBox();
+            this.checkedListBoxPriAncPacketFiltering = new System.Windows.Forms.CheckedListBox();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.txtBoxSecAncFlowName = new System.Windows.Forms.TextBox();
+            this.checkBoxSecAncFlowStatus = new System.Windows.Forms.CheckBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.txtBoxSecAncDstMAC = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.txtBoxSecAncSrcIP = new System.Windows.Forms.TextBox();
+            this.txtBoxSecAncSrcPort = new System.Windows.Forms.TextBox();
+            this.label28 = new System.Windows.Forms.Label();
+            this.txtBoxSecAncDstIP = new System.Windows.Forms.TextBox();
+            this.txtBoxSecAncDstPort = new System.Windows.Forms.TextBox();
+            this.groupBoxSecAncPacketFiltering = new System.Windows.Forms.GroupBox();
+            this.checkedListBoxSecAncPacketFiltering = new System.Windows.Forms.CheckedListBox();
+            this.btnGetAncParams = new System.Windows.Forms.Button();
+            this.btnSetAncParams = new System.Windows.Forms.Button();
             this.tabPageNMOS = new System.Windows.Forms.TabPage();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.label50 = new System.Windows.Forms.Label();
+            this.labelNMOSStat = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.checkedListBoxNMOSRegistryMode = new System.Windows.Forms.CheckedListBox();
+            this.label56 = new System.Windows.Forms.Label();
+            this.textBoxNMOSResgistryAddress = new System.Windows.Forms.TextBox();
+            this.label54 = new System.Windows.Forms.Label();
+            this.textBoxNMOSResgistryPort = new System.Windows.Forms.TextBox();
+            this.checkBoxNMOSMDNS = new System.Windows.Forms.CheckBox();
+            this.label53 = new System.Windows.Forms.Label();
+            this.textBoxNMOSDNSServAddr = new System.Windows.Forms.TextBox();
+            this.label52 = new System.Windows.Forms.Label();
+            this.textBoxNMOSMDNSServAddr = new System.Windows.Forms.TextBox();
+            this.label51 = new System.Windows.Forms.Label();
+            this.textBoxNMOSDNSRegService = new System.Windows.Forms.TextBox();
+            this.label39 = new System.Windows.Forms.Label();
+            this.textBoxNMOSUptime = new System.Windows.Forms.TextBox();
+            this.label57 = new System.Windows.Forms.Label();
+            this.textBoxNMOSConnectionCount = new System.Windows.Forms.TextBox();
+            this.btnGetNMOSParams = new System.Windows.Forms.Button();
+            this.btnSetNMOSParams = new System.Windows.Forms.Button();
             this.tabPagePTP = new System.Windows.Forms.TabPage();
             this.tabPageSettings = new System.Windows.Forms.TabPage();
             this.tabPageAdvanced = new System.Windows.Forms.TabPage();
@@ -1290,6 +1342,9 @@ namespace GalreVan
             // 
             // tabPageAncillary
             // 
+            this.tabPageAncillary.Controls.Add(this.groupBoxAnc);
+            this.tabPageAncillary.Controls.Add(this.btnGetAncParams);
+            this.tabPageAncillary.Controls.Add(this.btnSetAncParams);
             this.tabPageAncillary.Location = new System.Drawing.Point(4, 22);
             this.tabPageAncillary.Name = "tabPageAncillary";
             this.tabPageAncillary.Padding = new System.Windows.Forms.Padding(3);
@@ -1297,14 +1352,530 @@ namespace GalreVan
             this.tabPageAncillary.Text = "Ancillary";
             this.tabPageAncillary.UseVisualStyleBackColor = true;
             // 
+            // groupBoxAnc
+            // 
+            this.groupBoxAnc.Controls.Add(this.groupBox10);
+            this.groupBoxAnc.Controls.Add(this.groupBox8);
+            this.groupBoxAnc.Location = new System.Drawing.Point(6, 6);
+            this.groupBoxAnc.Name = "groupBoxAnc";
+            this.groupBoxAnc.Size = new System.Drawing.Size(1020, 395);
+            this.groupBoxAnc.TabIndex = 0;
+            this.groupBoxAnc.Text = "Channel 1";
+            // 
+            // groupBox10
+            // 
+            this.groupBox10.Controls.Add(this.label29);
+            this.groupBox10.Controls.Add(this.txtBoxPriAncFlowName);
+            this.groupBox10.Controls.Add(this.checkBoxPriAncFlowStatus);
+            this.groupBox10.Controls.Add(this.label30);
+            this.groupBox10.Controls.Add(this.txtBoxPriAncDstMAC);
+            this.groupBox10.Controls.Add(this.label31);
+            this.groupBox10.Controls.Add(this.txtBoxPriAncSrcIP);
+            this.groupBox10.Controls.Add(this.txtBoxPriAncSrcPort);
+            this.groupBox10.Controls.Add(this.label33);
+            this.groupBox10.Controls.Add(this.txtBoxPriAncDstIP);
+            this.groupBox10.Controls.Add(this.txtBoxPriAncDstPort);
+            this.groupBox10.Controls.Add(this.groupBoxPriAncPacketFiltering);
+            this.groupBox10.Location = new System.Drawing.Point(10, 20);
+            this.groupBox10.Name = "groupBox10";
+            this.groupBox10.Size = new System.Drawing.Size(495, 360);
+            this.groupBox10.TabIndex = 0;
+            this.groupBox10.Text = "Primary stream";
+            // 
+            // label29
+            // 
+            this.label29.AutoSize = true;
+            this.label29.Location = new System.Drawing.Point(12, 30);
+            this.label29.Name = "label29";
+            this.label29.TabIndex = 0;
+            this.label29.Text = "Flow name:";
+            // 
+            // txtBoxPriAncFlowName
+            // 
+            this.txtBoxPriAncFlowName.Location = new System.Drawing.Point(160, 27);
+            this.txtBoxPriAncFlowName.Name = "txtBoxPriAncFlowName";
+            this.txtBoxPriAncFlowName.Size = new System.Drawing.Size(200, 20);
+            this.txtBoxPriAncFlowName.TabIndex = 1;
+            this.txtBoxPriAncFlowName.TextChanged += new System.EventHandler(this.txtBoxPriAncFlowName_TextChanged);
+            // 
+            // checkBoxPriAncFlowStatus
+            // 
+            this.checkBoxPriAncFlowStatus.Location = new System.Drawing.Point(375, 28);
+            this.checkBoxPriAncFlowStatus.Name = "checkBoxPriAncFlowStatus";
+            this.checkBoxPriAncFlowStatus.Size = new System.Drawing.Size(100, 20);
+            this.checkBoxPriAncFlowStatus.TabIndex = 2;
+            this.checkBoxPriAncFlowStatus.Text = "Flow active";
+            this.checkBoxPriAncFlowStatus.UseVisualStyleBackColor = true;
+            this.checkBoxPriAncFlowStatus.CheckedChanged += new System.EventHandler(this.checkBoxPriAncFlowStatus_CheckedChanged);
+            // 
+            // label30
+            // 
+            this.label30.AutoSize = true;
+            this.label30.Location = new System.Drawing.Point(12, 60);
+            this.label30.Name = "label30";
+            this.label30.TabIndex = 3;
+            this.label30.Text = "Destination MAC:";
+            // 
+            // txtBoxPriAncDstMAC
+            // 
+            this.txtBoxPriAncDstMAC.Location = new System.Drawing.Point(160, 57);
+            this.txtBoxPriAncDstMAC.Name = "txtBoxPriAncDstMAC";
+            this.txtBoxPriAncDstMAC.ReadOnly = true;
+            this.txtBoxPriAncDstMAC.Size = new System.Drawing.Size(200, 20);
+            this.txtBoxPriAncDstMAC.TabIndex = 4;
+            // 
+            // label31
+            // 
+            this.label31.AutoSize = true;
+            this.label31.Location = new System.Drawing.Point(12, 90);
+            this.label31.Name = "label31";
+            this.label31.TabIndex = 5;
+            this.label31.Text = "Source IP / UDP port:";
+            // 
+            // txtBoxPriAncSrcIP
+            // 
+            this.txtBoxPriAncSrcIP.Location = new System.Drawing.Point(160, 87);
+            this.txtBoxPriAncSrcIP.Name = "txtBoxPriAncSrcIP";
+            this.txtBoxPriAncSrcIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxPriAncSrcIP.TabIndex = 6;
+            this.txtBoxPriAncSrcIP.TextChanged += new System.EventHandler(this.txtBoxPriAncSrcIP_TextChanged);
+            this.txtBoxPriAncSrcIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxPriAncSrcPort
+            // 
+            this.txtBoxPriAncSrcPort.Location = new System.Drawing.Point(300, 87);
+            this.txtBoxPriAncSrcPort.Name = "txtBoxPriAncSrcPort";
+            this.txtBoxPriAncSrcPort.Size = new System.Drawing.Size(60, 20);
+            this.txtBoxPriAncSrcPort.TabIndex = 7;
+            this.txtBoxPriAncSrcPort.TextChanged += new System.EventHandler(this.txtBoxPriAncSrcPort_TextChanged);
+            this.txtBoxPriAncSrcPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label33
+            // 
+            this.label33.AutoSize = true;
+            this.label33.Location = new System.Drawing.Point(12, 120);
+            this.label33.Name = "label33";
+            this.label33.TabIndex = 8;
+            this.label33.Text = "Destination IP / UDP port:";
+            // 
+            // txtBoxPriAncDstIP
+            // 
+            this.txtBoxPriAncDstIP.Location = new System.Drawing.Point(160, 117);
+            this.txtBoxPriAncDstIP.Name = "txtBoxPriAncDstIP";
+            this.txtBoxPriAncDstIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxPriAncDstIP.TabIndex = 9;
+            this.txtBoxPriAncDstIP.TextChanged += new System.EventHandler(this.txtBoxPriAncDstIP_TextChanged);
+            this.txtBoxPriAncDstIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxPriAncDstPort
+            // 
+            this.txtBoxPriAncDstPort.Location = new System.Drawing.Point(300, 117);
+            this.txtBoxPriAncDstPort.Name = "txtBoxPriAncDstPort";
+            this.txtBoxPriAncDstPort.Size = new System.Drawing.Size(60, 20);
+            this.txtBoxPriAncDstPort.TabIndex = 10;
+            this.txtBoxPriAncDstPort.TextChanged += new System.EventHandler(this.txtBoxPriAncDstPort_TextChanged);
+            this.txtBoxPriAncDstPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // checkedListBoxPriAncPacketFiltering
+            // 
+            this.checkedListBoxPriAncPacketFiltering.CheckOnClick = true;
+            this.checkedListBoxPriAncPacketFiltering.FormattingEnabled = true;
+            this.checkedListBoxPriAncPacketFiltering.Items.AddRange(new object[] {
+                        "Source IP",
+                        "Source UDP Port",
+                        "Destination IP",
+                        "Destination UDP Port",
+                        "Destination MAC",
+                        "VLAN"});
+            this.checkedListBoxPriAncPacketFiltering.Location = new System.Drawing.Point(10, 20);
+            this.checkedListBoxPriAncPacketFiltering.Name = "checkedListBoxPriAncPacketFiltering";
+            this.checkedListBoxPriAncPacketFiltering.Size = new System.Drawing.Size(230, 100);
+            this.checkedListBoxPriAncPacketFiltering.TabIndex = 0;
+            this.checkedListBoxPriAncPacketFiltering.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxPriAncPacketFiltering_SelectedIndexChanged);
+            // 
+            // groupBox8
+            // 
+            this.groupBox8.Controls.Add(this.label2);
+            this.groupBox8.Controls.Add(this.txtBoxSecAncFlowName);
+            this.groupBox8.Controls.Add(this.checkBoxSecAncFlowStatus);
+            this.groupBox8.Controls.Add(this.label4);
+            this.groupBox8.Controls.Add(this.txtBoxSecAncDstMAC);
+            this.groupBox8.Controls.Add(this.label5);
+            this.groupBox8.Controls.Add(this.txtBoxSecAncSrcIP);
+            this.groupBox8.Controls.Add(this.txtBoxSecAncSrcPort);
+            this.groupBox8.Controls.Add(this.label28);
+            this.groupBox8.Controls.Add(this.txtBoxSecAncDstIP);
+            this.groupBox8.Controls.Add(this.txtBoxSecAncDstPort);
+            this.groupBox8.Controls.Add(this.groupBoxSecAncPacketFiltering);
+            this.groupBox8.Location = new System.Drawing.Point(515, 20);
+            this.groupBox8.Name = "groupBox8";
+            this.groupBox8.Size = new System.Drawing.Size(495, 360);
+            this.groupBox8.TabIndex = 1;
+            this.groupBox8.Text = "Secondary stream";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(12, 30);
+            this.label2.Name = "label2";
+            this.label2.TabIndex = 0;
+            this.label2.Text = "Flow name:";
+            // 
+            // txtBoxSecAncFlowName
+            // 
+            this.txtBoxSecAncFlowName.Location = new System.Drawing.Point(160, 27);
+            this.txtBoxSecAncFlowName.Name = "txtBoxSecAncFlowName";
+            this.txtBoxSecAncFlowName.Size = new System.Drawing.Size(200, 20);
+            this.txtBoxSecAncFlowName.TabIndex = 1;
+            this.txtBoxSecAncFlowName.TextChanged += new System.EventHandler(this.txtBoxSecAncFlowName_TextChanged);
+            // 
+            // checkBoxSecAncFlowStatus
+            // 
+            this.checkBoxSecAncFlowStatus.Location = new System.Drawing.Point(375, 28);
+            this.checkBoxSecAncFlowStatus.Name = "checkBoxSecAncFlowStatus";
+            this.checkBoxSecAncFlowStatus.Size = new System.Drawing.Size(100, 20);
+            this.checkBoxSecAncFlowStatus.TabIndex = 2;
+            this.checkBoxSecAncFlowStatus.Text = "Flow active";
+            this.checkBoxSecAncFlowStatus.UseVisualStyleBackColor = true;
+            this.checkBoxSecAncFlowStatus.CheckedChanged += new System.EventHandler(this.checkBoxSecAncFlowStatus_CheckedChanged);
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(12, 60);
+            this.label4.Name = "label4";
+            this.label4.TabIndex = 3;
+            this.label4.Text = "Destination MAC:";
+            // 
+            // txtBoxSecAncDstMAC
+            // 
+            this.txtBoxSecAncDstMAC.Location = new System.Drawing.Point(160, 57);
+            this.txtBoxSecAncDstMAC.Name = "txtBoxSecAncDstMAC";
+            this.txtBoxSecAncDstMAC.ReadOnly = true;
+            this.txtBoxSecAncDstMAC.Size = new System.Drawing.Size(200, 20);
+            this.txtBoxSecAncDstMAC.TabIndex = 4;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(12, 90);
+            this.label5.Name = "label5";
+            this.label5.TabIndex = 5;
+            this.label5.Text = "Source IP / UDP port:";
+            // 
+            // txtBoxSecAncSrcIP
+            // 
+            this.txtBoxSecAncSrcIP.Location = new System.Drawing.Point(160, 87);
+            this.txtBoxSecAncSrcIP.Name = "txtBoxSecAncSrcIP";
+            this.txtBoxSecAncSrcIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxSecAncSrcIP.TabIndex = 6;
+            this.txtBoxSecAncSrcIP.TextChanged += new System.EventHandler(this.txtBoxSecAncSrcIP_TextChanged);
+            this.txtBoxSecAncSrcIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxSecAncSrcPort
+            // 
+            this.txtBoxSecAncSrcPort.Location = new System.Drawing.Point(300, 87);
+            this.txtBoxSecAncSrcPort.Name = "txtBoxSecAncSrcPort";
+            this.txtBoxSecAncSrcPort.Size = new System.Drawing.Size(60, 20);
+            this.txtBoxSecAncSrcPort.TabIndex = 7;
+            this.txtBoxSecAncSrcPort.TextChanged += new System.EventHandler(this.txtBoxSecAncSrcPort_TextChanged);
+            this.txtBoxSecAncSrcPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label28
+            // 
+            this.label28.AutoSize = true;
+            this.label28.Location = new System.Drawing.Point(12, 120);
+            this.label28.Name = "label28";
+            this.label28.TabIndex = 8;
+            this.label28.Text = "Destination IP / UDP port:";
+            // 
+            // txtBoxSecAncDstIP
+            // 
+            this.txtBoxSecAncDstIP.Location = new System.Drawing.Point(160, 117);
+            this.txtBoxSecAncDstIP.Name = "txtBoxSecAncDstIP";
+            this.txtBoxSecAncDstIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxSecAncDstIP.TabIndex = 9;
+            this.txtBoxSecAncDstIP.TextChanged += new System.EventHandler(this.txtBoxSecAncDstIP_TextChanged);
+            this.txtBoxSecAncDstIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxSecAncDstPort
+            // 
+            this.txtBoxSecAncDstPort.Location = new System.Drawing.Point(300, 117);
+            this.txtBoxSecAncDstPort.Name = "txtBoxSecAncDstPort";
+            this.txtBoxSecAncDstPort.Size = new System.Drawing.Size(60, 20);
+            this.txtBoxSecAncDstPort.TabIndex = 10;
+            this.txtBoxSecAncDstPort.TextChanged += new System.EventHandler(this.txtBoxSecAncDstPort_TextChanged);
+            this.txtBoxSecAncDstPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // groupBoxSecAncPacketFiltering
+            // 
+            this.groupBoxSecAncPacketFiltering.Controls.Add(this.checkedListBoxSecAncPacketFiltering);
+            this.groupBoxSecAncPacketFiltering.Location = new System.Drawing.Point(12, 155);
+            this.groupBoxSecAncPacketFiltering.Name = "groupBoxSecAncPacketFiltering";
+            this.groupBoxSecAncPacketFiltering.Size = new System.Drawing.Size(250, 130);
+            this.groupBoxSecAncPacketFiltering.TabIndex = 11;
+            this.groupBoxSecAncPacketFiltering.Text = "Packet filtering";
+            // 
+            // checkedListBoxSecAncPacketFiltering
+            // 
+            this.checkedListBoxSecAncPacketFiltering.CheckOnClick = true;
+            this.checkedListBoxSecAncPacketFiltering.FormattingEnabled = true;
+            this.checkedListBoxSecAncPacketFiltering.Items.AddRange(new object[] {
+                        "Source IP",
+                        "Source UDP Port",
+                        "Destination IP",
+                        "Destination UDP Port",
+                        "Destination MAC",
+                        "VLAN"});
+            this.checkedListBoxSecAncPacketFiltering.Location = new System.Drawing.Point(10, 20);
+            this.checkedListBoxSecAncPacketFiltering.Name = "checkedListBoxSecAncPacketFiltering";
+            this.checkedListBoxSecAncPacketFiltering.Size = new System.Drawing.Size(230, 100);
+            this.checkedListBoxSecAncPacketFiltering.TabIndex = 0;
+            this.checkedListBoxSecAncPacketFiltering.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxSecAncPacketFiltering_SelectedIndexChanged);
+            // 
+            // btnGetAncParams
+            // 
+            this.btnGetAncParams.Location = new System.Drawing.Point(6, 590);
+            this.btnGetAncParams.Name = "btnGetAncParams";
+            this.btnGetAncParams.Size = new System.Drawing.Size(100, 28);
+            this.btnGetAncParams.TabIndex = 1;
+            this.btnGetAncParams.Text = "Get";
+            this.btnGetAncParams.UseVisualStyleBackColor = true;
+            this.btnGetAncParams.Click += new System.EventHandler(this.btnGetAncParams_Click);
+            // 
+            // btnSetAncParams
+            // 
+            this.btnSetAncParams.Location = new System.Drawing.Point(112, 590);
+            this.btnSetAncParams.Name = "btnSetAncParams";
+            this.btnSetAncParams.Size = new System.Drawing.Size(100, 28);
+            this.btnSetAncParams.TabIndex = 2;
+            this.btnSetAncParams.Text = "Set";
+            this.btnSetAncParams.UseVisualStyleBackColor = true;
+            this.btnSetAncParams.Click += new System.EventHandler(this.btnSetAncParams_Click);
+            // 
             // tabPageNMOS
             // 
+            this.tabPageNMOS.Controls.Add(this.groupBox6);
+            this.tabPageNMOS.Controls.Add(this.btnGetNMOSParams);
+            this.tabPageNMOS.Controls.Add(this.btnSetNMOSParams);
             this.tabPageNMOS.Location = new System.Drawing.Point(4, 22);
             this.tabPageNMOS.Name = "tabPageNMOS";
             this.tabPageNMOS.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageNMOS.Size = new System.Drawing.Size(1040, 650);
             this.tabPageNMOS.Text = "NMOS";
             this.tabPageNMOS.UseVisualStyleBackColor = true;
+            // 
+            // groupBox6
+            // 
+            this.groupBox6.Controls.Add(this.label50);
+            this.groupBox6.Controls.Add(this.labelNMOSStat);
+            this.groupBox6.Controls.Add(this.label49);
+            this.groupBox6.Controls.Add(this.checkedListBoxNMOSRegistryMode);
+            this.groupBox6.Controls.Add(this.label56);
+            this.groupBox6.Controls.Add(this.textBoxNMOSResgistryAddress);
+            this.groupBox6.Controls.Add(this.label54);
+            this.groupBox6.Controls.Add(this.textBoxNMOSResgistryPort);
+            this.groupBox6.Controls.Add(this.checkBoxNMOSMDNS);
+            this.groupBox6.Controls.Add(this.label53);
+            this.groupBox6.Controls.Add(this.textBoxNMOSDNSServAddr);
+            this.groupBox6.Controls.Add(this.label52);
+            this.groupBox6.Controls.Add(this.textBoxNMOSMDNSServAddr);
+            this.groupBox6.Controls.Add(this.label51);
+            this.groupBox6.Controls.Add(this.textBoxNMOSDNSRegService);
+            this.groupBox6.Controls.Add(this.label39);
+            this.groupBox6.Controls.Add(this.textBoxNMOSUptime);
+            this.groupBox6.Controls.Add(this.label57);
+            this.groupBox6.Controls.Add(this.textBoxNMOSConnectionCount);
+            this.groupBox6.Location = new System.Drawing.Point(6, 6);
+            this.groupBox6.Name = "groupBox6";
+            this.groupBox6.Size = new System.Drawing.Size(660, 380);
+            this.groupBox6.TabIndex = 0;
+            this.groupBox6.Text = "NMOS registration";
+            // 
+            // label50
+            // 
+            this.label50.AutoSize = true;
+            this.label50.Location = new System.Drawing.Point(12, 30);
+            this.label50.Name = "label50";
+            this.label50.TabIndex = 0;
+            this.label50.Text = "Registry status:";
+            // 
+            // labelNMOSStat
+            // 
+            this.labelNMOSStat.AutoSize = true;
+            this.labelNMOSStat.Location = new System.Drawing.Point(170, 30);
+            this.labelNMOSStat.Name = "labelNMOSStat";
+            this.labelNMOSStat.TabIndex = 1;
+            this.labelNMOSStat.Text = "-";
+            // 
+            // label49
+            // 
+            this.label49.AutoSize = true;
+            this.label49.Location = new System.Drawing.Point(12, 60);
+            this.label49.Name = "label49";
+            this.label49.TabIndex = 2;
+            this.label49.Text = "Registry mode:";
+            // 
+            // checkedListBoxNMOSRegistryMode
+            // 
+            this.checkedListBoxNMOSRegistryMode.CheckOnClick = true;
+            this.checkedListBoxNMOSRegistryMode.FormattingEnabled = true;
+            this.checkedListBoxNMOSRegistryMode.Items.AddRange(new object[] {
+                        "Auto",
+                        "Manual"});
+            this.checkedListBoxNMOSRegistryMode.Location = new System.Drawing.Point(170, 57);
+            this.checkedListBoxNMOSRegistryMode.Name = "checkedListBoxNMOSRegistryMode";
+            this.checkedListBoxNMOSRegistryMode.Size = new System.Drawing.Size(150, 36);
+            this.checkedListBoxNMOSRegistryMode.TabIndex = 3;
+            this.checkedListBoxNMOSRegistryMode.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxNMOSRegistryMode_SelectedIndexChanged);
+            // 
+            // label56
+            // 
+            this.label56.AutoSize = true;
+            this.label56.Location = new System.Drawing.Point(12, 105);
+            this.label56.Name = "label56";
+            this.label56.TabIndex = 4;
+            this.label56.Text = "Registry address:";
+            // 
+            // textBoxNMOSResgistryAddress
+            // 
+            this.textBoxNMOSResgistryAddress.Location = new System.Drawing.Point(170, 102);
+            this.textBoxNMOSResgistryAddress.Name = "textBoxNMOSResgistryAddress";
+            this.textBoxNMOSResgistryAddress.Size = new System.Drawing.Size(130, 20);
+            this.textBoxNMOSResgistryAddress.TabIndex = 5;
+            this.textBoxNMOSResgistryAddress.TextChanged += new System.EventHandler(this.textBoxNMOSResgistryAddress_TextChanged);
+            this.textBoxNMOSResgistryAddress.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label54
+            // 
+            this.label54.AutoSize = true;
+            this.label54.Location = new System.Drawing.Point(12, 135);
+            this.label54.Name = "label54";
+            this.label54.TabIndex = 6;
+            this.label54.Text = "Registry port:";
+            // 
+            // textBoxNMOSResgistryPort
+            // 
+            this.textBoxNMOSResgistryPort.Location = new System.Drawing.Point(170, 132);
+            this.textBoxNMOSResgistryPort.Name = "textBoxNMOSResgistryPort";
+            this.textBoxNMOSResgistryPort.Size = new System.Drawing.Size(60, 20);
+            this.textBoxNMOSResgistryPort.TabIndex = 7;
+            this.textBoxNMOSResgistryPort.TextChanged += new System.EventHandler(this.textBoxNMOSResgistryPort_TextChanged);
+            this.textBoxNMOSResgistryPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // checkBoxNMOSMDNS
+            // 
+            this.checkBoxNMOSMDNS.Location = new System.Drawing.Point(170, 160);
+            this.checkBoxNMOSMDNS.Name = "checkBoxNMOSMDNS";
+            this.checkBoxNMOSMDNS.Size = new System.Drawing.Size(150, 20);
+            this.checkBoxNMOSMDNS.TabIndex = 8;
+            this.checkBoxNMOSMDNS.Text = "mDNS enabled";
+            this.checkBoxNMOSMDNS.UseVisualStyleBackColor = true;
+            this.checkBoxNMOSMDNS.CheckedChanged += new System.EventHandler(this.checkBoxNMOSMDNS_CheckedChanged);
+            // 
+            // label53
+            // 
+            this.label53.AutoSize = true;
+            this.label53.Location = new System.Drawing.Point(12, 195);
+            this.label53.Name = "label53";
+            this.label53.TabIndex = 9;
+            this.label53.Text = "DNS server:";
+            // 
+            // textBoxNMOSDNSServAddr
+            // 
+            this.textBoxNMOSDNSServAddr.Location = new System.Drawing.Point(170, 192);
+            this.textBoxNMOSDNSServAddr.Name = "textBoxNMOSDNSServAddr";
+            this.textBoxNMOSDNSServAddr.ReadOnly = true;
+            this.textBoxNMOSDNSServAddr.Size = new System.Drawing.Size(130, 20);
+            this.textBoxNMOSDNSServAddr.TabIndex = 10;
+            this.textBoxNMOSDNSServAddr.TextChanged += new System.EventHandler(this.textBoxNMOSDNSServAddr_TextChanged);
+            this.textBoxNMOSDNSServAddr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label52
+            // 
+            this.label52.AutoSize = true;
+            this.label52.Location = new System.Drawing.Point(12, 225);
+            this.label52.Name = "label52";
+            this.label52.TabIndex = 11;
+            this.label52.Text = "mDNS server:";
+            // 
+            // textBoxNMOSMDNSServAddr
+            // 
+            this.textBoxNMOSMDNSServAddr.Location = new System.Drawing.Point(170, 222);
+            this.textBoxNMOSMDNSServAddr.Name = "textBoxNMOSMDNSServAddr";
+            this.textBoxNMOSMDNSServAddr.Size = new System.Drawing.Size(130, 20);
+            this.textBoxNMOSMDNSServAddr.TabIndex = 12;
+            this.textBoxNMOSMDNSServAddr.TextChanged += new System.EventHandler(this.textBoxNMOSMDNSServAddr_TextChanged);
+            this.textBoxNMOSMDNSServAddr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label51
+            // 
+            this.label51.AutoSize = true;
+            this.label51.Location = new System.Drawing.Point(12, 255);
+            this.label51.Name = "label51";
+            this.label51.TabIndex = 13;
+            this.label51.Text = "Registry service:";
+            // 
+            // textBoxNMOSDNSRegService
+            // 
+            this.textBoxNMOSDNSRegService.Location = new System.Drawing.Point(170, 252);
+            this.textBoxNMOSDNSRegService.Name = "textBoxNMOSDNSRegService";
+            this.textBoxNMOSDNSRegService.ReadOnly = true;
+            this.textBoxNMOSDNSRegService.Size = new System.Drawing.Size(470, 20);
+            this.textBoxNMOSDNSRegService.TabIndex = 14;
+            this.textBoxNMOSDNSRegService.TextChanged += new System.EventHandler(this.textBoxNMOSDNSRegService_TextChanged);
+            // 
+            // label39
+            // 
+            this.label39.AutoSize = true;
+            this.label39.Location = new System.Drawing.Point(12, 285);
+            this.label39.Name = "label39";
+            this.label39.TabIndex = 15;
+            this.label39.Text = "Uptime:";
+            // 
+            // textBoxNMOSUptime
+            // 
+            this.textBoxNMOSUptime.Location = new System.Drawing.Point(170, 282);
+            this.textBoxNMOSUptime.Name = "textBoxNMOSUptime";
+            this.textBoxNMOSUptime.ReadOnly = true;
+            this.textBoxNMOSUptime.Size = new System.Drawing.Size(130, 20);
+            this.textBoxNMOSUptime.TabIndex = 16;
+            // 
+            // label57
+            // 
+            this.label57.AutoSize = true;
+            this.label57.Location = new System.Drawing.Point(12, 315);
+            this.label57.Name = "label57";
+            this.label57.TabIndex = 17;
+            this.label57.Text = "Connections:";
+            // 
+            // textBoxNMOSConnectionCount
+            // 
+            this.textBoxNMOSConnectionCount.Location = new System.Drawing.Point(170, 312);
+            this.textBoxNMOSConnectionCount.Name = "textBoxNMOSConnectionCount";
+            this.textBoxNMOSConnectionCount.ReadOnly = true;
+            this.textBoxNMOSConnectionCount.Size = new System.Drawing.Size(130, 20);
+            this.textBoxNMOSConnectionCount.TabIndex = 18;
+            // 
+            // btnGetNMOSParams
+            // 
+            this.btnGetNMOSParams.Location = new System.Drawing.Point(6, 590);
+            this.btnGetNMOSParams.Name = "btnGetNMOSParams";
+            this.btnGetNMOSParams.Size = new System.Drawing.Size(100, 28);
+            this.btnGetNMOSParams.TabIndex = 1;
+            this.btnGetNMOSParams.Text = "Get";
+            this.btnGetNMOSParams.UseVisualStyleBackColor = true;
+            this.btnGetNMOSParams.Click += new System.EventHandler(this.btnGetNMOSParams_Click);
+            // 
+            // btnSetNMOSParams
+            // 
+            this.btnSetNMOSParams.Location = new System.Drawing.Point(112, 590);
+            this.btnSetNMOSParams.Name = "btnSetNMOSParams";
+            this.btnSetNMOSParams.Size = new System.Drawing.Size(100, 28);
+            this.btnSetNMOSParams.TabIndex = 2;
+            this.btnSetNMOSParams.Text = "Set";
+            this.btnSetNMOSParams.UseVisualStyleBackColor = true;
+            this.btnSetNMOSParams.Click += new System.EventHandler(this.btnSetNMOSParams_Click);
             // 
             // tabPagePTP
             // 
@@ -1391,8 +1962,12 @@ namespace GalreVan
             // 
             // groupBoxPriAncPacketFiltering
             // 
+            this.groupBoxPriAncPacketFiltering.Controls.Add(this.checkedListBoxPriAncPacketFiltering);
+            this.groupBoxPriAncPacketFiltering.Location = new System.Drawing.Point(12, 155);
             this.groupBoxPriAncPacketFiltering.Name = "groupBoxPriAncPacketFiltering";
-            this.groupBoxPriAncPacketFiltering.TabIndex = 0;
+            this.groupBoxPriAncPacketFiltering.Size = new System.Drawing.Size(250, 130);
+            this.groupBoxPriAncPacketFiltering.TabIndex = 11;
+            this.groupBoxPriAncPacketFiltering.Text = "Packet filtering";
             // 
             // serialPort1
             // 
