@@ -1,5 +1,6 @@
 using System;
 using System.IO.Ports;
+using System.Linq;
 using System.Management;
 using System.Net;
 using System.Text;
@@ -137,7 +138,7 @@ namespace GalreVan
                     groupBoxPriAncPacketFiltering.Show();
 
                     // Reset the check boxes
-                    foreach (int x in checkedListBoxPriAncPacketFiltering.CheckedIndices)
+                    foreach (int x in checkedListBoxPriAncPacketFiltering.CheckedIndices.Cast<int>().ToArray())
                     {
                         // All items are cleared first, so a bit that is now 0 on the device leaves
                         // its item unchecked.
@@ -161,7 +162,7 @@ namespace GalreVan
                     groupBoxSecAncPacketFiltering.Show();
 
                     // Reset the check boxes
-                    foreach (int x in checkedListBoxSecAncPacketFiltering.CheckedIndices)
+                    foreach (int x in checkedListBoxSecAncPacketFiltering.CheckedIndices.Cast<int>().ToArray())
                     {
                         checkedListBoxSecAncPacketFiltering.SetItemCheckState(x, CheckState.Unchecked);
                     }
@@ -196,6 +197,8 @@ namespace GalreVan
 
                 checkBoxPriAncFlowStatusChanged = false;
                 checkBoxSecAncFlowStatusChanged = false;
+                checkedListBoxPriAncPacketFilteringChanged = false;
+                checkedListBoxSecAncPacketFilteringChanged = false;
             }
             else
             {
@@ -572,7 +575,7 @@ namespace GalreVan
                 cmd = readFromPIC(MEM_SOC, SoC_NMOSPage, 0, 26);
 
                 // Reset the check boxes
-                foreach (int x in checkedListBoxNMOSRegistryMode.CheckedIndices)
+                foreach (int x in checkedListBoxNMOSRegistryMode.CheckedIndices.Cast<int>().ToArray())
                 {
                     // Cleared first so only the mode read below is left checked.
                     checkedListBoxNMOSRegistryMode.SetItemCheckState(x, CheckState.Unchecked);
