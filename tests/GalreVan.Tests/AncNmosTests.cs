@@ -1,5 +1,5 @@
-using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,7 +10,7 @@ namespace GalreVan.Tests
     {
         const byte AncPri = 28, AncSec = 29, Nmos = 73;
 
-        static string[] SetAndTakeBoxes(CardFixture card, string button)
+        static string[] ClickAndTakeBoxes(CardFixture card, string button)
         {
             card.TakeBoxes();
             card.Click(button);
@@ -66,14 +66,14 @@ namespace GalreVan.Tests
                 Type(card, "txtBoxSecAncSrcPort", "6000");
                 card.Ui(() => card.Get<CheckBox>("checkBoxSecAncFlowStatus").Checked = false);
                 ClickItem(card, "checkedListBoxPriAncPacketFiltering", 5);
-                Assert.Equal(new[] { "Commit changes?", "Write successful!" }, SetAndTakeBoxes(card, "btnSetAncParams"));
+                Assert.Equal(new[] { "Commit changes?", "Write successful!" }, ClickAndTakeBoxes(card, "btnSetAncParams"));
 
-                Assert.Equal("ANC-TWO\0", System.Text.Encoding.ASCII.GetString(Bank(card, AncPri, 1, 0x65, 8)));
+                Assert.Equal("ANC-TWO\0", Encoding.ASCII.GetString(Bank(card, AncPri, 1, 0x65, 8)));
                 Assert.Equal(new byte[] { 239, 1, 2, 3 }, Bank(card, AncPri, 1, 14, 4));
                 Assert.Equal(new byte[] { 0x59 }, Bank(card, AncPri, 1, 0x3D, 1));
                 Assert.Equal(new byte[] { 0x17, 0x70 }, Bank(card, AncSec, 1, 18, 2));
                 Assert.Equal(new byte[] { 0x00 }, Bank(card, AncSec, 1, 0x2C, 1));
-                Assert.Equal("CH1-ANC", System.Text.Encoding.ASCII.GetString(Bank(card, AncPri, 0, 0x65, 7)));
+                Assert.Equal("CH1-ANC", Encoding.ASCII.GetString(Bank(card, AncPri, 0, 0x65, 7)));
 
                 // The re-read after the write shows what the card now holds.
                 Assert.Equal("ANC-TWO", card.Text("txtBoxPriAncFlowName").TrimEnd('\0'));
@@ -81,7 +81,7 @@ namespace GalreVan.Tests
                 Assert.Equal("6000", card.Text("txtBoxSecAncSrcPort"));
                 Assert.False(card.Ui(() => card.Get<CheckBox>("checkBoxSecAncFlowStatus").Checked));
                 Assert.Equal(new[] { 0, 2, 3, 5 }, Checked(card, "checkedListBoxPriAncPacketFiltering"));
-                Assert.Equal(new[] { "Commit changes?", "No parameters have been changed." }, SetAndTakeBoxes(card, "btnSetAncParams"));
+                Assert.Equal(new[] { "Commit changes?", "No parameters have been changed." }, ClickAndTakeBoxes(card, "btnSetAncParams"));
 
                 // Channel 1 is an encap channel: its own flows, and no filters.
                 card.Select("treeNodeCh1Anc");
@@ -115,7 +115,7 @@ namespace GalreVan.Tests
                     {
                         Type(card, c.Box, c.Text);
                     }
-                    Assert.Equal(new[] { "Commit changes?", c.Message }, SetAndTakeBoxes(card, "btnSetAncParams"));
+                    Assert.Equal(new[] { "Commit changes?", c.Message }, ClickAndTakeBoxes(card, "btnSetAncParams"));
                 }
                 Assert.Equal(before, Bank(card, AncPri, 1, 0, 120).Concat(Bank(card, AncSec, 1, 0, 120)).ToArray());
             }
@@ -146,7 +146,7 @@ namespace GalreVan.Tests
                 Type(card, "textBoxNMOSResgistryPort", "3210");
                 Type(card, "textBoxNMOSMDNSServAddr", "10.0.0.53");
                 card.Ui(() => card.Get<CheckBox>("checkBoxNMOSMDNS").Checked = false);
-                Assert.Equal(new[] { "Commit changes?", "Write successful!" }, SetAndTakeBoxes(card, "btnSetNMOSParams"));
+                Assert.Equal(new[] { "Commit changes?", "Write successful!" }, ClickAndTakeBoxes(card, "btnSetNMOSParams"));
 
                 Assert.Equal(new byte[] { 3 }, card.Device.Read(card.Device.SocAddress, Nmos, 0, 1));
                 Assert.Equal(new byte[] { 10, 0, 0, 7, 0x0C, 0x8A }, card.Device.Read(card.Device.SocAddress, Nmos, 2, 6));
@@ -186,9 +186,11 @@ namespace GalreVan.Tests
                     card.Click("btnGetNMOSParams");
                     if (c.Box != null)
                     {
+                        // The registry fields open for editing in Manual mode.
+                        ClickItem(card, "checkedListBoxNMOSRegistryMode", 1);
                         Type(card, c.Box, c.Text);
                     }
-                    Assert.Equal(new[] { "Commit changes?", c.Message }, SetAndTakeBoxes(card, "btnSetNMOSParams"));
+                    Assert.Equal(new[] { "Commit changes?", c.Message }, ClickAndTakeBoxes(card, "btnSetNMOSParams"));
                 }
                 Assert.Equal(before, card.Device.Read(card.Device.SocAddress, Nmos, 1, 25));
             }
