@@ -401,6 +401,98 @@ namespace GalreVan
             this.labelOpticPowerBarCh2 = new System.Windows.Forms.Label();
             this.btnGetUnitParams = new System.Windows.Forms.Button();
             this.tabPageHost = new System.Windows.Forms.TabPage();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.txtBoxHostName = new System.Windows.Forms.TextBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.labelTempVal = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
+            this.labelMaxTemperature = new System.Windows.Forms.Label();
+            this.label115 = new System.Windows.Forms.Label();
+            this.labelTotalRunTime = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.labelProtocol = new System.Windows.Forms.Label();
+            this.groupBox29 = new System.Windows.Forms.GroupBox();
+            this.labelUHDlicense = new System.Windows.Forms.Label();
+            this.labelFrameSyncLicense = new System.Windows.Forms.Label();
+            this.labelCleanSwitchLicense = new System.Windows.Forms.Label();
+            this.labelBlackburstLicense = new System.Windows.Forms.Label();
+            this.labelOOBLicense = new System.Windows.Forms.Label();
+            this.groupBoxBlackBurst = new System.Windows.Forms.GroupBox();
+            this.checkBoxBlackBurstEnable = new System.Windows.Forms.CheckBox();
+            this.label130 = new System.Windows.Forms.Label();
+            this.textBoxBBVoffset = new System.Windows.Forms.TextBox();
+            this.label199 = new System.Windows.Forms.Label();
+            this.textBoxBBHoffset = new System.Windows.Forms.TextBox();
+            this.btnSetBlackburstParams = new System.Windows.Forms.Button();
+            this.groupBoxPrimary = new System.Windows.Forms.GroupBox();
+            this.groupBoxPriInterface = new System.Windows.Forms.GroupBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.labelPriLinkStat = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.txtBoxPriIPAddr = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.txtBoxPriSubnetMask = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.txtBoxPriGateway = new System.Windows.Forms.TextBox();
+            this.labelPriRxBW_text = new System.Windows.Forms.Label();
+            this.labelPriRxBW = new System.Windows.Forms.Label();
+            this.labelPriTxBW_text = new System.Windows.Forms.Label();
+            this.labelPriTxBW = new System.Windows.Forms.Label();
+            this.groupBoxPriDHCP = new System.Windows.Forms.GroupBox();
+            this.rBtnPriDhcpEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnPriDhcpDisable = new System.Windows.Forms.RadioButton();
+            this.groupBox32 = new System.Windows.Forms.GroupBox();
+            this.rBtnPriVLANEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnPriVLANDisable = new System.Windows.Forms.RadioButton();
+            this.groupBoxPriFEC = new System.Windows.Forms.GroupBox();
+            this.rBtnPriFecRS = new System.Windows.Forms.RadioButton();
+            this.rBtnPriFecNone = new System.Windows.Forms.RadioButton();
+            this.btnSetPriParams = new System.Windows.Forms.Button();
+            this.groupBoxSecInterface = new System.Windows.Forms.GroupBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.labelSecLinkStat = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.txtBoxSecIPAddr = new System.Windows.Forms.TextBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.txtBoxSecSubnetMask = new System.Windows.Forms.TextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.txtBoxSecGateway = new System.Windows.Forms.TextBox();
+            this.labelSecRxBW_text = new System.Windows.Forms.Label();
+            this.labelSecRxBW = new System.Windows.Forms.Label();
+            this.labelSecTxBW_text = new System.Windows.Forms.Label();
+            this.labelSecTxBW = new System.Windows.Forms.Label();
+            this.groupBox23 = new System.Windows.Forms.GroupBox();
+            this.rBtnSecDhcpEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnSecDhcpDisable = new System.Windows.Forms.RadioButton();
+            this.groupBox35 = new System.Windows.Forms.GroupBox();
+            this.rBtnSecVLANEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnSecVLANDisable = new System.Windows.Forms.RadioButton();
+            this.groupBox24 = new System.Windows.Forms.GroupBox();
+            this.rBtnSecFecRS = new System.Windows.Forms.RadioButton();
+            this.rBtnSecFecNone = new System.Windows.Forms.RadioButton();
+            this.btnSetSecParams = new System.Windows.Forms.Button();
+            this.groupBoxOOBInterface = new System.Windows.Forms.GroupBox();
+            this.label204 = new System.Windows.Forms.Label();
+            this.labelOOBLinkStat = new System.Windows.Forms.Label();
+            this.label213 = new System.Windows.Forms.Label();
+            this.txtBoxOOBIPAddr = new System.Windows.Forms.TextBox();
+            this.label212 = new System.Windows.Forms.Label();
+            this.txtBoxOOBSubnetMask = new System.Windows.Forms.TextBox();
+            this.label211 = new System.Windows.Forms.Label();
+            this.txtBoxOOBGateway = new System.Windows.Forms.TextBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.rBtnOOBDhcpEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnOOBDhcpDisable = new System.Windows.Forms.RadioButton();
+            this.groupBox38 = new System.Windows.Forms.GroupBox();
+            this.rBtnOOBVLANEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnOOBVLANDisable = new System.Windows.Forms.RadioButton();
+            this.label205 = new System.Windows.Forms.Label();
+            this.labelOOBRxBW = new System.Windows.Forms.Label();
+            this.label206 = new System.Windows.Forms.Label();
+            this.labelOOBTxBW = new System.Windows.Forms.Label();
+            this.btnSetOOBParams = new System.Windows.Forms.Button();
+            this.btnGetBC880HostParams = new System.Windows.Forms.Button();
             this.tabPageVideo = new System.Windows.Forms.TabPage();
             this.tabPageAudio = new System.Windows.Forms.TabPage();
             this.tabPageAudMap = new System.Windows.Forms.TabPage();
@@ -1254,12 +1346,920 @@ namespace GalreVan
             // 
             // tabPageHost
             // 
+            this.tabPageHost.Controls.Add(this.groupBox9);
+            this.tabPageHost.Controls.Add(this.groupBox29);
+            this.tabPageHost.Controls.Add(this.groupBoxBlackBurst);
+            this.tabPageHost.Controls.Add(this.groupBoxPrimary);
+            this.tabPageHost.Controls.Add(this.groupBoxOOBInterface);
+            this.tabPageHost.Controls.Add(this.btnGetBC880HostParams);
             this.tabPageHost.Location = new System.Drawing.Point(4, 22);
             this.tabPageHost.Name = "tabPageHost";
             this.tabPageHost.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageHost.Size = new System.Drawing.Size(1040, 650);
             this.tabPageHost.Text = "Interface";
             this.tabPageHost.UseVisualStyleBackColor = true;
+            // 
+            // groupBox9
+            // 
+            this.groupBox9.Controls.Add(this.label3);
+            this.groupBox9.Controls.Add(this.txtBoxHostName);
+            this.groupBox9.Controls.Add(this.label23);
+            this.groupBox9.Controls.Add(this.labelTempVal);
+            this.groupBox9.Controls.Add(this.label112);
+            this.groupBox9.Controls.Add(this.labelMaxTemperature);
+            this.groupBox9.Controls.Add(this.label115);
+            this.groupBox9.Controls.Add(this.labelTotalRunTime);
+            this.groupBox9.Controls.Add(this.label62);
+            this.groupBox9.Controls.Add(this.labelProtocol);
+            this.groupBox9.Location = new System.Drawing.Point(6, 6);
+            this.groupBox9.Name = "groupBox9";
+            this.groupBox9.Size = new System.Drawing.Size(330, 170);
+            this.groupBox9.TabIndex = 0;
+            this.groupBox9.Text = "Host";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(12, 25);
+            this.label3.Name = "label3";
+            this.label3.TabIndex = 0;
+            this.label3.Text = "Host name:";
+            // 
+            // txtBoxHostName
+            // 
+            this.txtBoxHostName.Location = new System.Drawing.Point(120, 22);
+            this.txtBoxHostName.MaxLength = 16;
+            this.txtBoxHostName.Name = "txtBoxHostName";
+            this.txtBoxHostName.Size = new System.Drawing.Size(190, 20);
+            this.txtBoxHostName.TabIndex = 1;
+            this.txtBoxHostName.TextChanged += new System.EventHandler(this.txtBoxHostName_TextChanged);
+            // 
+            // label23
+            // 
+            this.label23.AutoSize = true;
+            this.label23.Location = new System.Drawing.Point(12, 55);
+            this.label23.Name = "label23";
+            this.label23.TabIndex = 2;
+            this.label23.Text = "Temperature:";
+            // 
+            // labelTempVal
+            // 
+            this.labelTempVal.AutoSize = true;
+            this.labelTempVal.Location = new System.Drawing.Point(120, 55);
+            this.labelTempVal.Name = "labelTempVal";
+            this.labelTempVal.TabIndex = 3;
+            this.labelTempVal.Text = "-";
+            // 
+            // label112
+            // 
+            this.label112.AutoSize = true;
+            this.label112.Location = new System.Drawing.Point(12, 80);
+            this.label112.Name = "label112";
+            this.label112.TabIndex = 4;
+            this.label112.Text = "Max temperature:";
+            // 
+            // labelMaxTemperature
+            // 
+            this.labelMaxTemperature.AutoSize = true;
+            this.labelMaxTemperature.Location = new System.Drawing.Point(120, 80);
+            this.labelMaxTemperature.Name = "labelMaxTemperature";
+            this.labelMaxTemperature.TabIndex = 5;
+            this.labelMaxTemperature.Text = "-";
+            // 
+            // label115
+            // 
+            this.label115.AutoSize = true;
+            this.label115.Location = new System.Drawing.Point(12, 105);
+            this.label115.Name = "label115";
+            this.label115.TabIndex = 6;
+            this.label115.Text = "Total run time:";
+            // 
+            // labelTotalRunTime
+            // 
+            this.labelTotalRunTime.AutoSize = true;
+            this.labelTotalRunTime.Location = new System.Drawing.Point(120, 105);
+            this.labelTotalRunTime.Name = "labelTotalRunTime";
+            this.labelTotalRunTime.TabIndex = 7;
+            this.labelTotalRunTime.Text = "-";
+            // 
+            // label62
+            // 
+            this.label62.AutoSize = true;
+            this.label62.Location = new System.Drawing.Point(12, 130);
+            this.label62.Name = "label62";
+            this.label62.TabIndex = 8;
+            this.label62.Text = "Protocol:";
+            // 
+            // labelProtocol
+            // 
+            this.labelProtocol.AutoSize = true;
+            this.labelProtocol.Location = new System.Drawing.Point(120, 130);
+            this.labelProtocol.Name = "labelProtocol";
+            this.labelProtocol.TabIndex = 9;
+            this.labelProtocol.Text = "-";
+            // 
+            // groupBox29
+            // 
+            this.groupBox29.Controls.Add(this.labelUHDlicense);
+            this.groupBox29.Controls.Add(this.labelFrameSyncLicense);
+            this.groupBox29.Controls.Add(this.labelCleanSwitchLicense);
+            this.groupBox29.Controls.Add(this.labelBlackburstLicense);
+            this.groupBox29.Controls.Add(this.labelOOBLicense);
+            this.groupBox29.Location = new System.Drawing.Point(6, 182);
+            this.groupBox29.Name = "groupBox29";
+            this.groupBox29.Size = new System.Drawing.Size(330, 80);
+            this.groupBox29.TabIndex = 1;
+            this.groupBox29.Text = "Licences";
+            // 
+            // labelUHDlicense
+            // 
+            this.labelUHDlicense.AutoSize = true;
+            this.labelUHDlicense.Location = new System.Drawing.Point(12, 25);
+            this.labelUHDlicense.Name = "labelUHDlicense";
+            this.labelUHDlicense.TabIndex = 0;
+            this.labelUHDlicense.Text = "UHD";
+            // 
+            // labelFrameSyncLicense
+            // 
+            this.labelFrameSyncLicense.AutoSize = true;
+            this.labelFrameSyncLicense.Location = new System.Drawing.Point(110, 25);
+            this.labelFrameSyncLicense.Name = "labelFrameSyncLicense";
+            this.labelFrameSyncLicense.TabIndex = 1;
+            this.labelFrameSyncLicense.Text = "Frame Sync";
+            // 
+            // labelCleanSwitchLicense
+            // 
+            this.labelCleanSwitchLicense.AutoSize = true;
+            this.labelCleanSwitchLicense.Location = new System.Drawing.Point(220, 25);
+            this.labelCleanSwitchLicense.Name = "labelCleanSwitchLicense";
+            this.labelCleanSwitchLicense.TabIndex = 2;
+            this.labelCleanSwitchLicense.Text = "Clean Switch";
+            // 
+            // labelBlackburstLicense
+            // 
+            this.labelBlackburstLicense.AutoSize = true;
+            this.labelBlackburstLicense.Location = new System.Drawing.Point(12, 50);
+            this.labelBlackburstLicense.Name = "labelBlackburstLicense";
+            this.labelBlackburstLicense.TabIndex = 3;
+            this.labelBlackburstLicense.Text = "Blackburst";
+            // 
+            // labelOOBLicense
+            // 
+            this.labelOOBLicense.AutoSize = true;
+            this.labelOOBLicense.Location = new System.Drawing.Point(110, 50);
+            this.labelOOBLicense.Name = "labelOOBLicense";
+            this.labelOOBLicense.TabIndex = 4;
+            this.labelOOBLicense.Text = "OOB";
+            // 
+            // groupBoxBlackBurst
+            // 
+            this.groupBoxBlackBurst.Controls.Add(this.checkBoxBlackBurstEnable);
+            this.groupBoxBlackBurst.Controls.Add(this.label130);
+            this.groupBoxBlackBurst.Controls.Add(this.textBoxBBVoffset);
+            this.groupBoxBlackBurst.Controls.Add(this.label199);
+            this.groupBoxBlackBurst.Controls.Add(this.textBoxBBHoffset);
+            this.groupBoxBlackBurst.Controls.Add(this.btnSetBlackburstParams);
+            this.groupBoxBlackBurst.Location = new System.Drawing.Point(6, 268);
+            this.groupBoxBlackBurst.Name = "groupBoxBlackBurst";
+            this.groupBoxBlackBurst.Size = new System.Drawing.Size(330, 130);
+            this.groupBoxBlackBurst.TabIndex = 2;
+            this.groupBoxBlackBurst.Text = "Blackburst";
+            // 
+            // checkBoxBlackBurstEnable
+            // 
+            this.checkBoxBlackBurstEnable.AutoSize = true;
+            this.checkBoxBlackBurstEnable.Location = new System.Drawing.Point(12, 24);
+            this.checkBoxBlackBurstEnable.Name = "checkBoxBlackBurstEnable";
+            this.checkBoxBlackBurstEnable.TabIndex = 0;
+            this.checkBoxBlackBurstEnable.Text = "Enable";
+            this.checkBoxBlackBurstEnable.UseVisualStyleBackColor = true;
+            this.checkBoxBlackBurstEnable.CheckedChanged += new System.EventHandler(this.checkBoxBlackBurstEnable_CheckedChanged);
+            // 
+            // label130
+            // 
+            this.label130.AutoSize = true;
+            this.label130.Location = new System.Drawing.Point(12, 55);
+            this.label130.Name = "label130";
+            this.label130.TabIndex = 1;
+            this.label130.Text = "V offset:";
+            // 
+            // textBoxBBVoffset
+            // 
+            this.textBoxBBVoffset.Location = new System.Drawing.Point(120, 52);
+            this.textBoxBBVoffset.Name = "textBoxBBVoffset";
+            this.textBoxBBVoffset.Size = new System.Drawing.Size(80, 20);
+            this.textBoxBBVoffset.TabIndex = 2;
+            this.textBoxBBVoffset.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxBBVoffset_KeyPress);
+            // 
+            // label199
+            // 
+            this.label199.AutoSize = true;
+            this.label199.Location = new System.Drawing.Point(12, 83);
+            this.label199.Name = "label199";
+            this.label199.TabIndex = 3;
+            this.label199.Text = "H offset:";
+            // 
+            // textBoxBBHoffset
+            // 
+            this.textBoxBBHoffset.Location = new System.Drawing.Point(120, 80);
+            this.textBoxBBHoffset.Name = "textBoxBBHoffset";
+            this.textBoxBBHoffset.Size = new System.Drawing.Size(80, 20);
+            this.textBoxBBHoffset.TabIndex = 4;
+            this.textBoxBBHoffset.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxBBHoffset_KeyPress);
+            // 
+            // btnSetBlackburstParams
+            // 
+            this.btnSetBlackburstParams.Location = new System.Drawing.Point(230, 92);
+            this.btnSetBlackburstParams.Name = "btnSetBlackburstParams";
+            this.btnSetBlackburstParams.Size = new System.Drawing.Size(90, 28);
+            this.btnSetBlackburstParams.TabIndex = 5;
+            this.btnSetBlackburstParams.Text = "Set";
+            this.btnSetBlackburstParams.UseVisualStyleBackColor = true;
+            this.btnSetBlackburstParams.Click += new System.EventHandler(this.btnSetBlackburstParams_Click);
+            // 
+            // groupBoxPrimary
+            // 
+            this.groupBoxPrimary.Controls.Add(this.groupBoxPriInterface);
+            this.groupBoxPrimary.Controls.Add(this.groupBoxSecInterface);
+            this.groupBoxPrimary.Location = new System.Drawing.Point(342, 6);
+            this.groupBoxPrimary.Name = "groupBoxPrimary";
+            this.groupBoxPrimary.Size = new System.Drawing.Size(684, 468);
+            this.groupBoxPrimary.TabIndex = 3;
+            this.groupBoxPrimary.Text = "Interface";
+            // 
+            // groupBoxPriInterface
+            // 
+            this.groupBoxPriInterface.Controls.Add(this.label6);
+            this.groupBoxPriInterface.Controls.Add(this.labelPriLinkStat);
+            this.groupBoxPriInterface.Controls.Add(this.label7);
+            this.groupBoxPriInterface.Controls.Add(this.txtBoxPriIPAddr);
+            this.groupBoxPriInterface.Controls.Add(this.label8);
+            this.groupBoxPriInterface.Controls.Add(this.txtBoxPriSubnetMask);
+            this.groupBoxPriInterface.Controls.Add(this.label9);
+            this.groupBoxPriInterface.Controls.Add(this.txtBoxPriGateway);
+            this.groupBoxPriInterface.Controls.Add(this.labelPriRxBW_text);
+            this.groupBoxPriInterface.Controls.Add(this.labelPriRxBW);
+            this.groupBoxPriInterface.Controls.Add(this.labelPriTxBW_text);
+            this.groupBoxPriInterface.Controls.Add(this.labelPriTxBW);
+            this.groupBoxPriInterface.Controls.Add(this.groupBoxPriDHCP);
+            this.groupBoxPriInterface.Controls.Add(this.groupBox32);
+            this.groupBoxPriInterface.Controls.Add(this.groupBoxPriFEC);
+            this.groupBoxPriInterface.Controls.Add(this.btnSetPriParams);
+            this.groupBoxPriInterface.Location = new System.Drawing.Point(10, 20);
+            this.groupBoxPriInterface.Name = "groupBoxPriInterface";
+            this.groupBoxPriInterface.Size = new System.Drawing.Size(664, 215);
+            this.groupBoxPriInterface.TabIndex = 0;
+            this.groupBoxPriInterface.Text = "Primary Interface";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(12, 26);
+            this.label6.Name = "label6";
+            this.label6.TabIndex = 0;
+            this.label6.Text = "Link status:";
+            // 
+            // labelPriLinkStat
+            // 
+            this.labelPriLinkStat.AutoSize = true;
+            this.labelPriLinkStat.Location = new System.Drawing.Point(110, 26);
+            this.labelPriLinkStat.Name = "labelPriLinkStat";
+            this.labelPriLinkStat.TabIndex = 1;
+            this.labelPriLinkStat.Text = "-";
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(12, 55);
+            this.label7.Name = "label7";
+            this.label7.TabIndex = 2;
+            this.label7.Text = "IP address:";
+            // 
+            // txtBoxPriIPAddr
+            // 
+            this.txtBoxPriIPAddr.Location = new System.Drawing.Point(110, 52);
+            this.txtBoxPriIPAddr.MaxLength = 15;
+            this.txtBoxPriIPAddr.Name = "txtBoxPriIPAddr";
+            this.txtBoxPriIPAddr.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxPriIPAddr.TabIndex = 3;
+            this.txtBoxPriIPAddr.TextChanged += new System.EventHandler(this.txtBoxPriIPAddr_TextChanged);
+            this.txtBoxPriIPAddr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(12, 83);
+            this.label8.Name = "label8";
+            this.label8.TabIndex = 4;
+            this.label8.Text = "Subnet mask:";
+            // 
+            // txtBoxPriSubnetMask
+            // 
+            this.txtBoxPriSubnetMask.Location = new System.Drawing.Point(110, 80);
+            this.txtBoxPriSubnetMask.MaxLength = 15;
+            this.txtBoxPriSubnetMask.Name = "txtBoxPriSubnetMask";
+            this.txtBoxPriSubnetMask.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxPriSubnetMask.TabIndex = 5;
+            this.txtBoxPriSubnetMask.TextChanged += new System.EventHandler(this.txtBoxPriSubnetMask_TextChanged);
+            this.txtBoxPriSubnetMask.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(12, 111);
+            this.label9.Name = "label9";
+            this.label9.TabIndex = 6;
+            this.label9.Text = "Gateway:";
+            // 
+            // txtBoxPriGateway
+            // 
+            this.txtBoxPriGateway.Location = new System.Drawing.Point(110, 108);
+            this.txtBoxPriGateway.MaxLength = 15;
+            this.txtBoxPriGateway.Name = "txtBoxPriGateway";
+            this.txtBoxPriGateway.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxPriGateway.TabIndex = 7;
+            this.txtBoxPriGateway.TextChanged += new System.EventHandler(this.txtBoxPriGateway_TextChanged);
+            this.txtBoxPriGateway.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // labelPriRxBW_text
+            // 
+            this.labelPriRxBW_text.AutoSize = true;
+            this.labelPriRxBW_text.Location = new System.Drawing.Point(12, 145);
+            this.labelPriRxBW_text.Name = "labelPriRxBW_text";
+            this.labelPriRxBW_text.TabIndex = 8;
+            this.labelPriRxBW_text.Text = "Rx bandwidth:";
+            // 
+            // labelPriRxBW
+            // 
+            this.labelPriRxBW.AutoSize = true;
+            this.labelPriRxBW.Location = new System.Drawing.Point(110, 145);
+            this.labelPriRxBW.Name = "labelPriRxBW";
+            this.labelPriRxBW.TabIndex = 9;
+            this.labelPriRxBW.Text = "-";
+            // 
+            // labelPriTxBW_text
+            // 
+            this.labelPriTxBW_text.AutoSize = true;
+            this.labelPriTxBW_text.Location = new System.Drawing.Point(12, 170);
+            this.labelPriTxBW_text.Name = "labelPriTxBW_text";
+            this.labelPriTxBW_text.TabIndex = 10;
+            this.labelPriTxBW_text.Text = "Tx bandwidth:";
+            // 
+            // labelPriTxBW
+            // 
+            this.labelPriTxBW.AutoSize = true;
+            this.labelPriTxBW.Location = new System.Drawing.Point(110, 170);
+            this.labelPriTxBW.Name = "labelPriTxBW";
+            this.labelPriTxBW.TabIndex = 11;
+            this.labelPriTxBW.Text = "-";
+            // 
+            // groupBoxPriDHCP
+            // 
+            this.groupBoxPriDHCP.Controls.Add(this.rBtnPriDhcpEnable);
+            this.groupBoxPriDHCP.Controls.Add(this.rBtnPriDhcpDisable);
+            this.groupBoxPriDHCP.Location = new System.Drawing.Point(300, 14);
+            this.groupBoxPriDHCP.Name = "groupBoxPriDHCP";
+            this.groupBoxPriDHCP.Size = new System.Drawing.Size(170, 46);
+            this.groupBoxPriDHCP.TabIndex = 12;
+            this.groupBoxPriDHCP.Text = "DHCP";
+            // 
+            // rBtnPriDhcpEnable
+            // 
+            this.rBtnPriDhcpEnable.AutoSize = true;
+            this.rBtnPriDhcpEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnPriDhcpEnable.Name = "rBtnPriDhcpEnable";
+            this.rBtnPriDhcpEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriDhcpEnable.TabIndex = 0;
+            this.rBtnPriDhcpEnable.Text = "Enable";
+            this.rBtnPriDhcpEnable.UseVisualStyleBackColor = true;
+            this.rBtnPriDhcpEnable.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // rBtnPriDhcpDisable
+            // 
+            this.rBtnPriDhcpDisable.AutoSize = true;
+            this.rBtnPriDhcpDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnPriDhcpDisable.Name = "rBtnPriDhcpDisable";
+            this.rBtnPriDhcpDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriDhcpDisable.TabIndex = 1;
+            this.rBtnPriDhcpDisable.Text = "Disable";
+            this.rBtnPriDhcpDisable.UseVisualStyleBackColor = true;
+            this.rBtnPriDhcpDisable.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // groupBox32
+            // 
+            this.groupBox32.Controls.Add(this.rBtnPriVLANEnable);
+            this.groupBox32.Controls.Add(this.rBtnPriVLANDisable);
+            this.groupBox32.Location = new System.Drawing.Point(300, 64);
+            this.groupBox32.Name = "groupBox32";
+            this.groupBox32.Size = new System.Drawing.Size(170, 46);
+            this.groupBox32.TabIndex = 13;
+            this.groupBox32.Text = "VLAN";
+            // 
+            // rBtnPriVLANEnable
+            // 
+            this.rBtnPriVLANEnable.AutoSize = true;
+            this.rBtnPriVLANEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnPriVLANEnable.Name = "rBtnPriVLANEnable";
+            this.rBtnPriVLANEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriVLANEnable.TabIndex = 0;
+            this.rBtnPriVLANEnable.Text = "Enable";
+            this.rBtnPriVLANEnable.UseVisualStyleBackColor = true;
+            this.rBtnPriVLANEnable.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // rBtnPriVLANDisable
+            // 
+            this.rBtnPriVLANDisable.AutoSize = true;
+            this.rBtnPriVLANDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnPriVLANDisable.Name = "rBtnPriVLANDisable";
+            this.rBtnPriVLANDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriVLANDisable.TabIndex = 1;
+            this.rBtnPriVLANDisable.Text = "Disable";
+            this.rBtnPriVLANDisable.UseVisualStyleBackColor = true;
+            this.rBtnPriVLANDisable.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // groupBoxPriFEC
+            // 
+            this.groupBoxPriFEC.Controls.Add(this.rBtnPriFecRS);
+            this.groupBoxPriFEC.Controls.Add(this.rBtnPriFecNone);
+            this.groupBoxPriFEC.Location = new System.Drawing.Point(300, 114);
+            this.groupBoxPriFEC.Name = "groupBoxPriFEC";
+            this.groupBoxPriFEC.Size = new System.Drawing.Size(170, 46);
+            this.groupBoxPriFEC.TabIndex = 14;
+            this.groupBoxPriFEC.Text = "FEC";
+            // 
+            // rBtnPriFecRS
+            // 
+            this.rBtnPriFecRS.AutoSize = true;
+            this.rBtnPriFecRS.Location = new System.Drawing.Point(10, 19);
+            this.rBtnPriFecRS.Name = "rBtnPriFecRS";
+            this.rBtnPriFecRS.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriFecRS.TabIndex = 0;
+            this.rBtnPriFecRS.Text = "RS";
+            this.rBtnPriFecRS.UseVisualStyleBackColor = true;
+            this.rBtnPriFecRS.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // rBtnPriFecNone
+            // 
+            this.rBtnPriFecNone.AutoSize = true;
+            this.rBtnPriFecNone.Location = new System.Drawing.Point(88, 19);
+            this.rBtnPriFecNone.Name = "rBtnPriFecNone";
+            this.rBtnPriFecNone.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriFecNone.TabIndex = 1;
+            this.rBtnPriFecNone.Text = "None";
+            this.rBtnPriFecNone.UseVisualStyleBackColor = true;
+            this.rBtnPriFecNone.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // btnSetPriParams
+            // 
+            this.btnSetPriParams.Location = new System.Drawing.Point(560, 175);
+            this.btnSetPriParams.Name = "btnSetPriParams";
+            this.btnSetPriParams.Size = new System.Drawing.Size(90, 28);
+            this.btnSetPriParams.TabIndex = 15;
+            this.btnSetPriParams.Text = "Set";
+            this.btnSetPriParams.UseVisualStyleBackColor = true;
+            this.btnSetPriParams.Click += new System.EventHandler(this.btnSetPriParams_Click);
+            // 
+            // groupBoxSecInterface
+            // 
+            this.groupBoxSecInterface.Controls.Add(this.label15);
+            this.groupBoxSecInterface.Controls.Add(this.labelSecLinkStat);
+            this.groupBoxSecInterface.Controls.Add(this.label16);
+            this.groupBoxSecInterface.Controls.Add(this.txtBoxSecIPAddr);
+            this.groupBoxSecInterface.Controls.Add(this.label17);
+            this.groupBoxSecInterface.Controls.Add(this.txtBoxSecSubnetMask);
+            this.groupBoxSecInterface.Controls.Add(this.label18);
+            this.groupBoxSecInterface.Controls.Add(this.txtBoxSecGateway);
+            this.groupBoxSecInterface.Controls.Add(this.labelSecRxBW_text);
+            this.groupBoxSecInterface.Controls.Add(this.labelSecRxBW);
+            this.groupBoxSecInterface.Controls.Add(this.labelSecTxBW_text);
+            this.groupBoxSecInterface.Controls.Add(this.labelSecTxBW);
+            this.groupBoxSecInterface.Controls.Add(this.groupBox23);
+            this.groupBoxSecInterface.Controls.Add(this.groupBox35);
+            this.groupBoxSecInterface.Controls.Add(this.groupBox24);
+            this.groupBoxSecInterface.Controls.Add(this.btnSetSecParams);
+            this.groupBoxSecInterface.Location = new System.Drawing.Point(10, 243);
+            this.groupBoxSecInterface.Name = "groupBoxSecInterface";
+            this.groupBoxSecInterface.Size = new System.Drawing.Size(664, 215);
+            this.groupBoxSecInterface.TabIndex = 1;
+            this.groupBoxSecInterface.Text = "Secondary Interface";
+            // 
+            // label15
+            // 
+            this.label15.AutoSize = true;
+            this.label15.Location = new System.Drawing.Point(12, 26);
+            this.label15.Name = "label15";
+            this.label15.TabIndex = 0;
+            this.label15.Text = "Link status:";
+            // 
+            // labelSecLinkStat
+            // 
+            this.labelSecLinkStat.AutoSize = true;
+            this.labelSecLinkStat.Location = new System.Drawing.Point(110, 26);
+            this.labelSecLinkStat.Name = "labelSecLinkStat";
+            this.labelSecLinkStat.TabIndex = 1;
+            this.labelSecLinkStat.Text = "-";
+            // 
+            // label16
+            // 
+            this.label16.AutoSize = true;
+            this.label16.Location = new System.Drawing.Point(12, 55);
+            this.label16.Name = "label16";
+            this.label16.TabIndex = 2;
+            this.label16.Text = "IP address:";
+            // 
+            // txtBoxSecIPAddr
+            // 
+            this.txtBoxSecIPAddr.Location = new System.Drawing.Point(110, 52);
+            this.txtBoxSecIPAddr.MaxLength = 15;
+            this.txtBoxSecIPAddr.Name = "txtBoxSecIPAddr";
+            this.txtBoxSecIPAddr.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxSecIPAddr.TabIndex = 3;
+            this.txtBoxSecIPAddr.TextChanged += new System.EventHandler(this.txtBoxSecIPAddr_TextChanged);
+            this.txtBoxSecIPAddr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label17
+            // 
+            this.label17.AutoSize = true;
+            this.label17.Location = new System.Drawing.Point(12, 83);
+            this.label17.Name = "label17";
+            this.label17.TabIndex = 4;
+            this.label17.Text = "Subnet mask:";
+            // 
+            // txtBoxSecSubnetMask
+            // 
+            this.txtBoxSecSubnetMask.Location = new System.Drawing.Point(110, 80);
+            this.txtBoxSecSubnetMask.MaxLength = 15;
+            this.txtBoxSecSubnetMask.Name = "txtBoxSecSubnetMask";
+            this.txtBoxSecSubnetMask.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxSecSubnetMask.TabIndex = 5;
+            this.txtBoxSecSubnetMask.TextChanged += new System.EventHandler(this.txtBoxSecSubnetMask_TextChanged);
+            this.txtBoxSecSubnetMask.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.Location = new System.Drawing.Point(12, 111);
+            this.label18.Name = "label18";
+            this.label18.TabIndex = 6;
+            this.label18.Text = "Gateway:";
+            // 
+            // txtBoxSecGateway
+            // 
+            this.txtBoxSecGateway.Location = new System.Drawing.Point(110, 108);
+            this.txtBoxSecGateway.MaxLength = 15;
+            this.txtBoxSecGateway.Name = "txtBoxSecGateway";
+            this.txtBoxSecGateway.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxSecGateway.TabIndex = 7;
+            this.txtBoxSecGateway.TextChanged += new System.EventHandler(this.txtBoxSecGateway_TextChanged);
+            this.txtBoxSecGateway.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // labelSecRxBW_text
+            // 
+            this.labelSecRxBW_text.AutoSize = true;
+            this.labelSecRxBW_text.Location = new System.Drawing.Point(12, 145);
+            this.labelSecRxBW_text.Name = "labelSecRxBW_text";
+            this.labelSecRxBW_text.TabIndex = 8;
+            this.labelSecRxBW_text.Text = "Rx bandwidth:";
+            // 
+            // labelSecRxBW
+            // 
+            this.labelSecRxBW.AutoSize = true;
+            this.labelSecRxBW.Location = new System.Drawing.Point(110, 145);
+            this.labelSecRxBW.Name = "labelSecRxBW";
+            this.labelSecRxBW.TabIndex = 9;
+            this.labelSecRxBW.Text = "-";
+            // 
+            // labelSecTxBW_text
+            // 
+            this.labelSecTxBW_text.AutoSize = true;
+            this.labelSecTxBW_text.Location = new System.Drawing.Point(12, 170);
+            this.labelSecTxBW_text.Name = "labelSecTxBW_text";
+            this.labelSecTxBW_text.TabIndex = 10;
+            this.labelSecTxBW_text.Text = "Tx bandwidth:";
+            // 
+            // labelSecTxBW
+            // 
+            this.labelSecTxBW.AutoSize = true;
+            this.labelSecTxBW.Location = new System.Drawing.Point(110, 170);
+            this.labelSecTxBW.Name = "labelSecTxBW";
+            this.labelSecTxBW.TabIndex = 11;
+            this.labelSecTxBW.Text = "-";
+            // 
+            // groupBox23
+            // 
+            this.groupBox23.Controls.Add(this.rBtnSecDhcpEnable);
+            this.groupBox23.Controls.Add(this.rBtnSecDhcpDisable);
+            this.groupBox23.Location = new System.Drawing.Point(300, 14);
+            this.groupBox23.Name = "groupBox23";
+            this.groupBox23.Size = new System.Drawing.Size(170, 46);
+            this.groupBox23.TabIndex = 12;
+            this.groupBox23.Text = "DHCP";
+            // 
+            // rBtnSecDhcpEnable
+            // 
+            this.rBtnSecDhcpEnable.AutoSize = true;
+            this.rBtnSecDhcpEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnSecDhcpEnable.Name = "rBtnSecDhcpEnable";
+            this.rBtnSecDhcpEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecDhcpEnable.TabIndex = 0;
+            this.rBtnSecDhcpEnable.Text = "Enable";
+            this.rBtnSecDhcpEnable.UseVisualStyleBackColor = true;
+            this.rBtnSecDhcpEnable.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // rBtnSecDhcpDisable
+            // 
+            this.rBtnSecDhcpDisable.AutoSize = true;
+            this.rBtnSecDhcpDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnSecDhcpDisable.Name = "rBtnSecDhcpDisable";
+            this.rBtnSecDhcpDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecDhcpDisable.TabIndex = 1;
+            this.rBtnSecDhcpDisable.Text = "Disable";
+            this.rBtnSecDhcpDisable.UseVisualStyleBackColor = true;
+            this.rBtnSecDhcpDisable.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // groupBox35
+            // 
+            this.groupBox35.Controls.Add(this.rBtnSecVLANEnable);
+            this.groupBox35.Controls.Add(this.rBtnSecVLANDisable);
+            this.groupBox35.Location = new System.Drawing.Point(300, 64);
+            this.groupBox35.Name = "groupBox35";
+            this.groupBox35.Size = new System.Drawing.Size(170, 46);
+            this.groupBox35.TabIndex = 13;
+            this.groupBox35.Text = "VLAN";
+            // 
+            // rBtnSecVLANEnable
+            // 
+            this.rBtnSecVLANEnable.AutoSize = true;
+            this.rBtnSecVLANEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnSecVLANEnable.Name = "rBtnSecVLANEnable";
+            this.rBtnSecVLANEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecVLANEnable.TabIndex = 0;
+            this.rBtnSecVLANEnable.Text = "Enable";
+            this.rBtnSecVLANEnable.UseVisualStyleBackColor = true;
+            this.rBtnSecVLANEnable.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // rBtnSecVLANDisable
+            // 
+            this.rBtnSecVLANDisable.AutoSize = true;
+            this.rBtnSecVLANDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnSecVLANDisable.Name = "rBtnSecVLANDisable";
+            this.rBtnSecVLANDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecVLANDisable.TabIndex = 1;
+            this.rBtnSecVLANDisable.Text = "Disable";
+            this.rBtnSecVLANDisable.UseVisualStyleBackColor = true;
+            this.rBtnSecVLANDisable.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // groupBox24
+            // 
+            this.groupBox24.Controls.Add(this.rBtnSecFecRS);
+            this.groupBox24.Controls.Add(this.rBtnSecFecNone);
+            this.groupBox24.Location = new System.Drawing.Point(300, 114);
+            this.groupBox24.Name = "groupBox24";
+            this.groupBox24.Size = new System.Drawing.Size(170, 46);
+            this.groupBox24.TabIndex = 14;
+            this.groupBox24.Text = "FEC";
+            // 
+            // rBtnSecFecRS
+            // 
+            this.rBtnSecFecRS.AutoSize = true;
+            this.rBtnSecFecRS.Location = new System.Drawing.Point(10, 19);
+            this.rBtnSecFecRS.Name = "rBtnSecFecRS";
+            this.rBtnSecFecRS.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecFecRS.TabIndex = 0;
+            this.rBtnSecFecRS.Text = "RS";
+            this.rBtnSecFecRS.UseVisualStyleBackColor = true;
+            this.rBtnSecFecRS.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // rBtnSecFecNone
+            // 
+            this.rBtnSecFecNone.AutoSize = true;
+            this.rBtnSecFecNone.Location = new System.Drawing.Point(88, 19);
+            this.rBtnSecFecNone.Name = "rBtnSecFecNone";
+            this.rBtnSecFecNone.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecFecNone.TabIndex = 1;
+            this.rBtnSecFecNone.Text = "None";
+            this.rBtnSecFecNone.UseVisualStyleBackColor = true;
+            this.rBtnSecFecNone.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // btnSetSecParams
+            // 
+            this.btnSetSecParams.Location = new System.Drawing.Point(560, 175);
+            this.btnSetSecParams.Name = "btnSetSecParams";
+            this.btnSetSecParams.Size = new System.Drawing.Size(90, 28);
+            this.btnSetSecParams.TabIndex = 15;
+            this.btnSetSecParams.Text = "Set";
+            this.btnSetSecParams.UseVisualStyleBackColor = true;
+            this.btnSetSecParams.Click += new System.EventHandler(this.btnSetSecParams_Click);
+            // 
+            // groupBoxOOBInterface
+            // 
+            this.groupBoxOOBInterface.Controls.Add(this.label204);
+            this.groupBoxOOBInterface.Controls.Add(this.labelOOBLinkStat);
+            this.groupBoxOOBInterface.Controls.Add(this.label213);
+            this.groupBoxOOBInterface.Controls.Add(this.txtBoxOOBIPAddr);
+            this.groupBoxOOBInterface.Controls.Add(this.label212);
+            this.groupBoxOOBInterface.Controls.Add(this.txtBoxOOBSubnetMask);
+            this.groupBoxOOBInterface.Controls.Add(this.label211);
+            this.groupBoxOOBInterface.Controls.Add(this.txtBoxOOBGateway);
+            this.groupBoxOOBInterface.Controls.Add(this.groupBox4);
+            this.groupBoxOOBInterface.Controls.Add(this.groupBox38);
+            this.groupBoxOOBInterface.Controls.Add(this.label205);
+            this.groupBoxOOBInterface.Controls.Add(this.labelOOBRxBW);
+            this.groupBoxOOBInterface.Controls.Add(this.label206);
+            this.groupBoxOOBInterface.Controls.Add(this.labelOOBTxBW);
+            this.groupBoxOOBInterface.Controls.Add(this.btnSetOOBParams);
+            this.groupBoxOOBInterface.Location = new System.Drawing.Point(342, 480);
+            this.groupBoxOOBInterface.Name = "groupBoxOOBInterface";
+            this.groupBoxOOBInterface.Size = new System.Drawing.Size(684, 140);
+            this.groupBoxOOBInterface.TabIndex = 4;
+            this.groupBoxOOBInterface.Text = "Out of Band Interface";
+            this.groupBoxOOBInterface.Visible = false;
+            // 
+            // label204
+            // 
+            this.label204.AutoSize = true;
+            this.label204.Location = new System.Drawing.Point(12, 24);
+            this.label204.Name = "label204";
+            this.label204.TabIndex = 0;
+            this.label204.Text = "Link status:";
+            // 
+            // labelOOBLinkStat
+            // 
+            this.labelOOBLinkStat.AutoSize = true;
+            this.labelOOBLinkStat.Location = new System.Drawing.Point(110, 24);
+            this.labelOOBLinkStat.Name = "labelOOBLinkStat";
+            this.labelOOBLinkStat.TabIndex = 1;
+            this.labelOOBLinkStat.Text = "-";
+            // 
+            // label213
+            // 
+            this.label213.AutoSize = true;
+            this.label213.Location = new System.Drawing.Point(12, 50);
+            this.label213.Name = "label213";
+            this.label213.TabIndex = 2;
+            this.label213.Text = "IP address:";
+            // 
+            // txtBoxOOBIPAddr
+            // 
+            this.txtBoxOOBIPAddr.Location = new System.Drawing.Point(110, 47);
+            this.txtBoxOOBIPAddr.MaxLength = 15;
+            this.txtBoxOOBIPAddr.Name = "txtBoxOOBIPAddr";
+            this.txtBoxOOBIPAddr.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxOOBIPAddr.TabIndex = 3;
+            this.txtBoxOOBIPAddr.TextChanged += new System.EventHandler(this.txtBoxOOBIPAddr_TextChanged);
+            this.txtBoxOOBIPAddr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label212
+            // 
+            this.label212.AutoSize = true;
+            this.label212.Location = new System.Drawing.Point(12, 78);
+            this.label212.Name = "label212";
+            this.label212.TabIndex = 4;
+            this.label212.Text = "Subnet mask:";
+            // 
+            // txtBoxOOBSubnetMask
+            // 
+            this.txtBoxOOBSubnetMask.Location = new System.Drawing.Point(110, 75);
+            this.txtBoxOOBSubnetMask.MaxLength = 15;
+            this.txtBoxOOBSubnetMask.Name = "txtBoxOOBSubnetMask";
+            this.txtBoxOOBSubnetMask.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxOOBSubnetMask.TabIndex = 5;
+            this.txtBoxOOBSubnetMask.TextChanged += new System.EventHandler(this.txtBoxOOBSubnetMask_TextChanged);
+            this.txtBoxOOBSubnetMask.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label211
+            // 
+            this.label211.AutoSize = true;
+            this.label211.Location = new System.Drawing.Point(12, 106);
+            this.label211.Name = "label211";
+            this.label211.TabIndex = 6;
+            this.label211.Text = "Gateway:";
+            // 
+            // txtBoxOOBGateway
+            // 
+            this.txtBoxOOBGateway.Location = new System.Drawing.Point(110, 103);
+            this.txtBoxOOBGateway.MaxLength = 15;
+            this.txtBoxOOBGateway.Name = "txtBoxOOBGateway";
+            this.txtBoxOOBGateway.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxOOBGateway.TabIndex = 7;
+            this.txtBoxOOBGateway.TextChanged += new System.EventHandler(this.txtBoxOOBGateway_TextChanged);
+            this.txtBoxOOBGateway.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.rBtnOOBDhcpEnable);
+            this.groupBox4.Controls.Add(this.rBtnOOBDhcpDisable);
+            this.groupBox4.Location = new System.Drawing.Point(300, 14);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(170, 46);
+            this.groupBox4.TabIndex = 8;
+            this.groupBox4.Text = "DHCP";
+            // 
+            // rBtnOOBDhcpEnable
+            // 
+            this.rBtnOOBDhcpEnable.AutoSize = true;
+            this.rBtnOOBDhcpEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnOOBDhcpEnable.Name = "rBtnOOBDhcpEnable";
+            this.rBtnOOBDhcpEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnOOBDhcpEnable.TabIndex = 0;
+            this.rBtnOOBDhcpEnable.Text = "Enable";
+            this.rBtnOOBDhcpEnable.UseVisualStyleBackColor = true;
+            this.rBtnOOBDhcpEnable.CheckedChanged += new System.EventHandler(this.CommonOOBRadioButton_CheckedChanged);
+            // 
+            // rBtnOOBDhcpDisable
+            // 
+            this.rBtnOOBDhcpDisable.AutoSize = true;
+            this.rBtnOOBDhcpDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnOOBDhcpDisable.Name = "rBtnOOBDhcpDisable";
+            this.rBtnOOBDhcpDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnOOBDhcpDisable.TabIndex = 1;
+            this.rBtnOOBDhcpDisable.Text = "Disable";
+            this.rBtnOOBDhcpDisable.UseVisualStyleBackColor = true;
+            this.rBtnOOBDhcpDisable.CheckedChanged += new System.EventHandler(this.CommonOOBRadioButton_CheckedChanged);
+            // 
+            // groupBox38
+            // 
+            this.groupBox38.Controls.Add(this.rBtnOOBVLANEnable);
+            this.groupBox38.Controls.Add(this.rBtnOOBVLANDisable);
+            this.groupBox38.Location = new System.Drawing.Point(300, 64);
+            this.groupBox38.Name = "groupBox38";
+            this.groupBox38.Size = new System.Drawing.Size(170, 46);
+            this.groupBox38.TabIndex = 9;
+            this.groupBox38.Text = "VLAN";
+            // 
+            // rBtnOOBVLANEnable
+            // 
+            this.rBtnOOBVLANEnable.AutoSize = true;
+            this.rBtnOOBVLANEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnOOBVLANEnable.Name = "rBtnOOBVLANEnable";
+            this.rBtnOOBVLANEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnOOBVLANEnable.TabIndex = 0;
+            this.rBtnOOBVLANEnable.Text = "Enable";
+            this.rBtnOOBVLANEnable.UseVisualStyleBackColor = true;
+            this.rBtnOOBVLANEnable.CheckedChanged += new System.EventHandler(this.CommonOOBRadioButton_CheckedChanged);
+            // 
+            // rBtnOOBVLANDisable
+            // 
+            this.rBtnOOBVLANDisable.AutoSize = true;
+            this.rBtnOOBVLANDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnOOBVLANDisable.Name = "rBtnOOBVLANDisable";
+            this.rBtnOOBVLANDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnOOBVLANDisable.TabIndex = 1;
+            this.rBtnOOBVLANDisable.Text = "Disable";
+            this.rBtnOOBVLANDisable.UseVisualStyleBackColor = true;
+            this.rBtnOOBVLANDisable.CheckedChanged += new System.EventHandler(this.CommonOOBRadioButton_CheckedChanged);
+            // 
+            // label205
+            // 
+            this.label205.AutoSize = true;
+            this.label205.Location = new System.Drawing.Point(490, 24);
+            this.label205.Name = "label205";
+            this.label205.TabIndex = 10;
+            this.label205.Text = "Rx bandwidth:";
+            // 
+            // labelOOBRxBW
+            // 
+            this.labelOOBRxBW.AutoSize = true;
+            this.labelOOBRxBW.Location = new System.Drawing.Point(580, 24);
+            this.labelOOBRxBW.Name = "labelOOBRxBW";
+            this.labelOOBRxBW.TabIndex = 11;
+            this.labelOOBRxBW.Text = "-";
+            // 
+            // label206
+            // 
+            this.label206.AutoSize = true;
+            this.label206.Location = new System.Drawing.Point(490, 50);
+            this.label206.Name = "label206";
+            this.label206.TabIndex = 12;
+            this.label206.Text = "Tx bandwidth:";
+            // 
+            // labelOOBTxBW
+            // 
+            this.labelOOBTxBW.AutoSize = true;
+            this.labelOOBTxBW.Location = new System.Drawing.Point(580, 50);
+            this.labelOOBTxBW.Name = "labelOOBTxBW";
+            this.labelOOBTxBW.TabIndex = 13;
+            this.labelOOBTxBW.Text = "-";
+            // 
+            // btnSetOOBParams
+            // 
+            this.btnSetOOBParams.Location = new System.Drawing.Point(560, 100);
+            this.btnSetOOBParams.Name = "btnSetOOBParams";
+            this.btnSetOOBParams.Size = new System.Drawing.Size(90, 28);
+            this.btnSetOOBParams.TabIndex = 14;
+            this.btnSetOOBParams.Text = "Set";
+            this.btnSetOOBParams.UseVisualStyleBackColor = true;
+            this.btnSetOOBParams.Click += new System.EventHandler(this.btnSetOOBParams_Click);
+            // 
+            // btnGetBC880HostParams
+            // 
+            this.btnGetBC880HostParams.Location = new System.Drawing.Point(6, 590);
+            this.btnGetBC880HostParams.Name = "btnGetBC880HostParams";
+            this.btnGetBC880HostParams.Size = new System.Drawing.Size(100, 28);
+            this.btnGetBC880HostParams.TabIndex = 5;
+            this.btnGetBC880HostParams.Text = "Get";
+            this.btnGetBC880HostParams.UseVisualStyleBackColor = true;
+            this.btnGetBC880HostParams.Click += new System.EventHandler(this.btnGetBC880HostParams_Click);
             // 
             // tabPageVideo
             // 
