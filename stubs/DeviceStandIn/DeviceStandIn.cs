@@ -636,6 +636,8 @@ namespace GalreVan.Stubs
         private byte HostStatus()
         {
             int bank = Selector(PageHost, 3);
+            if (bank >= 2 && (memory.Get(SocAddress, PageLicence, CardMemory.Unbanked, LicenceAddress) & 0x40) == 0)
+                return 0x00; // OOB interface without its licence, with or without DHCP
             if ((memory.Get(SocAddress, PageHost, bank, 81) & 1) != 0)
                 return 0x08; // DHCP
             uint ip = HostIp(bank, 69), mask = HostIp(bank, 73), gw = HostIp(bank, 77);
@@ -647,8 +649,6 @@ namespace GalreVan.Stubs
                 if (common != 0 && (ip & common) == (HostIp(other, 57) & common))
                     ok = false;
             }
-            else if ((memory.Get(SocAddress, PageLicence, CardMemory.Unbanked, LicenceAddress) & 0x40) == 0)
-                ok = false; // OOB interface without its licence
             return ok ? (byte)0x08 : (byte)0x00;
         }
 
