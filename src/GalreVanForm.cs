@@ -403,7 +403,135 @@ namespace GalreVan
             this.tabPageHost = new System.Windows.Forms.TabPage();
             this.tabPageVideo = new System.Windows.Forms.TabPage();
             this.tabPageAudio = new System.Windows.Forms.TabPage();
+            this.groupBoxAud = new System.Windows.Forms.GroupBox();
+            this.groupBox7876 = new System.Windows.Forms.GroupBox();
+            this.checkBoxPriAudFlowStatus = new System.Windows.Forms.CheckBox();
+            this.label40 = new System.Windows.Forms.Label();
+            this.txtBoxPriAudFlowName = new System.Windows.Forms.TextBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.txtBoxPriAudSrcIP = new System.Windows.Forms.TextBox();
+            this.txtBoxPriAudSrcPort = new System.Windows.Forms.TextBox();
+            this.label42 = new System.Windows.Forms.Label();
+            this.txtBoxPriAudDstIP = new System.Windows.Forms.TextBox();
+            this.txtBoxPriAudDstPort = new System.Windows.Forms.TextBox();
+            this.label43 = new System.Windows.Forms.Label();
+            this.txtBoxPriAudDstMAC = new System.Windows.Forms.TextBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.labelPriSamplingRate = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.textBoxPriRTP_Payload = new System.Windows.Forms.TextBox();
+            this.label35 = new System.Windows.Forms.Label();
+            this.comboBoxPriFormat = new System.Windows.Forms.ComboBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.comboBoxPriPacketTime = new System.Windows.Forms.ComboBox();
+            this.checkedListBoxPriAudPacketFiltering = new System.Windows.Forms.CheckedListBox();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.checkBoxSecAudFlowStatus = new System.Windows.Forms.CheckBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.txtBoxSecAudFlowName = new System.Windows.Forms.TextBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.txtBoxSecAudSrcIP = new System.Windows.Forms.TextBox();
+            this.txtBoxSecAudSrcPort = new System.Windows.Forms.TextBox();
+            this.label26 = new System.Windows.Forms.Label();
+            this.txtBoxSecAudDstIP = new System.Windows.Forms.TextBox();
+            this.txtBoxSecAudDstPort = new System.Windows.Forms.TextBox();
+            this.label27 = new System.Windows.Forms.Label();
+            this.txtBoxSecAudDstMAC = new System.Windows.Forms.TextBox();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.label44 = new System.Windows.Forms.Label();
+            this.labelSecSamplingRate = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.textBoxSecRTP_Payload = new System.Windows.Forms.TextBox();
+            this.label47 = new System.Windows.Forms.Label();
+            this.comboBoxSecFormat = new System.Windows.Forms.ComboBox();
+            this.label48 = new System.Windows.Forms.Label();
+            this.comboBoxSecPacketTime = new System.Windows.Forms.ComboBox();
+            this.groupBoxSecAudPacketFiltering = new System.Windows.Forms.GroupBox();
+            this.checkedListBoxSecAudPacketFiltering = new System.Windows.Forms.CheckedListBox();
+            this.btnGetAudParams = new System.Windows.Forms.Button();
+            this.btnSetAudParams = new System.Windows.Forms.Button();
             this.tabPageAudMap = new System.Windows.Forms.TabPage();
+            this.groupBoxAudMapping = new System.Windows.Forms.GroupBox();
+            this.groupBoxAudMapEncap = new System.Windows.Forms.GroupBox();
+            this.labelAudioMapEncapSteps = new System.Windows.Forms.Label();
+            this.labelAudioMapDecapSteps = new System.Windows.Forms.Label();
+            this.groupBoxChannelSelection = new System.Windows.Forms.GroupBox();
+            this.labelSelectChannel = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh1 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh1 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh1 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh2 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh2 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh2 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh3 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh3 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh3 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh4 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh4 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh4 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh5 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh5 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh5 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh6 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh6 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh6 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh7 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh7 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh7 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh8 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh8 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh8 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh9 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh9 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh9 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh10 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh10 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh10 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh11 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh11 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh11 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh12 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh12 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh12 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh13 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh13 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh13 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh14 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh14 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh14 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh15 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh15 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh15 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh16 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh16 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh16 = new System.Windows.Forms.Label();
+            this.groupBoxMapping = new System.Windows.Forms.GroupBox();
+            this.groupBoxAudIPFlow = new System.Windows.Forms.GroupBox();
+            this.btnSelectEncapFlow1 = new System.Windows.Forms.Button();
+            this.btnSelectEncapFlow2 = new System.Windows.Forms.Button();
+            this.btnSelectEncapFlow3 = new System.Windows.Forms.Button();
+            this.btnSelectEncapFlow4 = new System.Windows.Forms.Button();
+            this.label208 = new System.Windows.Forms.Label();
+            this.comboBoxNbrAudCh = new System.Windows.Forms.ComboBox();
+            this.groupBox34 = new System.Windows.Forms.GroupBox();
+            this.label133 = new System.Windows.Forms.Label();
+            this.btnAudCh1 = new System.Windows.Forms.Button();
+            this.btnAudCh2 = new System.Windows.Forms.Button();
+            this.btnAudCh3 = new System.Windows.Forms.Button();
+            this.btnAudCh4 = new System.Windows.Forms.Button();
+            this.btnAudCh5 = new System.Windows.Forms.Button();
+            this.btnAudCh6 = new System.Windows.Forms.Button();
+            this.btnAudCh7 = new System.Windows.Forms.Button();
+            this.btnAudCh8 = new System.Windows.Forms.Button();
+            this.btnAudCh9 = new System.Windows.Forms.Button();
+            this.btnAudCh10 = new System.Windows.Forms.Button();
+            this.btnAudCh11 = new System.Windows.Forms.Button();
+            this.btnAudCh12 = new System.Windows.Forms.Button();
+            this.btnAudCh13 = new System.Windows.Forms.Button();
+            this.btnAudCh14 = new System.Windows.Forms.Button();
+            this.btnAudCh15 = new System.Windows.Forms.Button();
+            this.btnAudCh16 = new System.Windows.Forms.Button();
             this.tabPageAncillary = new System.Windows.Forms.TabPage();
             this.tabPageNMOS = new System.Windows.Forms.TabPage();
             this.tabPagePTP = new System.Windows.Forms.TabPage();
@@ -1272,6 +1400,9 @@ namespace GalreVan
             // 
             // tabPageAudio
             // 
+            this.tabPageAudio.Controls.Add(this.groupBoxAud);
+            this.tabPageAudio.Controls.Add(this.btnGetAudParams);
+            this.tabPageAudio.Controls.Add(this.btnSetAudParams);
             this.tabPageAudio.Location = new System.Drawing.Point(4, 22);
             this.tabPageAudio.Name = "tabPageAudio";
             this.tabPageAudio.Padding = new System.Windows.Forms.Padding(3);
@@ -1279,14 +1410,1350 @@ namespace GalreVan
             this.tabPageAudio.Text = "Audio";
             this.tabPageAudio.UseVisualStyleBackColor = true;
             // 
+            // groupBoxAud
+            // 
+            this.groupBoxAud.Controls.Add(this.groupBox7876);
+            this.groupBoxAud.Controls.Add(this.groupBox7);
+            this.groupBoxAud.Location = new System.Drawing.Point(6, 6);
+            this.groupBoxAud.Name = "groupBoxAud";
+            this.groupBoxAud.Size = new System.Drawing.Size(1020, 570);
+            this.groupBoxAud.TabIndex = 0;
+            this.groupBoxAud.Text = "Channel 1 - Audio 1";
+            // 
+            // groupBox7876
+            // 
+            this.groupBox7876.Controls.Add(this.checkBoxPriAudFlowStatus);
+            this.groupBox7876.Controls.Add(this.label40);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudFlowName);
+            this.groupBox7876.Controls.Add(this.label41);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudSrcIP);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudSrcPort);
+            this.groupBox7876.Controls.Add(this.label42);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudDstIP);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudDstPort);
+            this.groupBox7876.Controls.Add(this.label43);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudDstMAC);
+            this.groupBox7876.Controls.Add(this.groupBox2);
+            this.groupBox7876.Controls.Add(this.groupBoxPriAudPacketFiltering);
+            this.groupBox7876.Location = new System.Drawing.Point(10, 20);
+            this.groupBox7876.Name = "groupBox7876";
+            this.groupBox7876.Size = new System.Drawing.Size(495, 540);
+            this.groupBox7876.TabIndex = 0;
+            this.groupBox7876.Text = "Primary stream";
+            // 
+            // checkBoxPriAudFlowStatus
+            // 
+            this.checkBoxPriAudFlowStatus.AutoSize = true;
+            this.checkBoxPriAudFlowStatus.Location = new System.Drawing.Point(15, 22);
+            this.checkBoxPriAudFlowStatus.Name = "checkBoxPriAudFlowStatus";
+            this.checkBoxPriAudFlowStatus.TabIndex = 0;
+            this.checkBoxPriAudFlowStatus.Text = "Flow enabled";
+            this.checkBoxPriAudFlowStatus.UseVisualStyleBackColor = true;
+            this.checkBoxPriAudFlowStatus.CheckedChanged += new System.EventHandler(this.checkBoxPriAudFlowStatus_CheckedChanged);
+            // 
+            // label40
+            // 
+            this.label40.AutoSize = true;
+            this.label40.Location = new System.Drawing.Point(12, 55);
+            this.label40.Name = "label40";
+            this.label40.TabIndex = 1;
+            this.label40.Text = "Flow name:";
+            // 
+            // txtBoxPriAudFlowName
+            // 
+            this.txtBoxPriAudFlowName.Location = new System.Drawing.Point(150, 52);
+            this.txtBoxPriAudFlowName.Name = "txtBoxPriAudFlowName";
+            this.txtBoxPriAudFlowName.Size = new System.Drawing.Size(200, 20);
+            this.txtBoxPriAudFlowName.TabIndex = 2;
+            this.txtBoxPriAudFlowName.TextChanged += new System.EventHandler(this.txtBoxPriAudFlowName_TextChanged);
+            // 
+            // label41
+            // 
+            this.label41.AutoSize = true;
+            this.label41.Location = new System.Drawing.Point(12, 85);
+            this.label41.Name = "label41";
+            this.label41.TabIndex = 3;
+            this.label41.Text = "Source IP / port:";
+            // 
+            // txtBoxPriAudSrcIP
+            // 
+            this.txtBoxPriAudSrcIP.Location = new System.Drawing.Point(150, 82);
+            this.txtBoxPriAudSrcIP.Name = "txtBoxPriAudSrcIP";
+            this.txtBoxPriAudSrcIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxPriAudSrcIP.TabIndex = 4;
+            this.txtBoxPriAudSrcIP.TextChanged += new System.EventHandler(this.txtBoxPriAudSrcIP_TextChanged);
+            this.txtBoxPriAudSrcIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxPriAudSrcPort
+            // 
+            this.txtBoxPriAudSrcPort.Location = new System.Drawing.Point(286, 82);
+            this.txtBoxPriAudSrcPort.Name = "txtBoxPriAudSrcPort";
+            this.txtBoxPriAudSrcPort.Size = new System.Drawing.Size(64, 20);
+            this.txtBoxPriAudSrcPort.TabIndex = 5;
+            this.txtBoxPriAudSrcPort.TextChanged += new System.EventHandler(this.txtBoxPriAudSrcPort_TextChanged);
+            this.txtBoxPriAudSrcPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label42
+            // 
+            this.label42.AutoSize = true;
+            this.label42.Location = new System.Drawing.Point(12, 115);
+            this.label42.Name = "label42";
+            this.label42.TabIndex = 6;
+            this.label42.Text = "Destination IP / port:";
+            // 
+            // txtBoxPriAudDstIP
+            // 
+            this.txtBoxPriAudDstIP.Location = new System.Drawing.Point(150, 112);
+            this.txtBoxPriAudDstIP.Name = "txtBoxPriAudDstIP";
+            this.txtBoxPriAudDstIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxPriAudDstIP.TabIndex = 7;
+            this.txtBoxPriAudDstIP.TextChanged += new System.EventHandler(this.txtBoxPriAudDstIP_TextChanged);
+            this.txtBoxPriAudDstIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxPriAudDstPort
+            // 
+            this.txtBoxPriAudDstPort.Location = new System.Drawing.Point(286, 112);
+            this.txtBoxPriAudDstPort.Name = "txtBoxPriAudDstPort";
+            this.txtBoxPriAudDstPort.Size = new System.Drawing.Size(64, 20);
+            this.txtBoxPriAudDstPort.TabIndex = 8;
+            this.txtBoxPriAudDstPort.TextChanged += new System.EventHandler(this.txtBoxPriAudDstPort_TextChanged);
+            this.txtBoxPriAudDstPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label43
+            // 
+            this.label43.AutoSize = true;
+            this.label43.Location = new System.Drawing.Point(12, 145);
+            this.label43.Name = "label43";
+            this.label43.TabIndex = 9;
+            this.label43.Text = "Destination MAC:";
+            // 
+            // txtBoxPriAudDstMAC
+            // 
+            this.txtBoxPriAudDstMAC.Location = new System.Drawing.Point(150, 142);
+            this.txtBoxPriAudDstMAC.Name = "txtBoxPriAudDstMAC";
+            this.txtBoxPriAudDstMAC.ReadOnly = true;
+            this.txtBoxPriAudDstMAC.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxPriAudDstMAC.TabIndex = 10;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.label38);
+            this.groupBox2.Controls.Add(this.labelPriSamplingRate);
+            this.groupBox2.Controls.Add(this.label37);
+            this.groupBox2.Controls.Add(this.textBoxPriRTP_Payload);
+            this.groupBox2.Controls.Add(this.label35);
+            this.groupBox2.Controls.Add(this.comboBoxPriFormat);
+            this.groupBox2.Controls.Add(this.label34);
+            this.groupBox2.Controls.Add(this.comboBoxPriPacketTime);
+            this.groupBox2.Location = new System.Drawing.Point(12, 175);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(470, 140);
+            this.groupBox2.TabIndex = 11;
+            this.groupBox2.Text = "Format";
+            // 
+            // label38
+            // 
+            this.label38.AutoSize = true;
+            this.label38.Location = new System.Drawing.Point(12, 28);
+            this.label38.Name = "label38";
+            this.label38.TabIndex = 0;
+            this.label38.Text = "Sampling rate (Hz):";
+            // 
+            // labelPriSamplingRate
+            // 
+            this.labelPriSamplingRate.AutoSize = true;
+            this.labelPriSamplingRate.Location = new System.Drawing.Point(150, 28);
+            this.labelPriSamplingRate.Name = "labelPriSamplingRate";
+            this.labelPriSamplingRate.TabIndex = 1;
+            this.labelPriSamplingRate.Text = "-";
+            // 
+            // label37
+            // 
+            this.label37.AutoSize = true;
+            this.label37.Location = new System.Drawing.Point(12, 55);
+            this.label37.Name = "label37";
+            this.label37.TabIndex = 2;
+            this.label37.Text = "RTP payload type:";
+            // 
+            // textBoxPriRTP_Payload
+            // 
+            this.textBoxPriRTP_Payload.Location = new System.Drawing.Point(150, 52);
+            this.textBoxPriRTP_Payload.Name = "textBoxPriRTP_Payload";
+            this.textBoxPriRTP_Payload.Size = new System.Drawing.Size(64, 20);
+            this.textBoxPriRTP_Payload.TabIndex = 3;
+            this.textBoxPriRTP_Payload.TextChanged += new System.EventHandler(this.textBoxPriRTP_Payload_TextChanged);
+            this.textBoxPriRTP_Payload.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label35
+            // 
+            this.label35.AutoSize = true;
+            this.label35.Location = new System.Drawing.Point(12, 83);
+            this.label35.Name = "label35";
+            this.label35.TabIndex = 4;
+            this.label35.Text = "Format:";
+            // 
+            // comboBoxPriFormat
+            // 
+            this.comboBoxPriFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxPriFormat.FormattingEnabled = true;
+            this.comboBoxPriFormat.Items.AddRange(new object[] {
+                        "Uncompressed",
+                        "Compressed"});
+            this.comboBoxPriFormat.Location = new System.Drawing.Point(150, 80);
+            this.comboBoxPriFormat.Name = "comboBoxPriFormat";
+            this.comboBoxPriFormat.Size = new System.Drawing.Size(150, 21);
+            this.comboBoxPriFormat.TabIndex = 5;
+            this.comboBoxPriFormat.SelectedValueChanged += new System.EventHandler(this.comboBoxPriFormat_SelectedValueChanged);
+            // 
+            // label34
+            // 
+            this.label34.AutoSize = true;
+            this.label34.Location = new System.Drawing.Point(12, 111);
+            this.label34.Name = "label34";
+            this.label34.TabIndex = 6;
+            this.label34.Text = "Packet time:";
+            // 
+            // comboBoxPriPacketTime
+            // 
+            this.comboBoxPriPacketTime.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxPriPacketTime.FormattingEnabled = true;
+            this.comboBoxPriPacketTime.Items.AddRange(new object[] {
+                        "1 ms",
+                        "125 µs",
+                        "250 µs",
+                        "333 µs",
+                        "500 µs"});
+            this.comboBoxPriPacketTime.Location = new System.Drawing.Point(150, 108);
+            this.comboBoxPriPacketTime.Name = "comboBoxPriPacketTime";
+            this.comboBoxPriPacketTime.Size = new System.Drawing.Size(150, 21);
+            this.comboBoxPriPacketTime.TabIndex = 7;
+            this.comboBoxPriPacketTime.SelectedValueChanged += new System.EventHandler(this.comboBoxPriPacketTime_SelectedValueChanged);
+            // 
+            // checkedListBoxPriAudPacketFiltering
+            // 
+            this.checkedListBoxPriAudPacketFiltering.CheckOnClick = true;
+            this.checkedListBoxPriAudPacketFiltering.FormattingEnabled = true;
+            this.checkedListBoxPriAudPacketFiltering.Items.AddRange(new object[] {
+                        "Source IP",
+                        "Source UDP Port",
+                        "Destination IP",
+                        "Destination UDP Port",
+                        "Destination MAC",
+                        "VLAN"});
+            this.checkedListBoxPriAudPacketFiltering.Location = new System.Drawing.Point(12, 20);
+            this.checkedListBoxPriAudPacketFiltering.Name = "checkedListBoxPriAudPacketFiltering";
+            this.checkedListBoxPriAudPacketFiltering.Size = new System.Drawing.Size(250, 94);
+            this.checkedListBoxPriAudPacketFiltering.TabIndex = 0;
+            this.checkedListBoxPriAudPacketFiltering.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxPriAudPacketFiltering_SelectedIndexChanged);
+            // 
+            // groupBox7
+            // 
+            this.groupBox7.Controls.Add(this.checkBoxSecAudFlowStatus);
+            this.groupBox7.Controls.Add(this.label24);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudFlowName);
+            this.groupBox7.Controls.Add(this.label25);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudSrcIP);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudSrcPort);
+            this.groupBox7.Controls.Add(this.label26);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudDstIP);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudDstPort);
+            this.groupBox7.Controls.Add(this.label27);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudDstMAC);
+            this.groupBox7.Controls.Add(this.groupBox5);
+            this.groupBox7.Controls.Add(this.groupBoxSecAudPacketFiltering);
+            this.groupBox7.Location = new System.Drawing.Point(515, 20);
+            this.groupBox7.Name = "groupBox7";
+            this.groupBox7.Size = new System.Drawing.Size(495, 540);
+            this.groupBox7.TabIndex = 1;
+            this.groupBox7.Text = "Secondary stream";
+            // 
+            // checkBoxSecAudFlowStatus
+            // 
+            this.checkBoxSecAudFlowStatus.AutoSize = true;
+            this.checkBoxSecAudFlowStatus.Location = new System.Drawing.Point(15, 22);
+            this.checkBoxSecAudFlowStatus.Name = "checkBoxSecAudFlowStatus";
+            this.checkBoxSecAudFlowStatus.TabIndex = 0;
+            this.checkBoxSecAudFlowStatus.Text = "Flow enabled";
+            this.checkBoxSecAudFlowStatus.UseVisualStyleBackColor = true;
+            this.checkBoxSecAudFlowStatus.CheckedChanged += new System.EventHandler(this.checkBoxSecAudFlowStatus_CheckedChanged);
+            // 
+            // label24
+            // 
+            this.label24.AutoSize = true;
+            this.label24.Location = new System.Drawing.Point(12, 55);
+            this.label24.Name = "label24";
+            this.label24.TabIndex = 1;
+            this.label24.Text = "Flow name:";
+            // 
+            // txtBoxSecAudFlowName
+            // 
+            this.txtBoxSecAudFlowName.Location = new System.Drawing.Point(150, 52);
+            this.txtBoxSecAudFlowName.Name = "txtBoxSecAudFlowName";
+            this.txtBoxSecAudFlowName.Size = new System.Drawing.Size(200, 20);
+            this.txtBoxSecAudFlowName.TabIndex = 2;
+            this.txtBoxSecAudFlowName.TextChanged += new System.EventHandler(this.txtBoxSecAudFlowName_TextChanged);
+            // 
+            // label25
+            // 
+            this.label25.AutoSize = true;
+            this.label25.Location = new System.Drawing.Point(12, 85);
+            this.label25.Name = "label25";
+            this.label25.TabIndex = 3;
+            this.label25.Text = "Source IP / port:";
+            // 
+            // txtBoxSecAudSrcIP
+            // 
+            this.txtBoxSecAudSrcIP.Location = new System.Drawing.Point(150, 82);
+            this.txtBoxSecAudSrcIP.Name = "txtBoxSecAudSrcIP";
+            this.txtBoxSecAudSrcIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxSecAudSrcIP.TabIndex = 4;
+            this.txtBoxSecAudSrcIP.TextChanged += new System.EventHandler(this.txtBoxSecAudSrcIP_TextChanged);
+            this.txtBoxSecAudSrcIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxSecAudSrcPort
+            // 
+            this.txtBoxSecAudSrcPort.Location = new System.Drawing.Point(286, 82);
+            this.txtBoxSecAudSrcPort.Name = "txtBoxSecAudSrcPort";
+            this.txtBoxSecAudSrcPort.Size = new System.Drawing.Size(64, 20);
+            this.txtBoxSecAudSrcPort.TabIndex = 5;
+            this.txtBoxSecAudSrcPort.TextChanged += new System.EventHandler(this.txtBoxSecAudSrcPort_TextChanged);
+            this.txtBoxSecAudSrcPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label26
+            // 
+            this.label26.AutoSize = true;
+            this.label26.Location = new System.Drawing.Point(12, 115);
+            this.label26.Name = "label26";
+            this.label26.TabIndex = 6;
+            this.label26.Text = "Destination IP / port:";
+            // 
+            // txtBoxSecAudDstIP
+            // 
+            this.txtBoxSecAudDstIP.Location = new System.Drawing.Point(150, 112);
+            this.txtBoxSecAudDstIP.Name = "txtBoxSecAudDstIP";
+            this.txtBoxSecAudDstIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxSecAudDstIP.TabIndex = 7;
+            this.txtBoxSecAudDstIP.TextChanged += new System.EventHandler(this.txtBoxSecAudDstIP_TextChanged);
+            this.txtBoxSecAudDstIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxSecAudDstPort
+            // 
+            this.txtBoxSecAudDstPort.Location = new System.Drawing.Point(286, 112);
+            this.txtBoxSecAudDstPort.Name = "txtBoxSecAudDstPort";
+            this.txtBoxSecAudDstPort.Size = new System.Drawing.Size(64, 20);
+            this.txtBoxSecAudDstPort.TabIndex = 8;
+            this.txtBoxSecAudDstPort.TextChanged += new System.EventHandler(this.txtBoxSecAudDstPort_TextChanged);
+            this.txtBoxSecAudDstPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label27
+            // 
+            this.label27.AutoSize = true;
+            this.label27.Location = new System.Drawing.Point(12, 145);
+            this.label27.Name = "label27";
+            this.label27.TabIndex = 9;
+            this.label27.Text = "Destination MAC:";
+            // 
+            // txtBoxSecAudDstMAC
+            // 
+            this.txtBoxSecAudDstMAC.Location = new System.Drawing.Point(150, 142);
+            this.txtBoxSecAudDstMAC.Name = "txtBoxSecAudDstMAC";
+            this.txtBoxSecAudDstMAC.ReadOnly = true;
+            this.txtBoxSecAudDstMAC.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxSecAudDstMAC.TabIndex = 10;
+            // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.label44);
+            this.groupBox5.Controls.Add(this.labelSecSamplingRate);
+            this.groupBox5.Controls.Add(this.label46);
+            this.groupBox5.Controls.Add(this.textBoxSecRTP_Payload);
+            this.groupBox5.Controls.Add(this.label47);
+            this.groupBox5.Controls.Add(this.comboBoxSecFormat);
+            this.groupBox5.Controls.Add(this.label48);
+            this.groupBox5.Controls.Add(this.comboBoxSecPacketTime);
+            this.groupBox5.Location = new System.Drawing.Point(12, 175);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(470, 140);
+            this.groupBox5.TabIndex = 11;
+            this.groupBox5.Text = "Format";
+            // 
+            // label44
+            // 
+            this.label44.AutoSize = true;
+            this.label44.Location = new System.Drawing.Point(12, 28);
+            this.label44.Name = "label44";
+            this.label44.TabIndex = 0;
+            this.label44.Text = "Sampling rate (Hz):";
+            // 
+            // labelSecSamplingRate
+            // 
+            this.labelSecSamplingRate.AutoSize = true;
+            this.labelSecSamplingRate.Location = new System.Drawing.Point(150, 28);
+            this.labelSecSamplingRate.Name = "labelSecSamplingRate";
+            this.labelSecSamplingRate.TabIndex = 1;
+            this.labelSecSamplingRate.Text = "-";
+            // 
+            // label46
+            // 
+            this.label46.AutoSize = true;
+            this.label46.Location = new System.Drawing.Point(12, 55);
+            this.label46.Name = "label46";
+            this.label46.TabIndex = 2;
+            this.label46.Text = "RTP payload type:";
+            // 
+            // textBoxSecRTP_Payload
+            // 
+            this.textBoxSecRTP_Payload.Location = new System.Drawing.Point(150, 52);
+            this.textBoxSecRTP_Payload.Name = "textBoxSecRTP_Payload";
+            this.textBoxSecRTP_Payload.Size = new System.Drawing.Size(64, 20);
+            this.textBoxSecRTP_Payload.TabIndex = 3;
+            this.textBoxSecRTP_Payload.TextChanged += new System.EventHandler(this.textBoxSecRTP_Payload_TextChanged);
+            this.textBoxSecRTP_Payload.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label47
+            // 
+            this.label47.AutoSize = true;
+            this.label47.Location = new System.Drawing.Point(12, 83);
+            this.label47.Name = "label47";
+            this.label47.TabIndex = 4;
+            this.label47.Text = "Format:";
+            // 
+            // comboBoxSecFormat
+            // 
+            this.comboBoxSecFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxSecFormat.FormattingEnabled = true;
+            this.comboBoxSecFormat.Items.AddRange(new object[] {
+                        "Uncompressed",
+                        "Compressed"});
+            this.comboBoxSecFormat.Location = new System.Drawing.Point(150, 80);
+            this.comboBoxSecFormat.Name = "comboBoxSecFormat";
+            this.comboBoxSecFormat.Size = new System.Drawing.Size(150, 21);
+            this.comboBoxSecFormat.TabIndex = 5;
+            this.comboBoxSecFormat.SelectedValueChanged += new System.EventHandler(this.comboBoxSecFormat_SelectedValueChanged);
+            // 
+            // label48
+            // 
+            this.label48.AutoSize = true;
+            this.label48.Location = new System.Drawing.Point(12, 111);
+            this.label48.Name = "label48";
+            this.label48.TabIndex = 6;
+            this.label48.Text = "Packet time:";
+            // 
+            // comboBoxSecPacketTime
+            // 
+            this.comboBoxSecPacketTime.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxSecPacketTime.FormattingEnabled = true;
+            this.comboBoxSecPacketTime.Items.AddRange(new object[] {
+                        "1 ms",
+                        "125 µs",
+                        "250 µs",
+                        "333 µs",
+                        "500 µs"});
+            this.comboBoxSecPacketTime.Location = new System.Drawing.Point(150, 108);
+            this.comboBoxSecPacketTime.Name = "comboBoxSecPacketTime";
+            this.comboBoxSecPacketTime.Size = new System.Drawing.Size(150, 21);
+            this.comboBoxSecPacketTime.TabIndex = 7;
+            this.comboBoxSecPacketTime.SelectedValueChanged += new System.EventHandler(this.comboBoxSecPacketTime_SelectedValueChanged);
+            // 
+            // groupBoxSecAudPacketFiltering
+            // 
+            this.groupBoxSecAudPacketFiltering.Controls.Add(this.checkedListBoxSecAudPacketFiltering);
+            this.groupBoxSecAudPacketFiltering.Location = new System.Drawing.Point(12, 325);
+            this.groupBoxSecAudPacketFiltering.Name = "groupBoxSecAudPacketFiltering";
+            this.groupBoxSecAudPacketFiltering.Size = new System.Drawing.Size(470, 130);
+            this.groupBoxSecAudPacketFiltering.TabIndex = 12;
+            this.groupBoxSecAudPacketFiltering.Text = "Packet filtering";
+            // 
+            // checkedListBoxSecAudPacketFiltering
+            // 
+            this.checkedListBoxSecAudPacketFiltering.CheckOnClick = true;
+            this.checkedListBoxSecAudPacketFiltering.FormattingEnabled = true;
+            this.checkedListBoxSecAudPacketFiltering.Items.AddRange(new object[] {
+                        "Source IP",
+                        "Source UDP Port",
+                        "Destination IP",
+                        "Destination UDP Port",
+                        "Destination MAC",
+                        "VLAN"});
+            this.checkedListBoxSecAudPacketFiltering.Location = new System.Drawing.Point(12, 20);
+            this.checkedListBoxSecAudPacketFiltering.Name = "checkedListBoxSecAudPacketFiltering";
+            this.checkedListBoxSecAudPacketFiltering.Size = new System.Drawing.Size(250, 94);
+            this.checkedListBoxSecAudPacketFiltering.TabIndex = 0;
+            this.checkedListBoxSecAudPacketFiltering.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxSecAudPacketFiltering_SelectedIndexChanged);
+            // 
+            // btnGetAudParams
+            // 
+            this.btnGetAudParams.Location = new System.Drawing.Point(6, 584);
+            this.btnGetAudParams.Name = "btnGetAudParams";
+            this.btnGetAudParams.Size = new System.Drawing.Size(100, 28);
+            this.btnGetAudParams.TabIndex = 1;
+            this.btnGetAudParams.Text = "Get";
+            this.btnGetAudParams.UseVisualStyleBackColor = true;
+            this.btnGetAudParams.Click += new System.EventHandler(this.btnGetAudParams_Click);
+            // 
+            // btnSetAudParams
+            // 
+            this.btnSetAudParams.Location = new System.Drawing.Point(112, 584);
+            this.btnSetAudParams.Name = "btnSetAudParams";
+            this.btnSetAudParams.Size = new System.Drawing.Size(100, 28);
+            this.btnSetAudParams.TabIndex = 2;
+            this.btnSetAudParams.Text = "Set";
+            this.btnSetAudParams.UseVisualStyleBackColor = true;
+            this.btnSetAudParams.Click += new System.EventHandler(this.btnSetAudParams_Click);
+            // 
             // tabPageAudMap
             // 
+            this.tabPageAudMap.Controls.Add(this.groupBoxAudMapping);
             this.tabPageAudMap.Location = new System.Drawing.Point(4, 22);
             this.tabPageAudMap.Name = "tabPageAudMap";
             this.tabPageAudMap.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageAudMap.Size = new System.Drawing.Size(1040, 650);
             this.tabPageAudMap.Text = "Audio mapping";
             this.tabPageAudMap.UseVisualStyleBackColor = true;
+            // 
+            // groupBoxAudMapping
+            // 
+            this.groupBoxAudMapping.Controls.Add(this.groupBoxAudMapEncap);
+            this.groupBoxAudMapping.Location = new System.Drawing.Point(6, 6);
+            this.groupBoxAudMapping.Name = "groupBoxAudMapping";
+            this.groupBoxAudMapping.Size = new System.Drawing.Size(1020, 612);
+            this.groupBoxAudMapping.TabIndex = 0;
+            this.groupBoxAudMapping.Text = "Channel 1";
+            // 
+            // groupBoxAudMapEncap
+            // 
+            this.groupBoxAudMapEncap.Controls.Add(this.labelAudioMapEncapSteps);
+            this.groupBoxAudMapEncap.Controls.Add(this.labelAudioMapDecapSteps);
+            this.groupBoxAudMapEncap.Controls.Add(this.groupBoxChannelSelection);
+            this.groupBoxAudMapEncap.Controls.Add(this.groupBoxMapping);
+            this.groupBoxAudMapEncap.Location = new System.Drawing.Point(10, 20);
+            this.groupBoxAudMapEncap.Name = "groupBoxAudMapEncap";
+            this.groupBoxAudMapEncap.Size = new System.Drawing.Size(1000, 584);
+            this.groupBoxAudMapEncap.TabIndex = 0;
+            this.groupBoxAudMapEncap.Text = "Audio Mapping (Encap)";
+            // 
+            // labelAudioMapEncapSteps
+            // 
+            this.labelAudioMapEncapSteps.AutoSize = true;
+            this.labelAudioMapEncapSteps.Location = new System.Drawing.Point(12, 22);
+            this.labelAudioMapEncapSteps.Name = "labelAudioMapEncapSteps";
+            this.labelAudioMapEncapSteps.TabIndex = 0;
+            this.labelAudioMapEncapSteps.Text = "1. Select a flow   2. Set its number of channels   3. Select a flow channel   4. Assign its source SDI channel";
+            // 
+            // labelAudioMapDecapSteps
+            // 
+            this.labelAudioMapDecapSteps.AutoSize = true;
+            this.labelAudioMapDecapSteps.Location = new System.Drawing.Point(12, 22);
+            this.labelAudioMapDecapSteps.Name = "labelAudioMapDecapSteps";
+            this.labelAudioMapDecapSteps.TabIndex = 1;
+            this.labelAudioMapDecapSteps.Text = "1. Select a flow   2. Select an SDI output channel   3. Assign the flow channel it plays";
+            this.labelAudioMapDecapSteps.Visible = false;
+            // 
+            // groupBoxChannelSelection
+            // 
+            this.groupBoxChannelSelection.Controls.Add(this.labelSelectChannel);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh1);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh1);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh1);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh2);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh2);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh2);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh3);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh3);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh3);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh4);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh4);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh4);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh5);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh5);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh5);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh6);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh6);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh6);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh7);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh7);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh7);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh8);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh8);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh8);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh9);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh9);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh9);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh10);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh10);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh10);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh11);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh11);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh11);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh12);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh12);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh12);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh13);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh13);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh13);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh14);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh14);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh14);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh15);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh15);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh15);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh16);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh16);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh16);
+            this.groupBoxChannelSelection.Location = new System.Drawing.Point(12, 45);
+            this.groupBoxChannelSelection.Name = "groupBoxChannelSelection";
+            this.groupBoxChannelSelection.Size = new System.Drawing.Size(480, 530);
+            this.groupBoxChannelSelection.TabIndex = 2;
+            this.groupBoxChannelSelection.Text = "Channel selection";
+            // 
+            // labelSelectChannel
+            // 
+            this.labelSelectChannel.AutoSize = true;
+            this.labelSelectChannel.Location = new System.Drawing.Point(12, 95);
+            this.labelSelectChannel.Name = "labelSelectChannel";
+            this.labelSelectChannel.TabIndex = 0;
+            this.labelSelectChannel.Text = "Select Channel:";
+            // 
+            // btnSelectAudEncapCh1
+            // 
+            this.btnSelectAudEncapCh1.Location = new System.Drawing.Point(12, 118);
+            this.btnSelectAudEncapCh1.Name = "btnSelectAudEncapCh1";
+            this.btnSelectAudEncapCh1.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh1.TabIndex = 1;
+            this.btnSelectAudEncapCh1.Text = "Ch 1";
+            this.btnSelectAudEncapCh1.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh1.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh1
+            // 
+            this.checkBoxAudStatCh1.AutoSize = true;
+            this.checkBoxAudStatCh1.Location = new System.Drawing.Point(95, 121);
+            this.checkBoxAudStatCh1.Name = "checkBoxAudStatCh1";
+            this.checkBoxAudStatCh1.TabIndex = 2;
+            this.checkBoxAudStatCh1.Text = "Enabled";
+            this.checkBoxAudStatCh1.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh1.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh1_CheckedChanged);
+            // 
+            // labelAudMapCh1
+            // 
+            this.labelAudMapCh1.AutoSize = true;
+            this.labelAudMapCh1.Location = new System.Drawing.Point(185, 123);
+            this.labelAudMapCh1.Name = "labelAudMapCh1";
+            this.labelAudMapCh1.TabIndex = 3;
+            this.labelAudMapCh1.Text = "ch1 --> -";
+            // 
+            // btnSelectAudEncapCh2
+            // 
+            this.btnSelectAudEncapCh2.Location = new System.Drawing.Point(12, 143);
+            this.btnSelectAudEncapCh2.Name = "btnSelectAudEncapCh2";
+            this.btnSelectAudEncapCh2.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh2.TabIndex = 4;
+            this.btnSelectAudEncapCh2.Text = "Ch 2";
+            this.btnSelectAudEncapCh2.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh2.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh2
+            // 
+            this.checkBoxAudStatCh2.AutoSize = true;
+            this.checkBoxAudStatCh2.Location = new System.Drawing.Point(95, 146);
+            this.checkBoxAudStatCh2.Name = "checkBoxAudStatCh2";
+            this.checkBoxAudStatCh2.TabIndex = 5;
+            this.checkBoxAudStatCh2.Text = "Enabled";
+            this.checkBoxAudStatCh2.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh2.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh2_CheckedChanged);
+            // 
+            // labelAudMapCh2
+            // 
+            this.labelAudMapCh2.AutoSize = true;
+            this.labelAudMapCh2.Location = new System.Drawing.Point(185, 148);
+            this.labelAudMapCh2.Name = "labelAudMapCh2";
+            this.labelAudMapCh2.TabIndex = 6;
+            this.labelAudMapCh2.Text = "ch2 --> -";
+            // 
+            // btnSelectAudEncapCh3
+            // 
+            this.btnSelectAudEncapCh3.Location = new System.Drawing.Point(12, 168);
+            this.btnSelectAudEncapCh3.Name = "btnSelectAudEncapCh3";
+            this.btnSelectAudEncapCh3.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh3.TabIndex = 7;
+            this.btnSelectAudEncapCh3.Text = "Ch 3";
+            this.btnSelectAudEncapCh3.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh3.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh3
+            // 
+            this.checkBoxAudStatCh3.AutoSize = true;
+            this.checkBoxAudStatCh3.Location = new System.Drawing.Point(95, 171);
+            this.checkBoxAudStatCh3.Name = "checkBoxAudStatCh3";
+            this.checkBoxAudStatCh3.TabIndex = 8;
+            this.checkBoxAudStatCh3.Text = "Enabled";
+            this.checkBoxAudStatCh3.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh3.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh3_CheckedChanged);
+            // 
+            // labelAudMapCh3
+            // 
+            this.labelAudMapCh3.AutoSize = true;
+            this.labelAudMapCh3.Location = new System.Drawing.Point(185, 173);
+            this.labelAudMapCh3.Name = "labelAudMapCh3";
+            this.labelAudMapCh3.TabIndex = 9;
+            this.labelAudMapCh3.Text = "ch3 --> -";
+            // 
+            // btnSelectAudEncapCh4
+            // 
+            this.btnSelectAudEncapCh4.Location = new System.Drawing.Point(12, 193);
+            this.btnSelectAudEncapCh4.Name = "btnSelectAudEncapCh4";
+            this.btnSelectAudEncapCh4.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh4.TabIndex = 10;
+            this.btnSelectAudEncapCh4.Text = "Ch 4";
+            this.btnSelectAudEncapCh4.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh4.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh4
+            // 
+            this.checkBoxAudStatCh4.AutoSize = true;
+            this.checkBoxAudStatCh4.Location = new System.Drawing.Point(95, 196);
+            this.checkBoxAudStatCh4.Name = "checkBoxAudStatCh4";
+            this.checkBoxAudStatCh4.TabIndex = 11;
+            this.checkBoxAudStatCh4.Text = "Enabled";
+            this.checkBoxAudStatCh4.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh4.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh4_CheckedChanged);
+            // 
+            // labelAudMapCh4
+            // 
+            this.labelAudMapCh4.AutoSize = true;
+            this.labelAudMapCh4.Location = new System.Drawing.Point(185, 198);
+            this.labelAudMapCh4.Name = "labelAudMapCh4";
+            this.labelAudMapCh4.TabIndex = 12;
+            this.labelAudMapCh4.Text = "ch4 --> -";
+            // 
+            // btnSelectAudEncapCh5
+            // 
+            this.btnSelectAudEncapCh5.Location = new System.Drawing.Point(12, 218);
+            this.btnSelectAudEncapCh5.Name = "btnSelectAudEncapCh5";
+            this.btnSelectAudEncapCh5.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh5.TabIndex = 13;
+            this.btnSelectAudEncapCh5.Text = "Ch 5";
+            this.btnSelectAudEncapCh5.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh5.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh5
+            // 
+            this.checkBoxAudStatCh5.AutoSize = true;
+            this.checkBoxAudStatCh5.Location = new System.Drawing.Point(95, 221);
+            this.checkBoxAudStatCh5.Name = "checkBoxAudStatCh5";
+            this.checkBoxAudStatCh5.TabIndex = 14;
+            this.checkBoxAudStatCh5.Text = "Enabled";
+            this.checkBoxAudStatCh5.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh5.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh5_CheckedChanged);
+            // 
+            // labelAudMapCh5
+            // 
+            this.labelAudMapCh5.AutoSize = true;
+            this.labelAudMapCh5.Location = new System.Drawing.Point(185, 223);
+            this.labelAudMapCh5.Name = "labelAudMapCh5";
+            this.labelAudMapCh5.TabIndex = 15;
+            this.labelAudMapCh5.Text = "ch5 --> -";
+            // 
+            // btnSelectAudEncapCh6
+            // 
+            this.btnSelectAudEncapCh6.Location = new System.Drawing.Point(12, 243);
+            this.btnSelectAudEncapCh6.Name = "btnSelectAudEncapCh6";
+            this.btnSelectAudEncapCh6.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh6.TabIndex = 16;
+            this.btnSelectAudEncapCh6.Text = "Ch 6";
+            this.btnSelectAudEncapCh6.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh6.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh6
+            // 
+            this.checkBoxAudStatCh6.AutoSize = true;
+            this.checkBoxAudStatCh6.Location = new System.Drawing.Point(95, 246);
+            this.checkBoxAudStatCh6.Name = "checkBoxAudStatCh6";
+            this.checkBoxAudStatCh6.TabIndex = 17;
+            this.checkBoxAudStatCh6.Text = "Enabled";
+            this.checkBoxAudStatCh6.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh6.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh6_CheckedChanged);
+            // 
+            // labelAudMapCh6
+            // 
+            this.labelAudMapCh6.AutoSize = true;
+            this.labelAudMapCh6.Location = new System.Drawing.Point(185, 248);
+            this.labelAudMapCh6.Name = "labelAudMapCh6";
+            this.labelAudMapCh6.TabIndex = 18;
+            this.labelAudMapCh6.Text = "ch6 --> -";
+            // 
+            // btnSelectAudEncapCh7
+            // 
+            this.btnSelectAudEncapCh7.Location = new System.Drawing.Point(12, 268);
+            this.btnSelectAudEncapCh7.Name = "btnSelectAudEncapCh7";
+            this.btnSelectAudEncapCh7.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh7.TabIndex = 19;
+            this.btnSelectAudEncapCh7.Text = "Ch 7";
+            this.btnSelectAudEncapCh7.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh7.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh7
+            // 
+            this.checkBoxAudStatCh7.AutoSize = true;
+            this.checkBoxAudStatCh7.Location = new System.Drawing.Point(95, 271);
+            this.checkBoxAudStatCh7.Name = "checkBoxAudStatCh7";
+            this.checkBoxAudStatCh7.TabIndex = 20;
+            this.checkBoxAudStatCh7.Text = "Enabled";
+            this.checkBoxAudStatCh7.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh7.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh7_CheckedChanged);
+            // 
+            // labelAudMapCh7
+            // 
+            this.labelAudMapCh7.AutoSize = true;
+            this.labelAudMapCh7.Location = new System.Drawing.Point(185, 273);
+            this.labelAudMapCh7.Name = "labelAudMapCh7";
+            this.labelAudMapCh7.TabIndex = 21;
+            this.labelAudMapCh7.Text = "ch7 --> -";
+            // 
+            // btnSelectAudEncapCh8
+            // 
+            this.btnSelectAudEncapCh8.Location = new System.Drawing.Point(12, 293);
+            this.btnSelectAudEncapCh8.Name = "btnSelectAudEncapCh8";
+            this.btnSelectAudEncapCh8.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh8.TabIndex = 22;
+            this.btnSelectAudEncapCh8.Text = "Ch 8";
+            this.btnSelectAudEncapCh8.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh8.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh8
+            // 
+            this.checkBoxAudStatCh8.AutoSize = true;
+            this.checkBoxAudStatCh8.Location = new System.Drawing.Point(95, 296);
+            this.checkBoxAudStatCh8.Name = "checkBoxAudStatCh8";
+            this.checkBoxAudStatCh8.TabIndex = 23;
+            this.checkBoxAudStatCh8.Text = "Enabled";
+            this.checkBoxAudStatCh8.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh8.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh8_CheckedChanged);
+            // 
+            // labelAudMapCh8
+            // 
+            this.labelAudMapCh8.AutoSize = true;
+            this.labelAudMapCh8.Location = new System.Drawing.Point(185, 298);
+            this.labelAudMapCh8.Name = "labelAudMapCh8";
+            this.labelAudMapCh8.TabIndex = 24;
+            this.labelAudMapCh8.Text = "ch8 --> -";
+            // 
+            // btnSelectAudEncapCh9
+            // 
+            this.btnSelectAudEncapCh9.Location = new System.Drawing.Point(12, 318);
+            this.btnSelectAudEncapCh9.Name = "btnSelectAudEncapCh9";
+            this.btnSelectAudEncapCh9.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh9.TabIndex = 25;
+            this.btnSelectAudEncapCh9.Text = "Ch 9";
+            this.btnSelectAudEncapCh9.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh9.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh9
+            // 
+            this.checkBoxAudStatCh9.AutoSize = true;
+            this.checkBoxAudStatCh9.Location = new System.Drawing.Point(95, 321);
+            this.checkBoxAudStatCh9.Name = "checkBoxAudStatCh9";
+            this.checkBoxAudStatCh9.TabIndex = 26;
+            this.checkBoxAudStatCh9.Text = "Enabled";
+            this.checkBoxAudStatCh9.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh9.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh9_CheckedChanged);
+            // 
+            // labelAudMapCh9
+            // 
+            this.labelAudMapCh9.AutoSize = true;
+            this.labelAudMapCh9.Location = new System.Drawing.Point(185, 323);
+            this.labelAudMapCh9.Name = "labelAudMapCh9";
+            this.labelAudMapCh9.TabIndex = 27;
+            this.labelAudMapCh9.Text = "ch9 --> -";
+            // 
+            // btnSelectAudEncapCh10
+            // 
+            this.btnSelectAudEncapCh10.Location = new System.Drawing.Point(12, 343);
+            this.btnSelectAudEncapCh10.Name = "btnSelectAudEncapCh10";
+            this.btnSelectAudEncapCh10.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh10.TabIndex = 28;
+            this.btnSelectAudEncapCh10.Text = "Ch 10";
+            this.btnSelectAudEncapCh10.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh10.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh10
+            // 
+            this.checkBoxAudStatCh10.AutoSize = true;
+            this.checkBoxAudStatCh10.Location = new System.Drawing.Point(95, 346);
+            this.checkBoxAudStatCh10.Name = "checkBoxAudStatCh10";
+            this.checkBoxAudStatCh10.TabIndex = 29;
+            this.checkBoxAudStatCh10.Text = "Enabled";
+            this.checkBoxAudStatCh10.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh10.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh10_CheckedChanged);
+            // 
+            // labelAudMapCh10
+            // 
+            this.labelAudMapCh10.AutoSize = true;
+            this.labelAudMapCh10.Location = new System.Drawing.Point(185, 348);
+            this.labelAudMapCh10.Name = "labelAudMapCh10";
+            this.labelAudMapCh10.TabIndex = 30;
+            this.labelAudMapCh10.Text = "ch10 --> -";
+            // 
+            // btnSelectAudEncapCh11
+            // 
+            this.btnSelectAudEncapCh11.Location = new System.Drawing.Point(12, 368);
+            this.btnSelectAudEncapCh11.Name = "btnSelectAudEncapCh11";
+            this.btnSelectAudEncapCh11.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh11.TabIndex = 31;
+            this.btnSelectAudEncapCh11.Text = "Ch 11";
+            this.btnSelectAudEncapCh11.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh11.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh11
+            // 
+            this.checkBoxAudStatCh11.AutoSize = true;
+            this.checkBoxAudStatCh11.Location = new System.Drawing.Point(95, 371);
+            this.checkBoxAudStatCh11.Name = "checkBoxAudStatCh11";
+            this.checkBoxAudStatCh11.TabIndex = 32;
+            this.checkBoxAudStatCh11.Text = "Enabled";
+            this.checkBoxAudStatCh11.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh11.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh11_CheckedChanged);
+            // 
+            // labelAudMapCh11
+            // 
+            this.labelAudMapCh11.AutoSize = true;
+            this.labelAudMapCh11.Location = new System.Drawing.Point(185, 373);
+            this.labelAudMapCh11.Name = "labelAudMapCh11";
+            this.labelAudMapCh11.TabIndex = 33;
+            this.labelAudMapCh11.Text = "ch11 --> -";
+            // 
+            // btnSelectAudEncapCh12
+            // 
+            this.btnSelectAudEncapCh12.Location = new System.Drawing.Point(12, 393);
+            this.btnSelectAudEncapCh12.Name = "btnSelectAudEncapCh12";
+            this.btnSelectAudEncapCh12.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh12.TabIndex = 34;
+            this.btnSelectAudEncapCh12.Text = "Ch 12";
+            this.btnSelectAudEncapCh12.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh12.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh12
+            // 
+            this.checkBoxAudStatCh12.AutoSize = true;
+            this.checkBoxAudStatCh12.Location = new System.Drawing.Point(95, 396);
+            this.checkBoxAudStatCh12.Name = "checkBoxAudStatCh12";
+            this.checkBoxAudStatCh12.TabIndex = 35;
+            this.checkBoxAudStatCh12.Text = "Enabled";
+            this.checkBoxAudStatCh12.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh12.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh12_CheckedChanged);
+            // 
+            // labelAudMapCh12
+            // 
+            this.labelAudMapCh12.AutoSize = true;
+            this.labelAudMapCh12.Location = new System.Drawing.Point(185, 398);
+            this.labelAudMapCh12.Name = "labelAudMapCh12";
+            this.labelAudMapCh12.TabIndex = 36;
+            this.labelAudMapCh12.Text = "ch12 --> -";
+            // 
+            // btnSelectAudEncapCh13
+            // 
+            this.btnSelectAudEncapCh13.Location = new System.Drawing.Point(12, 418);
+            this.btnSelectAudEncapCh13.Name = "btnSelectAudEncapCh13";
+            this.btnSelectAudEncapCh13.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh13.TabIndex = 37;
+            this.btnSelectAudEncapCh13.Text = "Ch 13";
+            this.btnSelectAudEncapCh13.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh13.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh13
+            // 
+            this.checkBoxAudStatCh13.AutoSize = true;
+            this.checkBoxAudStatCh13.Location = new System.Drawing.Point(95, 421);
+            this.checkBoxAudStatCh13.Name = "checkBoxAudStatCh13";
+            this.checkBoxAudStatCh13.TabIndex = 38;
+            this.checkBoxAudStatCh13.Text = "Enabled";
+            this.checkBoxAudStatCh13.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh13.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh13_CheckedChanged);
+            // 
+            // labelAudMapCh13
+            // 
+            this.labelAudMapCh13.AutoSize = true;
+            this.labelAudMapCh13.Location = new System.Drawing.Point(185, 423);
+            this.labelAudMapCh13.Name = "labelAudMapCh13";
+            this.labelAudMapCh13.TabIndex = 39;
+            this.labelAudMapCh13.Text = "ch13 --> -";
+            // 
+            // btnSelectAudEncapCh14
+            // 
+            this.btnSelectAudEncapCh14.Location = new System.Drawing.Point(12, 443);
+            this.btnSelectAudEncapCh14.Name = "btnSelectAudEncapCh14";
+            this.btnSelectAudEncapCh14.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh14.TabIndex = 40;
+            this.btnSelectAudEncapCh14.Text = "Ch 14";
+            this.btnSelectAudEncapCh14.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh14.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh14
+            // 
+            this.checkBoxAudStatCh14.AutoSize = true;
+            this.checkBoxAudStatCh14.Location = new System.Drawing.Point(95, 446);
+            this.checkBoxAudStatCh14.Name = "checkBoxAudStatCh14";
+            this.checkBoxAudStatCh14.TabIndex = 41;
+            this.checkBoxAudStatCh14.Text = "Enabled";
+            this.checkBoxAudStatCh14.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh14.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh14_CheckedChanged);
+            // 
+            // labelAudMapCh14
+            // 
+            this.labelAudMapCh14.AutoSize = true;
+            this.labelAudMapCh14.Location = new System.Drawing.Point(185, 448);
+            this.labelAudMapCh14.Name = "labelAudMapCh14";
+            this.labelAudMapCh14.TabIndex = 42;
+            this.labelAudMapCh14.Text = "ch14 --> -";
+            // 
+            // btnSelectAudEncapCh15
+            // 
+            this.btnSelectAudEncapCh15.Location = new System.Drawing.Point(12, 468);
+            this.btnSelectAudEncapCh15.Name = "btnSelectAudEncapCh15";
+            this.btnSelectAudEncapCh15.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh15.TabIndex = 43;
+            this.btnSelectAudEncapCh15.Text = "Ch 15";
+            this.btnSelectAudEncapCh15.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh15.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh15
+            // 
+            this.checkBoxAudStatCh15.AutoSize = true;
+            this.checkBoxAudStatCh15.Location = new System.Drawing.Point(95, 471);
+            this.checkBoxAudStatCh15.Name = "checkBoxAudStatCh15";
+            this.checkBoxAudStatCh15.TabIndex = 44;
+            this.checkBoxAudStatCh15.Text = "Enabled";
+            this.checkBoxAudStatCh15.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh15.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh15_CheckedChanged);
+            // 
+            // labelAudMapCh15
+            // 
+            this.labelAudMapCh15.AutoSize = true;
+            this.labelAudMapCh15.Location = new System.Drawing.Point(185, 473);
+            this.labelAudMapCh15.Name = "labelAudMapCh15";
+            this.labelAudMapCh15.TabIndex = 45;
+            this.labelAudMapCh15.Text = "ch15 --> -";
+            // 
+            // btnSelectAudEncapCh16
+            // 
+            this.btnSelectAudEncapCh16.Location = new System.Drawing.Point(12, 493);
+            this.btnSelectAudEncapCh16.Name = "btnSelectAudEncapCh16";
+            this.btnSelectAudEncapCh16.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh16.TabIndex = 46;
+            this.btnSelectAudEncapCh16.Text = "Ch 16";
+            this.btnSelectAudEncapCh16.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh16.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh16
+            // 
+            this.checkBoxAudStatCh16.AutoSize = true;
+            this.checkBoxAudStatCh16.Location = new System.Drawing.Point(95, 496);
+            this.checkBoxAudStatCh16.Name = "checkBoxAudStatCh16";
+            this.checkBoxAudStatCh16.TabIndex = 47;
+            this.checkBoxAudStatCh16.Text = "Enabled";
+            this.checkBoxAudStatCh16.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh16.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh16_CheckedChanged);
+            // 
+            // labelAudMapCh16
+            // 
+            this.labelAudMapCh16.AutoSize = true;
+            this.labelAudMapCh16.Location = new System.Drawing.Point(185, 498);
+            this.labelAudMapCh16.Name = "labelAudMapCh16";
+            this.labelAudMapCh16.TabIndex = 48;
+            this.labelAudMapCh16.Text = "ch16 --> -";
+            // 
+            // groupBoxMapping
+            // 
+            this.groupBoxMapping.Controls.Add(this.groupBoxAudIPFlow);
+            this.groupBoxMapping.Controls.Add(this.label208);
+            this.groupBoxMapping.Controls.Add(this.comboBoxNbrAudCh);
+            this.groupBoxMapping.Controls.Add(this.groupBox34);
+            this.groupBoxMapping.Location = new System.Drawing.Point(505, 45);
+            this.groupBoxMapping.Name = "groupBoxMapping";
+            this.groupBoxMapping.Size = new System.Drawing.Size(480, 530);
+            this.groupBoxMapping.TabIndex = 3;
+            this.groupBoxMapping.Text = "Mapping";
+            // 
+            // groupBoxAudIPFlow
+            // 
+            this.groupBoxAudIPFlow.Controls.Add(this.btnSelectEncapFlow1);
+            this.groupBoxAudIPFlow.Controls.Add(this.btnSelectEncapFlow2);
+            this.groupBoxAudIPFlow.Controls.Add(this.btnSelectEncapFlow3);
+            this.groupBoxAudIPFlow.Controls.Add(this.btnSelectEncapFlow4);
+            this.groupBoxAudIPFlow.Location = new System.Drawing.Point(12, 20);
+            this.groupBoxAudIPFlow.Name = "groupBoxAudIPFlow";
+            this.groupBoxAudIPFlow.Size = new System.Drawing.Size(456, 62);
+            this.groupBoxAudIPFlow.TabIndex = 0;
+            this.groupBoxAudIPFlow.Text = "Flow";
+            // 
+            // btnSelectEncapFlow1
+            // 
+            this.btnSelectEncapFlow1.Location = new System.Drawing.Point(12, 22);
+            this.btnSelectEncapFlow1.Name = "btnSelectEncapFlow1";
+            this.btnSelectEncapFlow1.Size = new System.Drawing.Size(100, 28);
+            this.btnSelectEncapFlow1.TabIndex = 0;
+            this.btnSelectEncapFlow1.Text = "Flow 1";
+            this.btnSelectEncapFlow1.UseVisualStyleBackColor = true;
+            this.btnSelectEncapFlow1.Click += new System.EventHandler(this.btnSelectEncapFlow_Click);
+            // 
+            // btnSelectEncapFlow2
+            // 
+            this.btnSelectEncapFlow2.Location = new System.Drawing.Point(122, 22);
+            this.btnSelectEncapFlow2.Name = "btnSelectEncapFlow2";
+            this.btnSelectEncapFlow2.Size = new System.Drawing.Size(100, 28);
+            this.btnSelectEncapFlow2.TabIndex = 1;
+            this.btnSelectEncapFlow2.Text = "Flow 2";
+            this.btnSelectEncapFlow2.UseVisualStyleBackColor = true;
+            this.btnSelectEncapFlow2.Click += new System.EventHandler(this.btnSelectEncapFlow_Click);
+            // 
+            // btnSelectEncapFlow3
+            // 
+            this.btnSelectEncapFlow3.Location = new System.Drawing.Point(232, 22);
+            this.btnSelectEncapFlow3.Name = "btnSelectEncapFlow3";
+            this.btnSelectEncapFlow3.Size = new System.Drawing.Size(100, 28);
+            this.btnSelectEncapFlow3.TabIndex = 2;
+            this.btnSelectEncapFlow3.Text = "Flow 3";
+            this.btnSelectEncapFlow3.UseVisualStyleBackColor = true;
+            this.btnSelectEncapFlow3.Click += new System.EventHandler(this.btnSelectEncapFlow_Click);
+            // 
+            // btnSelectEncapFlow4
+            // 
+            this.btnSelectEncapFlow4.Location = new System.Drawing.Point(342, 22);
+            this.btnSelectEncapFlow4.Name = "btnSelectEncapFlow4";
+            this.btnSelectEncapFlow4.Size = new System.Drawing.Size(100, 28);
+            this.btnSelectEncapFlow4.TabIndex = 3;
+            this.btnSelectEncapFlow4.Text = "Flow 4";
+            this.btnSelectEncapFlow4.UseVisualStyleBackColor = true;
+            this.btnSelectEncapFlow4.Click += new System.EventHandler(this.btnSelectEncapFlow_Click);
+            // 
+            // label208
+            // 
+            this.label208.AutoSize = true;
+            this.label208.Location = new System.Drawing.Point(12, 100);
+            this.label208.Name = "label208";
+            this.label208.TabIndex = 1;
+            this.label208.Text = "Number of channels:";
+            // 
+            // comboBoxNbrAudCh
+            // 
+            this.comboBoxNbrAudCh.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxNbrAudCh.FormattingEnabled = true;
+            this.comboBoxNbrAudCh.Items.AddRange(new object[] {
+                        "0",
+                        "1",
+                        "2",
+                        "3",
+                        "4",
+                        "5",
+                        "6",
+                        "7",
+                        "8",
+                        "9",
+                        "10",
+                        "11",
+                        "12",
+                        "13",
+                        "14",
+                        "15",
+                        "16"});
+            this.comboBoxNbrAudCh.Location = new System.Drawing.Point(150, 97);
+            this.comboBoxNbrAudCh.Name = "comboBoxNbrAudCh";
+            this.comboBoxNbrAudCh.Size = new System.Drawing.Size(70, 21);
+            this.comboBoxNbrAudCh.TabIndex = 2;
+            this.comboBoxNbrAudCh.SelectedValueChanged += new System.EventHandler(this.comboBoxNbrAudCh_SelectedValueChanged);
+            // 
+            // groupBox34
+            // 
+            this.groupBox34.Controls.Add(this.label133);
+            this.groupBox34.Controls.Add(this.btnAudCh1);
+            this.groupBox34.Controls.Add(this.btnAudCh2);
+            this.groupBox34.Controls.Add(this.btnAudCh3);
+            this.groupBox34.Controls.Add(this.btnAudCh4);
+            this.groupBox34.Controls.Add(this.btnAudCh5);
+            this.groupBox34.Controls.Add(this.btnAudCh6);
+            this.groupBox34.Controls.Add(this.btnAudCh7);
+            this.groupBox34.Controls.Add(this.btnAudCh8);
+            this.groupBox34.Controls.Add(this.btnAudCh9);
+            this.groupBox34.Controls.Add(this.btnAudCh10);
+            this.groupBox34.Controls.Add(this.btnAudCh11);
+            this.groupBox34.Controls.Add(this.btnAudCh12);
+            this.groupBox34.Controls.Add(this.btnAudCh13);
+            this.groupBox34.Controls.Add(this.btnAudCh14);
+            this.groupBox34.Controls.Add(this.btnAudCh15);
+            this.groupBox34.Controls.Add(this.btnAudCh16);
+            this.groupBox34.Location = new System.Drawing.Point(12, 135);
+            this.groupBox34.Name = "groupBox34";
+            this.groupBox34.Size = new System.Drawing.Size(456, 130);
+            this.groupBox34.TabIndex = 3;
+            this.groupBox34.Text = "Source channel";
+            // 
+            // label133
+            // 
+            this.label133.AutoSize = true;
+            this.label133.Location = new System.Drawing.Point(12, 22);
+            this.label133.Name = "label133";
+            this.label133.TabIndex = 0;
+            this.label133.Text = "Assign to the selected channel:";
+            // 
+            // btnAudCh1
+            // 
+            this.btnAudCh1.Location = new System.Drawing.Point(12, 45);
+            this.btnAudCh1.Name = "btnAudCh1";
+            this.btnAudCh1.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh1.TabIndex = 1;
+            this.btnAudCh1.Text = "1";
+            this.btnAudCh1.UseVisualStyleBackColor = true;
+            this.btnAudCh1.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh2
+            // 
+            this.btnAudCh2.Location = new System.Drawing.Point(67, 45);
+            this.btnAudCh2.Name = "btnAudCh2";
+            this.btnAudCh2.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh2.TabIndex = 2;
+            this.btnAudCh2.Text = "2";
+            this.btnAudCh2.UseVisualStyleBackColor = true;
+            this.btnAudCh2.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh3
+            // 
+            this.btnAudCh3.Location = new System.Drawing.Point(122, 45);
+            this.btnAudCh3.Name = "btnAudCh3";
+            this.btnAudCh3.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh3.TabIndex = 3;
+            this.btnAudCh3.Text = "3";
+            this.btnAudCh3.UseVisualStyleBackColor = true;
+            this.btnAudCh3.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh4
+            // 
+            this.btnAudCh4.Location = new System.Drawing.Point(177, 45);
+            this.btnAudCh4.Name = "btnAudCh4";
+            this.btnAudCh4.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh4.TabIndex = 4;
+            this.btnAudCh4.Text = "4";
+            this.btnAudCh4.UseVisualStyleBackColor = true;
+            this.btnAudCh4.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh5
+            // 
+            this.btnAudCh5.Location = new System.Drawing.Point(232, 45);
+            this.btnAudCh5.Name = "btnAudCh5";
+            this.btnAudCh5.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh5.TabIndex = 5;
+            this.btnAudCh5.Text = "5";
+            this.btnAudCh5.UseVisualStyleBackColor = true;
+            this.btnAudCh5.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh6
+            // 
+            this.btnAudCh6.Location = new System.Drawing.Point(287, 45);
+            this.btnAudCh6.Name = "btnAudCh6";
+            this.btnAudCh6.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh6.TabIndex = 6;
+            this.btnAudCh6.Text = "6";
+            this.btnAudCh6.UseVisualStyleBackColor = true;
+            this.btnAudCh6.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh7
+            // 
+            this.btnAudCh7.Location = new System.Drawing.Point(342, 45);
+            this.btnAudCh7.Name = "btnAudCh7";
+            this.btnAudCh7.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh7.TabIndex = 7;
+            this.btnAudCh7.Text = "7";
+            this.btnAudCh7.UseVisualStyleBackColor = true;
+            this.btnAudCh7.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh8
+            // 
+            this.btnAudCh8.Location = new System.Drawing.Point(397, 45);
+            this.btnAudCh8.Name = "btnAudCh8";
+            this.btnAudCh8.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh8.TabIndex = 8;
+            this.btnAudCh8.Text = "8";
+            this.btnAudCh8.UseVisualStyleBackColor = true;
+            this.btnAudCh8.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh9
+            // 
+            this.btnAudCh9.Location = new System.Drawing.Point(12, 83);
+            this.btnAudCh9.Name = "btnAudCh9";
+            this.btnAudCh9.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh9.TabIndex = 9;
+            this.btnAudCh9.Text = "9";
+            this.btnAudCh9.UseVisualStyleBackColor = true;
+            this.btnAudCh9.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh10
+            // 
+            this.btnAudCh10.Location = new System.Drawing.Point(67, 83);
+            this.btnAudCh10.Name = "btnAudCh10";
+            this.btnAudCh10.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh10.TabIndex = 10;
+            this.btnAudCh10.Text = "10";
+            this.btnAudCh10.UseVisualStyleBackColor = true;
+            this.btnAudCh10.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh11
+            // 
+            this.btnAudCh11.Location = new System.Drawing.Point(122, 83);
+            this.btnAudCh11.Name = "btnAudCh11";
+            this.btnAudCh11.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh11.TabIndex = 11;
+            this.btnAudCh11.Text = "11";
+            this.btnAudCh11.UseVisualStyleBackColor = true;
+            this.btnAudCh11.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh12
+            // 
+            this.btnAudCh12.Location = new System.Drawing.Point(177, 83);
+            this.btnAudCh12.Name = "btnAudCh12";
+            this.btnAudCh12.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh12.TabIndex = 12;
+            this.btnAudCh12.Text = "12";
+            this.btnAudCh12.UseVisualStyleBackColor = true;
+            this.btnAudCh12.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh13
+            // 
+            this.btnAudCh13.Location = new System.Drawing.Point(232, 83);
+            this.btnAudCh13.Name = "btnAudCh13";
+            this.btnAudCh13.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh13.TabIndex = 13;
+            this.btnAudCh13.Text = "13";
+            this.btnAudCh13.UseVisualStyleBackColor = true;
+            this.btnAudCh13.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh14
+            // 
+            this.btnAudCh14.Location = new System.Drawing.Point(287, 83);
+            this.btnAudCh14.Name = "btnAudCh14";
+            this.btnAudCh14.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh14.TabIndex = 14;
+            this.btnAudCh14.Text = "14";
+            this.btnAudCh14.UseVisualStyleBackColor = true;
+            this.btnAudCh14.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh15
+            // 
+            this.btnAudCh15.Location = new System.Drawing.Point(342, 83);
+            this.btnAudCh15.Name = "btnAudCh15";
+            this.btnAudCh15.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh15.TabIndex = 15;
+            this.btnAudCh15.Text = "15";
+            this.btnAudCh15.UseVisualStyleBackColor = true;
+            this.btnAudCh15.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh16
+            // 
+            this.btnAudCh16.Location = new System.Drawing.Point(397, 83);
+            this.btnAudCh16.Name = "btnAudCh16";
+            this.btnAudCh16.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh16.TabIndex = 16;
+            this.btnAudCh16.Text = "16";
+            this.btnAudCh16.UseVisualStyleBackColor = true;
+            this.btnAudCh16.Click += new System.EventHandler(this.btnAudCh_Click);
             // 
             // tabPageAncillary
             // 
@@ -1386,8 +2853,12 @@ namespace GalreVan
             // 
             // groupBoxPriAudPacketFiltering
             // 
+            this.groupBoxPriAudPacketFiltering.Controls.Add(this.checkedListBoxPriAudPacketFiltering);
+            this.groupBoxPriAudPacketFiltering.Location = new System.Drawing.Point(12, 325);
             this.groupBoxPriAudPacketFiltering.Name = "groupBoxPriAudPacketFiltering";
-            this.groupBoxPriAudPacketFiltering.TabIndex = 0;
+            this.groupBoxPriAudPacketFiltering.Size = new System.Drawing.Size(470, 130);
+            this.groupBoxPriAudPacketFiltering.TabIndex = 12;
+            this.groupBoxPriAudPacketFiltering.Text = "Packet filtering";
             // 
             // groupBoxPriAncPacketFiltering
             // 
