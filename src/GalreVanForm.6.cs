@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
 
@@ -316,7 +317,7 @@ namespace GalreVan
 
                     // Every check is cleared before the register bits are applied, so marks from
                     // the slot shown earlier do not carry over.
-                    foreach (int x in checkedListBoxPriAudPacketFiltering.CheckedIndices)
+                    foreach (int x in checkedListBoxPriAudPacketFiltering.CheckedIndices.Cast<int>().ToArray())
                         checkedListBoxPriAudPacketFiltering.SetItemCheckState(x, CheckState.Unchecked);
 
                     byte temp1 = priPerPacketFltnShadowReg;
@@ -345,7 +346,7 @@ namespace GalreVan
 
                     groupBoxSecAudPacketFiltering.Show();
 
-                    foreach (int x in checkedListBoxSecAudPacketFiltering.CheckedIndices)
+                    foreach (int x in checkedListBoxSecAudPacketFiltering.CheckedIndices.Cast<int>().ToArray())
                         checkedListBoxSecAudPacketFiltering.SetItemCheckState(x, CheckState.Unchecked);
 
                     byte temp2 = secPerPacketFltnShadowReg;
@@ -598,11 +599,11 @@ namespace GalreVan
                     }
                     else if (!ValidateIPv4(txtBoxSecAudSrcIP.Text))
                     {
-                        retCode_SCD = errorCode.priSrcIpInvalid;
+                        retCode_SCD = errorCode.secSrcIpInvalid;
                     }
                     else if (!ValidateIPv4(txtBoxSecAudDstIP.Text))
                     {
-                        retCode_SCD = errorCode.secDstIpPortInvalid;
+                        retCode_SCD = errorCode.secDstIpInvalid;
                     }
                     else if (txtBoxSecAudSrcPort.Text.Length == 0)
                     {
