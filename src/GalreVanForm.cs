@@ -401,9 +401,229 @@ namespace GalreVan
             this.labelOpticPowerBarCh2 = new System.Windows.Forms.Label();
             this.btnGetUnitParams = new System.Windows.Forms.Button();
             this.tabPageHost = new System.Windows.Forms.TabPage();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.txtBoxHostName = new System.Windows.Forms.TextBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.labelTempVal = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
+            this.labelMaxTemperature = new System.Windows.Forms.Label();
+            this.label115 = new System.Windows.Forms.Label();
+            this.labelTotalRunTime = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.labelProtocol = new System.Windows.Forms.Label();
+            this.groupBox29 = new System.Windows.Forms.GroupBox();
+            this.labelUHDlicense = new System.Windows.Forms.Label();
+            this.labelFrameSyncLicense = new System.Windows.Forms.Label();
+            this.labelCleanSwitchLicense = new System.Windows.Forms.Label();
+            this.labelBlackburstLicense = new System.Windows.Forms.Label();
+            this.labelOOBLicense = new System.Windows.Forms.Label();
+            this.groupBoxBlackBurst = new System.Windows.Forms.GroupBox();
+            this.checkBoxBlackBurstEnable = new System.Windows.Forms.CheckBox();
+            this.label130 = new System.Windows.Forms.Label();
+            this.textBoxBBVoffset = new System.Windows.Forms.TextBox();
+            this.label199 = new System.Windows.Forms.Label();
+            this.textBoxBBHoffset = new System.Windows.Forms.TextBox();
+            this.btnSetBlackburstParams = new System.Windows.Forms.Button();
+            this.groupBoxPrimary = new System.Windows.Forms.GroupBox();
+            this.groupBoxPriInterface = new System.Windows.Forms.GroupBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.labelPriLinkStat = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.txtBoxPriIPAddr = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.txtBoxPriSubnetMask = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.txtBoxPriGateway = new System.Windows.Forms.TextBox();
+            this.labelPriRxBW_text = new System.Windows.Forms.Label();
+            this.labelPriRxBW = new System.Windows.Forms.Label();
+            this.labelPriTxBW_text = new System.Windows.Forms.Label();
+            this.labelPriTxBW = new System.Windows.Forms.Label();
+            this.groupBoxPriDHCP = new System.Windows.Forms.GroupBox();
+            this.rBtnPriDhcpEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnPriDhcpDisable = new System.Windows.Forms.RadioButton();
+            this.groupBox32 = new System.Windows.Forms.GroupBox();
+            this.rBtnPriVLANEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnPriVLANDisable = new System.Windows.Forms.RadioButton();
+            this.groupBoxPriFEC = new System.Windows.Forms.GroupBox();
+            this.rBtnPriFecRS = new System.Windows.Forms.RadioButton();
+            this.rBtnPriFecNone = new System.Windows.Forms.RadioButton();
+            this.btnSetPriParams = new System.Windows.Forms.Button();
+            this.groupBoxSecInterface = new System.Windows.Forms.GroupBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.labelSecLinkStat = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.txtBoxSecIPAddr = new System.Windows.Forms.TextBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.txtBoxSecSubnetMask = new System.Windows.Forms.TextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.txtBoxSecGateway = new System.Windows.Forms.TextBox();
+            this.labelSecRxBW_text = new System.Windows.Forms.Label();
+            this.labelSecRxBW = new System.Windows.Forms.Label();
+            this.labelSecTxBW_text = new System.Windows.Forms.Label();
+            this.labelSecTxBW = new System.Windows.Forms.Label();
+            this.groupBox23 = new System.Windows.Forms.GroupBox();
+            this.rBtnSecDhcpEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnSecDhcpDisable = new System.Windows.Forms.RadioButton();
+            this.groupBox35 = new System.Windows.Forms.GroupBox();
+            this.rBtnSecVLANEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnSecVLANDisable = new System.Windows.Forms.RadioButton();
+            this.groupBox24 = new System.Windows.Forms.GroupBox();
+            this.rBtnSecFecRS = new System.Windows.Forms.RadioButton();
+            this.rBtnSecFecNone = new System.Windows.Forms.RadioButton();
+            this.btnSetSecParams = new System.Windows.Forms.Button();
+            this.groupBoxOOBInterface = new System.Windows.Forms.GroupBox();
+            this.label204 = new System.Windows.Forms.Label();
+            this.labelOOBLinkStat = new System.Windows.Forms.Label();
+            this.label213 = new System.Windows.Forms.Label();
+            this.txtBoxOOBIPAddr = new System.Windows.Forms.TextBox();
+            this.label212 = new System.Windows.Forms.Label();
+            this.txtBoxOOBSubnetMask = new System.Windows.Forms.TextBox();
+            this.label211 = new System.Windows.Forms.Label();
+            this.txtBoxOOBGateway = new System.Windows.Forms.TextBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.rBtnOOBDhcpEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnOOBDhcpDisable = new System.Windows.Forms.RadioButton();
+            this.groupBox38 = new System.Windows.Forms.GroupBox();
+            this.rBtnOOBVLANEnable = new System.Windows.Forms.RadioButton();
+            this.rBtnOOBVLANDisable = new System.Windows.Forms.RadioButton();
+            this.label205 = new System.Windows.Forms.Label();
+            this.labelOOBRxBW = new System.Windows.Forms.Label();
+            this.label206 = new System.Windows.Forms.Label();
+            this.labelOOBTxBW = new System.Windows.Forms.Label();
+            this.btnSetOOBParams = new System.Windows.Forms.Button();
+            this.btnGetBC880HostParams = new System.Windows.Forms.Button();
             this.tabPageVideo = new System.Windows.Forms.TabPage();
             this.tabPageAudio = new System.Windows.Forms.TabPage();
+            this.groupBoxAud = new System.Windows.Forms.GroupBox();
+            this.groupBox7876 = new System.Windows.Forms.GroupBox();
+            this.checkBoxPriAudFlowStatus = new System.Windows.Forms.CheckBox();
+            this.label40 = new System.Windows.Forms.Label();
+            this.txtBoxPriAudFlowName = new System.Windows.Forms.TextBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.txtBoxPriAudSrcIP = new System.Windows.Forms.TextBox();
+            this.txtBoxPriAudSrcPort = new System.Windows.Forms.TextBox();
+            this.label42 = new System.Windows.Forms.Label();
+            this.txtBoxPriAudDstIP = new System.Windows.Forms.TextBox();
+            this.txtBoxPriAudDstPort = new System.Windows.Forms.TextBox();
+            this.label43 = new System.Windows.Forms.Label();
+            this.txtBoxPriAudDstMAC = new System.Windows.Forms.TextBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.labelPriSamplingRate = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.textBoxPriRTP_Payload = new System.Windows.Forms.TextBox();
+            this.label35 = new System.Windows.Forms.Label();
+            this.comboBoxPriFormat = new System.Windows.Forms.ComboBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.comboBoxPriPacketTime = new System.Windows.Forms.ComboBox();
+            this.checkedListBoxPriAudPacketFiltering = new System.Windows.Forms.CheckedListBox();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.checkBoxSecAudFlowStatus = new System.Windows.Forms.CheckBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.txtBoxSecAudFlowName = new System.Windows.Forms.TextBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.txtBoxSecAudSrcIP = new System.Windows.Forms.TextBox();
+            this.txtBoxSecAudSrcPort = new System.Windows.Forms.TextBox();
+            this.label26 = new System.Windows.Forms.Label();
+            this.txtBoxSecAudDstIP = new System.Windows.Forms.TextBox();
+            this.txtBoxSecAudDstPort = new System.Windows.Forms.TextBox();
+            this.label27 = new System.Windows.Forms.Label();
+            this.txtBoxSecAudDstMAC = new System.Windows.Forms.TextBox();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.label44 = new System.Windows.Forms.Label();
+            this.labelSecSamplingRate = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.textBoxSecRTP_Payload = new System.Windows.Forms.TextBox();
+            this.label47 = new System.Windows.Forms.Label();
+            this.comboBoxSecFormat = new System.Windows.Forms.ComboBox();
+            this.label48 = new System.Windows.Forms.Label();
+            this.comboBoxSecPacketTime = new System.Windows.Forms.ComboBox();
+            this.groupBoxSecAudPacketFiltering = new System.Windows.Forms.GroupBox();
+            this.checkedListBoxSecAudPacketFiltering = new System.Windows.Forms.CheckedListBox();
+            this.btnGetAudParams = new System.Windows.Forms.Button();
+            this.btnSetAudParams = new System.Windows.Forms.Button();
             this.tabPageAudMap = new System.Windows.Forms.TabPage();
+            this.groupBoxAudMapping = new System.Windows.Forms.GroupBox();
+            this.groupBoxAudMapEncap = new System.Windows.Forms.GroupBox();
+            this.labelAudioMapEncapSteps = new System.Windows.Forms.Label();
+            this.labelAudioMapDecapSteps = new System.Windows.Forms.Label();
+            this.groupBoxChannelSelection = new System.Windows.Forms.GroupBox();
+            this.labelSelectChannel = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh1 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh1 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh1 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh2 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh2 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh2 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh3 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh3 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh3 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh4 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh4 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh4 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh5 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh5 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh5 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh6 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh6 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh6 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh7 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh7 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh7 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh8 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh8 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh8 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh9 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh9 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh9 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh10 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh10 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh10 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh11 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh11 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh11 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh12 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh12 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh12 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh13 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh13 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh13 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh14 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh14 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh14 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh15 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh15 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh15 = new System.Windows.Forms.Label();
+            this.btnSelectAudEncapCh16 = new System.Windows.Forms.Button();
+            this.checkBoxAudStatCh16 = new System.Windows.Forms.CheckBox();
+            this.labelAudMapCh16 = new System.Windows.Forms.Label();
+            this.groupBoxMapping = new System.Windows.Forms.GroupBox();
+            this.groupBoxAudIPFlow = new System.Windows.Forms.GroupBox();
+            this.btnSelectEncapFlow1 = new System.Windows.Forms.Button();
+            this.btnSelectEncapFlow2 = new System.Windows.Forms.Button();
+            this.btnSelectEncapFlow3 = new System.Windows.Forms.Button();
+            this.btnSelectEncapFlow4 = new System.Windows.Forms.Button();
+            this.label208 = new System.Windows.Forms.Label();
+            this.comboBoxNbrAudCh = new System.Windows.Forms.ComboBox();
+            this.groupBox34 = new System.Windows.Forms.GroupBox();
+            this.label133 = new System.Windows.Forms.Label();
+            this.btnAudCh1 = new System.Windows.Forms.Button();
+            this.btnAudCh2 = new System.Windows.Forms.Button();
+            this.btnAudCh3 = new System.Windows.Forms.Button();
+            this.btnAudCh4 = new System.Windows.Forms.Button();
+            this.btnAudCh5 = new System.Windows.Forms.Button();
+            this.btnAudCh6 = new System.Windows.Forms.Button();
+            this.btnAudCh7 = new System.Windows.Forms.Button();
+            this.btnAudCh8 = new System.Windows.Forms.Button();
+            this.btnAudCh9 = new System.Windows.Forms.Button();
+            this.btnAudCh10 = new System.Windows.Forms.Button();
+            this.btnAudCh11 = new System.Windows.Forms.Button();
+            this.btnAudCh12 = new System.Windows.Forms.Button();
+            this.btnAudCh13 = new System.Windows.Forms.Button();
+            this.btnAudCh14 = new System.Windows.Forms.Button();
+            this.btnAudCh15 = new System.Windows.Forms.Button();
+            this.btnAudCh16 = new System.Windows.Forms.Button();
             this.tabPageAncillary = new System.Windows.Forms.TabPage();
             this.groupBoxAnc = new System.Windows.Forms.GroupBox();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
@@ -1352,12 +1572,920 @@ namespace GalreVan
             // 
             // tabPageHost
             // 
+            this.tabPageHost.Controls.Add(this.groupBox9);
+            this.tabPageHost.Controls.Add(this.groupBox29);
+            this.tabPageHost.Controls.Add(this.groupBoxBlackBurst);
+            this.tabPageHost.Controls.Add(this.groupBoxPrimary);
+            this.tabPageHost.Controls.Add(this.groupBoxOOBInterface);
+            this.tabPageHost.Controls.Add(this.btnGetBC880HostParams);
             this.tabPageHost.Location = new System.Drawing.Point(4, 22);
             this.tabPageHost.Name = "tabPageHost";
             this.tabPageHost.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageHost.Size = new System.Drawing.Size(1040, 650);
             this.tabPageHost.Text = "Interface";
             this.tabPageHost.UseVisualStyleBackColor = true;
+            // 
+            // groupBox9
+            // 
+            this.groupBox9.Controls.Add(this.label3);
+            this.groupBox9.Controls.Add(this.txtBoxHostName);
+            this.groupBox9.Controls.Add(this.label23);
+            this.groupBox9.Controls.Add(this.labelTempVal);
+            this.groupBox9.Controls.Add(this.label112);
+            this.groupBox9.Controls.Add(this.labelMaxTemperature);
+            this.groupBox9.Controls.Add(this.label115);
+            this.groupBox9.Controls.Add(this.labelTotalRunTime);
+            this.groupBox9.Controls.Add(this.label62);
+            this.groupBox9.Controls.Add(this.labelProtocol);
+            this.groupBox9.Location = new System.Drawing.Point(6, 6);
+            this.groupBox9.Name = "groupBox9";
+            this.groupBox9.Size = new System.Drawing.Size(330, 170);
+            this.groupBox9.TabIndex = 0;
+            this.groupBox9.Text = "Host";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(12, 25);
+            this.label3.Name = "label3";
+            this.label3.TabIndex = 0;
+            this.label3.Text = "Host name:";
+            // 
+            // txtBoxHostName
+            // 
+            this.txtBoxHostName.Location = new System.Drawing.Point(120, 22);
+            this.txtBoxHostName.MaxLength = 16;
+            this.txtBoxHostName.Name = "txtBoxHostName";
+            this.txtBoxHostName.Size = new System.Drawing.Size(190, 20);
+            this.txtBoxHostName.TabIndex = 1;
+            this.txtBoxHostName.TextChanged += new System.EventHandler(this.txtBoxHostName_TextChanged);
+            // 
+            // label23
+            // 
+            this.label23.AutoSize = true;
+            this.label23.Location = new System.Drawing.Point(12, 55);
+            this.label23.Name = "label23";
+            this.label23.TabIndex = 2;
+            this.label23.Text = "Temperature:";
+            // 
+            // labelTempVal
+            // 
+            this.labelTempVal.AutoSize = true;
+            this.labelTempVal.Location = new System.Drawing.Point(120, 55);
+            this.labelTempVal.Name = "labelTempVal";
+            this.labelTempVal.TabIndex = 3;
+            this.labelTempVal.Text = "-";
+            // 
+            // label112
+            // 
+            this.label112.AutoSize = true;
+            this.label112.Location = new System.Drawing.Point(12, 80);
+            this.label112.Name = "label112";
+            this.label112.TabIndex = 4;
+            this.label112.Text = "Max temperature:";
+            // 
+            // labelMaxTemperature
+            // 
+            this.labelMaxTemperature.AutoSize = true;
+            this.labelMaxTemperature.Location = new System.Drawing.Point(120, 80);
+            this.labelMaxTemperature.Name = "labelMaxTemperature";
+            this.labelMaxTemperature.TabIndex = 5;
+            this.labelMaxTemperature.Text = "-";
+            // 
+            // label115
+            // 
+            this.label115.AutoSize = true;
+            this.label115.Location = new System.Drawing.Point(12, 105);
+            this.label115.Name = "label115";
+            this.label115.TabIndex = 6;
+            this.label115.Text = "Total run time:";
+            // 
+            // labelTotalRunTime
+            // 
+            this.labelTotalRunTime.AutoSize = true;
+            this.labelTotalRunTime.Location = new System.Drawing.Point(120, 105);
+            this.labelTotalRunTime.Name = "labelTotalRunTime";
+            this.labelTotalRunTime.TabIndex = 7;
+            this.labelTotalRunTime.Text = "-";
+            // 
+            // label62
+            // 
+            this.label62.AutoSize = true;
+            this.label62.Location = new System.Drawing.Point(12, 130);
+            this.label62.Name = "label62";
+            this.label62.TabIndex = 8;
+            this.label62.Text = "Protocol:";
+            // 
+            // labelProtocol
+            // 
+            this.labelProtocol.AutoSize = true;
+            this.labelProtocol.Location = new System.Drawing.Point(120, 130);
+            this.labelProtocol.Name = "labelProtocol";
+            this.labelProtocol.TabIndex = 9;
+            this.labelProtocol.Text = "-";
+            // 
+            // groupBox29
+            // 
+            this.groupBox29.Controls.Add(this.labelUHDlicense);
+            this.groupBox29.Controls.Add(this.labelFrameSyncLicense);
+            this.groupBox29.Controls.Add(this.labelCleanSwitchLicense);
+            this.groupBox29.Controls.Add(this.labelBlackburstLicense);
+            this.groupBox29.Controls.Add(this.labelOOBLicense);
+            this.groupBox29.Location = new System.Drawing.Point(6, 182);
+            this.groupBox29.Name = "groupBox29";
+            this.groupBox29.Size = new System.Drawing.Size(330, 80);
+            this.groupBox29.TabIndex = 1;
+            this.groupBox29.Text = "Licences";
+            // 
+            // labelUHDlicense
+            // 
+            this.labelUHDlicense.AutoSize = true;
+            this.labelUHDlicense.Location = new System.Drawing.Point(12, 25);
+            this.labelUHDlicense.Name = "labelUHDlicense";
+            this.labelUHDlicense.TabIndex = 0;
+            this.labelUHDlicense.Text = "UHD";
+            // 
+            // labelFrameSyncLicense
+            // 
+            this.labelFrameSyncLicense.AutoSize = true;
+            this.labelFrameSyncLicense.Location = new System.Drawing.Point(110, 25);
+            this.labelFrameSyncLicense.Name = "labelFrameSyncLicense";
+            this.labelFrameSyncLicense.TabIndex = 1;
+            this.labelFrameSyncLicense.Text = "Frame Sync";
+            // 
+            // labelCleanSwitchLicense
+            // 
+            this.labelCleanSwitchLicense.AutoSize = true;
+            this.labelCleanSwitchLicense.Location = new System.Drawing.Point(220, 25);
+            this.labelCleanSwitchLicense.Name = "labelCleanSwitchLicense";
+            this.labelCleanSwitchLicense.TabIndex = 2;
+            this.labelCleanSwitchLicense.Text = "Clean Switch";
+            // 
+            // labelBlackburstLicense
+            // 
+            this.labelBlackburstLicense.AutoSize = true;
+            this.labelBlackburstLicense.Location = new System.Drawing.Point(12, 50);
+            this.labelBlackburstLicense.Name = "labelBlackburstLicense";
+            this.labelBlackburstLicense.TabIndex = 3;
+            this.labelBlackburstLicense.Text = "Blackburst";
+            // 
+            // labelOOBLicense
+            // 
+            this.labelOOBLicense.AutoSize = true;
+            this.labelOOBLicense.Location = new System.Drawing.Point(110, 50);
+            this.labelOOBLicense.Name = "labelOOBLicense";
+            this.labelOOBLicense.TabIndex = 4;
+            this.labelOOBLicense.Text = "OOB";
+            // 
+            // groupBoxBlackBurst
+            // 
+            this.groupBoxBlackBurst.Controls.Add(this.checkBoxBlackBurstEnable);
+            this.groupBoxBlackBurst.Controls.Add(this.label130);
+            this.groupBoxBlackBurst.Controls.Add(this.textBoxBBVoffset);
+            this.groupBoxBlackBurst.Controls.Add(this.label199);
+            this.groupBoxBlackBurst.Controls.Add(this.textBoxBBHoffset);
+            this.groupBoxBlackBurst.Controls.Add(this.btnSetBlackburstParams);
+            this.groupBoxBlackBurst.Location = new System.Drawing.Point(6, 268);
+            this.groupBoxBlackBurst.Name = "groupBoxBlackBurst";
+            this.groupBoxBlackBurst.Size = new System.Drawing.Size(330, 130);
+            this.groupBoxBlackBurst.TabIndex = 2;
+            this.groupBoxBlackBurst.Text = "Blackburst";
+            // 
+            // checkBoxBlackBurstEnable
+            // 
+            this.checkBoxBlackBurstEnable.AutoSize = true;
+            this.checkBoxBlackBurstEnable.Location = new System.Drawing.Point(12, 24);
+            this.checkBoxBlackBurstEnable.Name = "checkBoxBlackBurstEnable";
+            this.checkBoxBlackBurstEnable.TabIndex = 0;
+            this.checkBoxBlackBurstEnable.Text = "Enable";
+            this.checkBoxBlackBurstEnable.UseVisualStyleBackColor = true;
+            this.checkBoxBlackBurstEnable.CheckedChanged += new System.EventHandler(this.checkBoxBlackBurstEnable_CheckedChanged);
+            // 
+            // label130
+            // 
+            this.label130.AutoSize = true;
+            this.label130.Location = new System.Drawing.Point(12, 55);
+            this.label130.Name = "label130";
+            this.label130.TabIndex = 1;
+            this.label130.Text = "V offset:";
+            // 
+            // textBoxBBVoffset
+            // 
+            this.textBoxBBVoffset.Location = new System.Drawing.Point(120, 52);
+            this.textBoxBBVoffset.Name = "textBoxBBVoffset";
+            this.textBoxBBVoffset.Size = new System.Drawing.Size(80, 20);
+            this.textBoxBBVoffset.TabIndex = 2;
+            this.textBoxBBVoffset.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxBBVoffset_KeyPress);
+            // 
+            // label199
+            // 
+            this.label199.AutoSize = true;
+            this.label199.Location = new System.Drawing.Point(12, 83);
+            this.label199.Name = "label199";
+            this.label199.TabIndex = 3;
+            this.label199.Text = "H offset:";
+            // 
+            // textBoxBBHoffset
+            // 
+            this.textBoxBBHoffset.Location = new System.Drawing.Point(120, 80);
+            this.textBoxBBHoffset.Name = "textBoxBBHoffset";
+            this.textBoxBBHoffset.Size = new System.Drawing.Size(80, 20);
+            this.textBoxBBHoffset.TabIndex = 4;
+            this.textBoxBBHoffset.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxBBHoffset_KeyPress);
+            // 
+            // btnSetBlackburstParams
+            // 
+            this.btnSetBlackburstParams.Location = new System.Drawing.Point(230, 92);
+            this.btnSetBlackburstParams.Name = "btnSetBlackburstParams";
+            this.btnSetBlackburstParams.Size = new System.Drawing.Size(90, 28);
+            this.btnSetBlackburstParams.TabIndex = 5;
+            this.btnSetBlackburstParams.Text = "Set";
+            this.btnSetBlackburstParams.UseVisualStyleBackColor = true;
+            this.btnSetBlackburstParams.Click += new System.EventHandler(this.btnSetBlackburstParams_Click);
+            // 
+            // groupBoxPrimary
+            // 
+            this.groupBoxPrimary.Controls.Add(this.groupBoxPriInterface);
+            this.groupBoxPrimary.Controls.Add(this.groupBoxSecInterface);
+            this.groupBoxPrimary.Location = new System.Drawing.Point(342, 6);
+            this.groupBoxPrimary.Name = "groupBoxPrimary";
+            this.groupBoxPrimary.Size = new System.Drawing.Size(684, 468);
+            this.groupBoxPrimary.TabIndex = 3;
+            this.groupBoxPrimary.Text = "Interface";
+            // 
+            // groupBoxPriInterface
+            // 
+            this.groupBoxPriInterface.Controls.Add(this.label6);
+            this.groupBoxPriInterface.Controls.Add(this.labelPriLinkStat);
+            this.groupBoxPriInterface.Controls.Add(this.label7);
+            this.groupBoxPriInterface.Controls.Add(this.txtBoxPriIPAddr);
+            this.groupBoxPriInterface.Controls.Add(this.label8);
+            this.groupBoxPriInterface.Controls.Add(this.txtBoxPriSubnetMask);
+            this.groupBoxPriInterface.Controls.Add(this.label9);
+            this.groupBoxPriInterface.Controls.Add(this.txtBoxPriGateway);
+            this.groupBoxPriInterface.Controls.Add(this.labelPriRxBW_text);
+            this.groupBoxPriInterface.Controls.Add(this.labelPriRxBW);
+            this.groupBoxPriInterface.Controls.Add(this.labelPriTxBW_text);
+            this.groupBoxPriInterface.Controls.Add(this.labelPriTxBW);
+            this.groupBoxPriInterface.Controls.Add(this.groupBoxPriDHCP);
+            this.groupBoxPriInterface.Controls.Add(this.groupBox32);
+            this.groupBoxPriInterface.Controls.Add(this.groupBoxPriFEC);
+            this.groupBoxPriInterface.Controls.Add(this.btnSetPriParams);
+            this.groupBoxPriInterface.Location = new System.Drawing.Point(10, 20);
+            this.groupBoxPriInterface.Name = "groupBoxPriInterface";
+            this.groupBoxPriInterface.Size = new System.Drawing.Size(664, 215);
+            this.groupBoxPriInterface.TabIndex = 0;
+            this.groupBoxPriInterface.Text = "Primary Interface";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(12, 26);
+            this.label6.Name = "label6";
+            this.label6.TabIndex = 0;
+            this.label6.Text = "Link status:";
+            // 
+            // labelPriLinkStat
+            // 
+            this.labelPriLinkStat.AutoSize = true;
+            this.labelPriLinkStat.Location = new System.Drawing.Point(110, 26);
+            this.labelPriLinkStat.Name = "labelPriLinkStat";
+            this.labelPriLinkStat.TabIndex = 1;
+            this.labelPriLinkStat.Text = "-";
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(12, 55);
+            this.label7.Name = "label7";
+            this.label7.TabIndex = 2;
+            this.label7.Text = "IP address:";
+            // 
+            // txtBoxPriIPAddr
+            // 
+            this.txtBoxPriIPAddr.Location = new System.Drawing.Point(110, 52);
+            this.txtBoxPriIPAddr.MaxLength = 15;
+            this.txtBoxPriIPAddr.Name = "txtBoxPriIPAddr";
+            this.txtBoxPriIPAddr.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxPriIPAddr.TabIndex = 3;
+            this.txtBoxPriIPAddr.TextChanged += new System.EventHandler(this.txtBoxPriIPAddr_TextChanged);
+            this.txtBoxPriIPAddr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(12, 83);
+            this.label8.Name = "label8";
+            this.label8.TabIndex = 4;
+            this.label8.Text = "Subnet mask:";
+            // 
+            // txtBoxPriSubnetMask
+            // 
+            this.txtBoxPriSubnetMask.Location = new System.Drawing.Point(110, 80);
+            this.txtBoxPriSubnetMask.MaxLength = 15;
+            this.txtBoxPriSubnetMask.Name = "txtBoxPriSubnetMask";
+            this.txtBoxPriSubnetMask.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxPriSubnetMask.TabIndex = 5;
+            this.txtBoxPriSubnetMask.TextChanged += new System.EventHandler(this.txtBoxPriSubnetMask_TextChanged);
+            this.txtBoxPriSubnetMask.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(12, 111);
+            this.label9.Name = "label9";
+            this.label9.TabIndex = 6;
+            this.label9.Text = "Gateway:";
+            // 
+            // txtBoxPriGateway
+            // 
+            this.txtBoxPriGateway.Location = new System.Drawing.Point(110, 108);
+            this.txtBoxPriGateway.MaxLength = 15;
+            this.txtBoxPriGateway.Name = "txtBoxPriGateway";
+            this.txtBoxPriGateway.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxPriGateway.TabIndex = 7;
+            this.txtBoxPriGateway.TextChanged += new System.EventHandler(this.txtBoxPriGateway_TextChanged);
+            this.txtBoxPriGateway.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // labelPriRxBW_text
+            // 
+            this.labelPriRxBW_text.AutoSize = true;
+            this.labelPriRxBW_text.Location = new System.Drawing.Point(12, 145);
+            this.labelPriRxBW_text.Name = "labelPriRxBW_text";
+            this.labelPriRxBW_text.TabIndex = 8;
+            this.labelPriRxBW_text.Text = "Rx bandwidth:";
+            // 
+            // labelPriRxBW
+            // 
+            this.labelPriRxBW.AutoSize = true;
+            this.labelPriRxBW.Location = new System.Drawing.Point(110, 145);
+            this.labelPriRxBW.Name = "labelPriRxBW";
+            this.labelPriRxBW.TabIndex = 9;
+            this.labelPriRxBW.Text = "-";
+            // 
+            // labelPriTxBW_text
+            // 
+            this.labelPriTxBW_text.AutoSize = true;
+            this.labelPriTxBW_text.Location = new System.Drawing.Point(12, 170);
+            this.labelPriTxBW_text.Name = "labelPriTxBW_text";
+            this.labelPriTxBW_text.TabIndex = 10;
+            this.labelPriTxBW_text.Text = "Tx bandwidth:";
+            // 
+            // labelPriTxBW
+            // 
+            this.labelPriTxBW.AutoSize = true;
+            this.labelPriTxBW.Location = new System.Drawing.Point(110, 170);
+            this.labelPriTxBW.Name = "labelPriTxBW";
+            this.labelPriTxBW.TabIndex = 11;
+            this.labelPriTxBW.Text = "-";
+            // 
+            // groupBoxPriDHCP
+            // 
+            this.groupBoxPriDHCP.Controls.Add(this.rBtnPriDhcpEnable);
+            this.groupBoxPriDHCP.Controls.Add(this.rBtnPriDhcpDisable);
+            this.groupBoxPriDHCP.Location = new System.Drawing.Point(300, 14);
+            this.groupBoxPriDHCP.Name = "groupBoxPriDHCP";
+            this.groupBoxPriDHCP.Size = new System.Drawing.Size(170, 46);
+            this.groupBoxPriDHCP.TabIndex = 12;
+            this.groupBoxPriDHCP.Text = "DHCP";
+            // 
+            // rBtnPriDhcpEnable
+            // 
+            this.rBtnPriDhcpEnable.AutoSize = true;
+            this.rBtnPriDhcpEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnPriDhcpEnable.Name = "rBtnPriDhcpEnable";
+            this.rBtnPriDhcpEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriDhcpEnable.TabIndex = 0;
+            this.rBtnPriDhcpEnable.Text = "Enable";
+            this.rBtnPriDhcpEnable.UseVisualStyleBackColor = true;
+            this.rBtnPriDhcpEnable.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // rBtnPriDhcpDisable
+            // 
+            this.rBtnPriDhcpDisable.AutoSize = true;
+            this.rBtnPriDhcpDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnPriDhcpDisable.Name = "rBtnPriDhcpDisable";
+            this.rBtnPriDhcpDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriDhcpDisable.TabIndex = 1;
+            this.rBtnPriDhcpDisable.Text = "Disable";
+            this.rBtnPriDhcpDisable.UseVisualStyleBackColor = true;
+            this.rBtnPriDhcpDisable.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // groupBox32
+            // 
+            this.groupBox32.Controls.Add(this.rBtnPriVLANEnable);
+            this.groupBox32.Controls.Add(this.rBtnPriVLANDisable);
+            this.groupBox32.Location = new System.Drawing.Point(300, 64);
+            this.groupBox32.Name = "groupBox32";
+            this.groupBox32.Size = new System.Drawing.Size(170, 46);
+            this.groupBox32.TabIndex = 13;
+            this.groupBox32.Text = "VLAN";
+            // 
+            // rBtnPriVLANEnable
+            // 
+            this.rBtnPriVLANEnable.AutoSize = true;
+            this.rBtnPriVLANEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnPriVLANEnable.Name = "rBtnPriVLANEnable";
+            this.rBtnPriVLANEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriVLANEnable.TabIndex = 0;
+            this.rBtnPriVLANEnable.Text = "Enable";
+            this.rBtnPriVLANEnable.UseVisualStyleBackColor = true;
+            this.rBtnPriVLANEnable.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // rBtnPriVLANDisable
+            // 
+            this.rBtnPriVLANDisable.AutoSize = true;
+            this.rBtnPriVLANDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnPriVLANDisable.Name = "rBtnPriVLANDisable";
+            this.rBtnPriVLANDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriVLANDisable.TabIndex = 1;
+            this.rBtnPriVLANDisable.Text = "Disable";
+            this.rBtnPriVLANDisable.UseVisualStyleBackColor = true;
+            this.rBtnPriVLANDisable.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // groupBoxPriFEC
+            // 
+            this.groupBoxPriFEC.Controls.Add(this.rBtnPriFecRS);
+            this.groupBoxPriFEC.Controls.Add(this.rBtnPriFecNone);
+            this.groupBoxPriFEC.Location = new System.Drawing.Point(300, 114);
+            this.groupBoxPriFEC.Name = "groupBoxPriFEC";
+            this.groupBoxPriFEC.Size = new System.Drawing.Size(170, 46);
+            this.groupBoxPriFEC.TabIndex = 14;
+            this.groupBoxPriFEC.Text = "FEC";
+            // 
+            // rBtnPriFecRS
+            // 
+            this.rBtnPriFecRS.AutoSize = true;
+            this.rBtnPriFecRS.Location = new System.Drawing.Point(10, 19);
+            this.rBtnPriFecRS.Name = "rBtnPriFecRS";
+            this.rBtnPriFecRS.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriFecRS.TabIndex = 0;
+            this.rBtnPriFecRS.Text = "RS";
+            this.rBtnPriFecRS.UseVisualStyleBackColor = true;
+            this.rBtnPriFecRS.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // rBtnPriFecNone
+            // 
+            this.rBtnPriFecNone.AutoSize = true;
+            this.rBtnPriFecNone.Location = new System.Drawing.Point(88, 19);
+            this.rBtnPriFecNone.Name = "rBtnPriFecNone";
+            this.rBtnPriFecNone.Size = new System.Drawing.Size(70, 17);
+            this.rBtnPriFecNone.TabIndex = 1;
+            this.rBtnPriFecNone.Text = "None";
+            this.rBtnPriFecNone.UseVisualStyleBackColor = true;
+            this.rBtnPriFecNone.CheckedChanged += new System.EventHandler(this.CommonPrimaryRadioButton_CheckedChanged);
+            // 
+            // btnSetPriParams
+            // 
+            this.btnSetPriParams.Location = new System.Drawing.Point(560, 175);
+            this.btnSetPriParams.Name = "btnSetPriParams";
+            this.btnSetPriParams.Size = new System.Drawing.Size(90, 28);
+            this.btnSetPriParams.TabIndex = 15;
+            this.btnSetPriParams.Text = "Set";
+            this.btnSetPriParams.UseVisualStyleBackColor = true;
+            this.btnSetPriParams.Click += new System.EventHandler(this.btnSetPriParams_Click);
+            // 
+            // groupBoxSecInterface
+            // 
+            this.groupBoxSecInterface.Controls.Add(this.label15);
+            this.groupBoxSecInterface.Controls.Add(this.labelSecLinkStat);
+            this.groupBoxSecInterface.Controls.Add(this.label16);
+            this.groupBoxSecInterface.Controls.Add(this.txtBoxSecIPAddr);
+            this.groupBoxSecInterface.Controls.Add(this.label17);
+            this.groupBoxSecInterface.Controls.Add(this.txtBoxSecSubnetMask);
+            this.groupBoxSecInterface.Controls.Add(this.label18);
+            this.groupBoxSecInterface.Controls.Add(this.txtBoxSecGateway);
+            this.groupBoxSecInterface.Controls.Add(this.labelSecRxBW_text);
+            this.groupBoxSecInterface.Controls.Add(this.labelSecRxBW);
+            this.groupBoxSecInterface.Controls.Add(this.labelSecTxBW_text);
+            this.groupBoxSecInterface.Controls.Add(this.labelSecTxBW);
+            this.groupBoxSecInterface.Controls.Add(this.groupBox23);
+            this.groupBoxSecInterface.Controls.Add(this.groupBox35);
+            this.groupBoxSecInterface.Controls.Add(this.groupBox24);
+            this.groupBoxSecInterface.Controls.Add(this.btnSetSecParams);
+            this.groupBoxSecInterface.Location = new System.Drawing.Point(10, 243);
+            this.groupBoxSecInterface.Name = "groupBoxSecInterface";
+            this.groupBoxSecInterface.Size = new System.Drawing.Size(664, 215);
+            this.groupBoxSecInterface.TabIndex = 1;
+            this.groupBoxSecInterface.Text = "Secondary Interface";
+            // 
+            // label15
+            // 
+            this.label15.AutoSize = true;
+            this.label15.Location = new System.Drawing.Point(12, 26);
+            this.label15.Name = "label15";
+            this.label15.TabIndex = 0;
+            this.label15.Text = "Link status:";
+            // 
+            // labelSecLinkStat
+            // 
+            this.labelSecLinkStat.AutoSize = true;
+            this.labelSecLinkStat.Location = new System.Drawing.Point(110, 26);
+            this.labelSecLinkStat.Name = "labelSecLinkStat";
+            this.labelSecLinkStat.TabIndex = 1;
+            this.labelSecLinkStat.Text = "-";
+            // 
+            // label16
+            // 
+            this.label16.AutoSize = true;
+            this.label16.Location = new System.Drawing.Point(12, 55);
+            this.label16.Name = "label16";
+            this.label16.TabIndex = 2;
+            this.label16.Text = "IP address:";
+            // 
+            // txtBoxSecIPAddr
+            // 
+            this.txtBoxSecIPAddr.Location = new System.Drawing.Point(110, 52);
+            this.txtBoxSecIPAddr.MaxLength = 15;
+            this.txtBoxSecIPAddr.Name = "txtBoxSecIPAddr";
+            this.txtBoxSecIPAddr.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxSecIPAddr.TabIndex = 3;
+            this.txtBoxSecIPAddr.TextChanged += new System.EventHandler(this.txtBoxSecIPAddr_TextChanged);
+            this.txtBoxSecIPAddr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label17
+            // 
+            this.label17.AutoSize = true;
+            this.label17.Location = new System.Drawing.Point(12, 83);
+            this.label17.Name = "label17";
+            this.label17.TabIndex = 4;
+            this.label17.Text = "Subnet mask:";
+            // 
+            // txtBoxSecSubnetMask
+            // 
+            this.txtBoxSecSubnetMask.Location = new System.Drawing.Point(110, 80);
+            this.txtBoxSecSubnetMask.MaxLength = 15;
+            this.txtBoxSecSubnetMask.Name = "txtBoxSecSubnetMask";
+            this.txtBoxSecSubnetMask.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxSecSubnetMask.TabIndex = 5;
+            this.txtBoxSecSubnetMask.TextChanged += new System.EventHandler(this.txtBoxSecSubnetMask_TextChanged);
+            this.txtBoxSecSubnetMask.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.Location = new System.Drawing.Point(12, 111);
+            this.label18.Name = "label18";
+            this.label18.TabIndex = 6;
+            this.label18.Text = "Gateway:";
+            // 
+            // txtBoxSecGateway
+            // 
+            this.txtBoxSecGateway.Location = new System.Drawing.Point(110, 108);
+            this.txtBoxSecGateway.MaxLength = 15;
+            this.txtBoxSecGateway.Name = "txtBoxSecGateway";
+            this.txtBoxSecGateway.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxSecGateway.TabIndex = 7;
+            this.txtBoxSecGateway.TextChanged += new System.EventHandler(this.txtBoxSecGateway_TextChanged);
+            this.txtBoxSecGateway.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // labelSecRxBW_text
+            // 
+            this.labelSecRxBW_text.AutoSize = true;
+            this.labelSecRxBW_text.Location = new System.Drawing.Point(12, 145);
+            this.labelSecRxBW_text.Name = "labelSecRxBW_text";
+            this.labelSecRxBW_text.TabIndex = 8;
+            this.labelSecRxBW_text.Text = "Rx bandwidth:";
+            // 
+            // labelSecRxBW
+            // 
+            this.labelSecRxBW.AutoSize = true;
+            this.labelSecRxBW.Location = new System.Drawing.Point(110, 145);
+            this.labelSecRxBW.Name = "labelSecRxBW";
+            this.labelSecRxBW.TabIndex = 9;
+            this.labelSecRxBW.Text = "-";
+            // 
+            // labelSecTxBW_text
+            // 
+            this.labelSecTxBW_text.AutoSize = true;
+            this.labelSecTxBW_text.Location = new System.Drawing.Point(12, 170);
+            this.labelSecTxBW_text.Name = "labelSecTxBW_text";
+            this.labelSecTxBW_text.TabIndex = 10;
+            this.labelSecTxBW_text.Text = "Tx bandwidth:";
+            // 
+            // labelSecTxBW
+            // 
+            this.labelSecTxBW.AutoSize = true;
+            this.labelSecTxBW.Location = new System.Drawing.Point(110, 170);
+            this.labelSecTxBW.Name = "labelSecTxBW";
+            this.labelSecTxBW.TabIndex = 11;
+            this.labelSecTxBW.Text = "-";
+            // 
+            // groupBox23
+            // 
+            this.groupBox23.Controls.Add(this.rBtnSecDhcpEnable);
+            this.groupBox23.Controls.Add(this.rBtnSecDhcpDisable);
+            this.groupBox23.Location = new System.Drawing.Point(300, 14);
+            this.groupBox23.Name = "groupBox23";
+            this.groupBox23.Size = new System.Drawing.Size(170, 46);
+            this.groupBox23.TabIndex = 12;
+            this.groupBox23.Text = "DHCP";
+            // 
+            // rBtnSecDhcpEnable
+            // 
+            this.rBtnSecDhcpEnable.AutoSize = true;
+            this.rBtnSecDhcpEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnSecDhcpEnable.Name = "rBtnSecDhcpEnable";
+            this.rBtnSecDhcpEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecDhcpEnable.TabIndex = 0;
+            this.rBtnSecDhcpEnable.Text = "Enable";
+            this.rBtnSecDhcpEnable.UseVisualStyleBackColor = true;
+            this.rBtnSecDhcpEnable.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // rBtnSecDhcpDisable
+            // 
+            this.rBtnSecDhcpDisable.AutoSize = true;
+            this.rBtnSecDhcpDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnSecDhcpDisable.Name = "rBtnSecDhcpDisable";
+            this.rBtnSecDhcpDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecDhcpDisable.TabIndex = 1;
+            this.rBtnSecDhcpDisable.Text = "Disable";
+            this.rBtnSecDhcpDisable.UseVisualStyleBackColor = true;
+            this.rBtnSecDhcpDisable.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // groupBox35
+            // 
+            this.groupBox35.Controls.Add(this.rBtnSecVLANEnable);
+            this.groupBox35.Controls.Add(this.rBtnSecVLANDisable);
+            this.groupBox35.Location = new System.Drawing.Point(300, 64);
+            this.groupBox35.Name = "groupBox35";
+            this.groupBox35.Size = new System.Drawing.Size(170, 46);
+            this.groupBox35.TabIndex = 13;
+            this.groupBox35.Text = "VLAN";
+            // 
+            // rBtnSecVLANEnable
+            // 
+            this.rBtnSecVLANEnable.AutoSize = true;
+            this.rBtnSecVLANEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnSecVLANEnable.Name = "rBtnSecVLANEnable";
+            this.rBtnSecVLANEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecVLANEnable.TabIndex = 0;
+            this.rBtnSecVLANEnable.Text = "Enable";
+            this.rBtnSecVLANEnable.UseVisualStyleBackColor = true;
+            this.rBtnSecVLANEnable.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // rBtnSecVLANDisable
+            // 
+            this.rBtnSecVLANDisable.AutoSize = true;
+            this.rBtnSecVLANDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnSecVLANDisable.Name = "rBtnSecVLANDisable";
+            this.rBtnSecVLANDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecVLANDisable.TabIndex = 1;
+            this.rBtnSecVLANDisable.Text = "Disable";
+            this.rBtnSecVLANDisable.UseVisualStyleBackColor = true;
+            this.rBtnSecVLANDisable.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // groupBox24
+            // 
+            this.groupBox24.Controls.Add(this.rBtnSecFecRS);
+            this.groupBox24.Controls.Add(this.rBtnSecFecNone);
+            this.groupBox24.Location = new System.Drawing.Point(300, 114);
+            this.groupBox24.Name = "groupBox24";
+            this.groupBox24.Size = new System.Drawing.Size(170, 46);
+            this.groupBox24.TabIndex = 14;
+            this.groupBox24.Text = "FEC";
+            // 
+            // rBtnSecFecRS
+            // 
+            this.rBtnSecFecRS.AutoSize = true;
+            this.rBtnSecFecRS.Location = new System.Drawing.Point(10, 19);
+            this.rBtnSecFecRS.Name = "rBtnSecFecRS";
+            this.rBtnSecFecRS.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecFecRS.TabIndex = 0;
+            this.rBtnSecFecRS.Text = "RS";
+            this.rBtnSecFecRS.UseVisualStyleBackColor = true;
+            this.rBtnSecFecRS.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // rBtnSecFecNone
+            // 
+            this.rBtnSecFecNone.AutoSize = true;
+            this.rBtnSecFecNone.Location = new System.Drawing.Point(88, 19);
+            this.rBtnSecFecNone.Name = "rBtnSecFecNone";
+            this.rBtnSecFecNone.Size = new System.Drawing.Size(70, 17);
+            this.rBtnSecFecNone.TabIndex = 1;
+            this.rBtnSecFecNone.Text = "None";
+            this.rBtnSecFecNone.UseVisualStyleBackColor = true;
+            this.rBtnSecFecNone.CheckedChanged += new System.EventHandler(this.CommonSecondaryRadioButton_CheckedChanged);
+            // 
+            // btnSetSecParams
+            // 
+            this.btnSetSecParams.Location = new System.Drawing.Point(560, 175);
+            this.btnSetSecParams.Name = "btnSetSecParams";
+            this.btnSetSecParams.Size = new System.Drawing.Size(90, 28);
+            this.btnSetSecParams.TabIndex = 15;
+            this.btnSetSecParams.Text = "Set";
+            this.btnSetSecParams.UseVisualStyleBackColor = true;
+            this.btnSetSecParams.Click += new System.EventHandler(this.btnSetSecParams_Click);
+            // 
+            // groupBoxOOBInterface
+            // 
+            this.groupBoxOOBInterface.Controls.Add(this.label204);
+            this.groupBoxOOBInterface.Controls.Add(this.labelOOBLinkStat);
+            this.groupBoxOOBInterface.Controls.Add(this.label213);
+            this.groupBoxOOBInterface.Controls.Add(this.txtBoxOOBIPAddr);
+            this.groupBoxOOBInterface.Controls.Add(this.label212);
+            this.groupBoxOOBInterface.Controls.Add(this.txtBoxOOBSubnetMask);
+            this.groupBoxOOBInterface.Controls.Add(this.label211);
+            this.groupBoxOOBInterface.Controls.Add(this.txtBoxOOBGateway);
+            this.groupBoxOOBInterface.Controls.Add(this.groupBox4);
+            this.groupBoxOOBInterface.Controls.Add(this.groupBox38);
+            this.groupBoxOOBInterface.Controls.Add(this.label205);
+            this.groupBoxOOBInterface.Controls.Add(this.labelOOBRxBW);
+            this.groupBoxOOBInterface.Controls.Add(this.label206);
+            this.groupBoxOOBInterface.Controls.Add(this.labelOOBTxBW);
+            this.groupBoxOOBInterface.Controls.Add(this.btnSetOOBParams);
+            this.groupBoxOOBInterface.Location = new System.Drawing.Point(342, 480);
+            this.groupBoxOOBInterface.Name = "groupBoxOOBInterface";
+            this.groupBoxOOBInterface.Size = new System.Drawing.Size(684, 140);
+            this.groupBoxOOBInterface.TabIndex = 4;
+            this.groupBoxOOBInterface.Text = "Out of Band Interface";
+            this.groupBoxOOBInterface.Visible = false;
+            // 
+            // label204
+            // 
+            this.label204.AutoSize = true;
+            this.label204.Location = new System.Drawing.Point(12, 24);
+            this.label204.Name = "label204";
+            this.label204.TabIndex = 0;
+            this.label204.Text = "Link status:";
+            // 
+            // labelOOBLinkStat
+            // 
+            this.labelOOBLinkStat.AutoSize = true;
+            this.labelOOBLinkStat.Location = new System.Drawing.Point(110, 24);
+            this.labelOOBLinkStat.Name = "labelOOBLinkStat";
+            this.labelOOBLinkStat.TabIndex = 1;
+            this.labelOOBLinkStat.Text = "-";
+            // 
+            // label213
+            // 
+            this.label213.AutoSize = true;
+            this.label213.Location = new System.Drawing.Point(12, 50);
+            this.label213.Name = "label213";
+            this.label213.TabIndex = 2;
+            this.label213.Text = "IP address:";
+            // 
+            // txtBoxOOBIPAddr
+            // 
+            this.txtBoxOOBIPAddr.Location = new System.Drawing.Point(110, 47);
+            this.txtBoxOOBIPAddr.MaxLength = 15;
+            this.txtBoxOOBIPAddr.Name = "txtBoxOOBIPAddr";
+            this.txtBoxOOBIPAddr.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxOOBIPAddr.TabIndex = 3;
+            this.txtBoxOOBIPAddr.TextChanged += new System.EventHandler(this.txtBoxOOBIPAddr_TextChanged);
+            this.txtBoxOOBIPAddr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label212
+            // 
+            this.label212.AutoSize = true;
+            this.label212.Location = new System.Drawing.Point(12, 78);
+            this.label212.Name = "label212";
+            this.label212.TabIndex = 4;
+            this.label212.Text = "Subnet mask:";
+            // 
+            // txtBoxOOBSubnetMask
+            // 
+            this.txtBoxOOBSubnetMask.Location = new System.Drawing.Point(110, 75);
+            this.txtBoxOOBSubnetMask.MaxLength = 15;
+            this.txtBoxOOBSubnetMask.Name = "txtBoxOOBSubnetMask";
+            this.txtBoxOOBSubnetMask.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxOOBSubnetMask.TabIndex = 5;
+            this.txtBoxOOBSubnetMask.TextChanged += new System.EventHandler(this.txtBoxOOBSubnetMask_TextChanged);
+            this.txtBoxOOBSubnetMask.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // label211
+            // 
+            this.label211.AutoSize = true;
+            this.label211.Location = new System.Drawing.Point(12, 106);
+            this.label211.Name = "label211";
+            this.label211.TabIndex = 6;
+            this.label211.Text = "Gateway:";
+            // 
+            // txtBoxOOBGateway
+            // 
+            this.txtBoxOOBGateway.Location = new System.Drawing.Point(110, 103);
+            this.txtBoxOOBGateway.MaxLength = 15;
+            this.txtBoxOOBGateway.Name = "txtBoxOOBGateway";
+            this.txtBoxOOBGateway.Size = new System.Drawing.Size(120, 20);
+            this.txtBoxOOBGateway.TabIndex = 7;
+            this.txtBoxOOBGateway.TextChanged += new System.EventHandler(this.txtBoxOOBGateway_TextChanged);
+            this.txtBoxOOBGateway.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.rBtnOOBDhcpEnable);
+            this.groupBox4.Controls.Add(this.rBtnOOBDhcpDisable);
+            this.groupBox4.Location = new System.Drawing.Point(300, 14);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(170, 46);
+            this.groupBox4.TabIndex = 8;
+            this.groupBox4.Text = "DHCP";
+            // 
+            // rBtnOOBDhcpEnable
+            // 
+            this.rBtnOOBDhcpEnable.AutoSize = true;
+            this.rBtnOOBDhcpEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnOOBDhcpEnable.Name = "rBtnOOBDhcpEnable";
+            this.rBtnOOBDhcpEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnOOBDhcpEnable.TabIndex = 0;
+            this.rBtnOOBDhcpEnable.Text = "Enable";
+            this.rBtnOOBDhcpEnable.UseVisualStyleBackColor = true;
+            this.rBtnOOBDhcpEnable.CheckedChanged += new System.EventHandler(this.CommonOOBRadioButton_CheckedChanged);
+            // 
+            // rBtnOOBDhcpDisable
+            // 
+            this.rBtnOOBDhcpDisable.AutoSize = true;
+            this.rBtnOOBDhcpDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnOOBDhcpDisable.Name = "rBtnOOBDhcpDisable";
+            this.rBtnOOBDhcpDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnOOBDhcpDisable.TabIndex = 1;
+            this.rBtnOOBDhcpDisable.Text = "Disable";
+            this.rBtnOOBDhcpDisable.UseVisualStyleBackColor = true;
+            this.rBtnOOBDhcpDisable.CheckedChanged += new System.EventHandler(this.CommonOOBRadioButton_CheckedChanged);
+            // 
+            // groupBox38
+            // 
+            this.groupBox38.Controls.Add(this.rBtnOOBVLANEnable);
+            this.groupBox38.Controls.Add(this.rBtnOOBVLANDisable);
+            this.groupBox38.Location = new System.Drawing.Point(300, 64);
+            this.groupBox38.Name = "groupBox38";
+            this.groupBox38.Size = new System.Drawing.Size(170, 46);
+            this.groupBox38.TabIndex = 9;
+            this.groupBox38.Text = "VLAN";
+            // 
+            // rBtnOOBVLANEnable
+            // 
+            this.rBtnOOBVLANEnable.AutoSize = true;
+            this.rBtnOOBVLANEnable.Location = new System.Drawing.Point(10, 19);
+            this.rBtnOOBVLANEnable.Name = "rBtnOOBVLANEnable";
+            this.rBtnOOBVLANEnable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnOOBVLANEnable.TabIndex = 0;
+            this.rBtnOOBVLANEnable.Text = "Enable";
+            this.rBtnOOBVLANEnable.UseVisualStyleBackColor = true;
+            this.rBtnOOBVLANEnable.CheckedChanged += new System.EventHandler(this.CommonOOBRadioButton_CheckedChanged);
+            // 
+            // rBtnOOBVLANDisable
+            // 
+            this.rBtnOOBVLANDisable.AutoSize = true;
+            this.rBtnOOBVLANDisable.Location = new System.Drawing.Point(88, 19);
+            this.rBtnOOBVLANDisable.Name = "rBtnOOBVLANDisable";
+            this.rBtnOOBVLANDisable.Size = new System.Drawing.Size(70, 17);
+            this.rBtnOOBVLANDisable.TabIndex = 1;
+            this.rBtnOOBVLANDisable.Text = "Disable";
+            this.rBtnOOBVLANDisable.UseVisualStyleBackColor = true;
+            this.rBtnOOBVLANDisable.CheckedChanged += new System.EventHandler(this.CommonOOBRadioButton_CheckedChanged);
+            // 
+            // label205
+            // 
+            this.label205.AutoSize = true;
+            this.label205.Location = new System.Drawing.Point(490, 24);
+            this.label205.Name = "label205";
+            this.label205.TabIndex = 10;
+            this.label205.Text = "Rx bandwidth:";
+            // 
+            // labelOOBRxBW
+            // 
+            this.labelOOBRxBW.AutoSize = true;
+            this.labelOOBRxBW.Location = new System.Drawing.Point(580, 24);
+            this.labelOOBRxBW.Name = "labelOOBRxBW";
+            this.labelOOBRxBW.TabIndex = 11;
+            this.labelOOBRxBW.Text = "-";
+            // 
+            // label206
+            // 
+            this.label206.AutoSize = true;
+            this.label206.Location = new System.Drawing.Point(490, 50);
+            this.label206.Name = "label206";
+            this.label206.TabIndex = 12;
+            this.label206.Text = "Tx bandwidth:";
+            // 
+            // labelOOBTxBW
+            // 
+            this.labelOOBTxBW.AutoSize = true;
+            this.labelOOBTxBW.Location = new System.Drawing.Point(580, 50);
+            this.labelOOBTxBW.Name = "labelOOBTxBW";
+            this.labelOOBTxBW.TabIndex = 13;
+            this.labelOOBTxBW.Text = "-";
+            // 
+            // btnSetOOBParams
+            // 
+            this.btnSetOOBParams.Location = new System.Drawing.Point(560, 100);
+            this.btnSetOOBParams.Name = "btnSetOOBParams";
+            this.btnSetOOBParams.Size = new System.Drawing.Size(90, 28);
+            this.btnSetOOBParams.TabIndex = 14;
+            this.btnSetOOBParams.Text = "Set";
+            this.btnSetOOBParams.UseVisualStyleBackColor = true;
+            this.btnSetOOBParams.Click += new System.EventHandler(this.btnSetOOBParams_Click);
+            // 
+            // btnGetBC880HostParams
+            // 
+            this.btnGetBC880HostParams.Location = new System.Drawing.Point(6, 590);
+            this.btnGetBC880HostParams.Name = "btnGetBC880HostParams";
+            this.btnGetBC880HostParams.Size = new System.Drawing.Size(100, 28);
+            this.btnGetBC880HostParams.TabIndex = 5;
+            this.btnGetBC880HostParams.Text = "Get";
+            this.btnGetBC880HostParams.UseVisualStyleBackColor = true;
+            this.btnGetBC880HostParams.Click += new System.EventHandler(this.btnGetBC880HostParams_Click);
             // 
             // tabPageVideo
             // 
@@ -1370,6 +2498,9 @@ namespace GalreVan
             // 
             // tabPageAudio
             // 
+            this.tabPageAudio.Controls.Add(this.groupBoxAud);
+            this.tabPageAudio.Controls.Add(this.btnGetAudParams);
+            this.tabPageAudio.Controls.Add(this.btnSetAudParams);
             this.tabPageAudio.Location = new System.Drawing.Point(4, 22);
             this.tabPageAudio.Name = "tabPageAudio";
             this.tabPageAudio.Padding = new System.Windows.Forms.Padding(3);
@@ -1377,14 +2508,1350 @@ namespace GalreVan
             this.tabPageAudio.Text = "Audio";
             this.tabPageAudio.UseVisualStyleBackColor = true;
             // 
+            // groupBoxAud
+            // 
+            this.groupBoxAud.Controls.Add(this.groupBox7876);
+            this.groupBoxAud.Controls.Add(this.groupBox7);
+            this.groupBoxAud.Location = new System.Drawing.Point(6, 6);
+            this.groupBoxAud.Name = "groupBoxAud";
+            this.groupBoxAud.Size = new System.Drawing.Size(1020, 570);
+            this.groupBoxAud.TabIndex = 0;
+            this.groupBoxAud.Text = "Channel 1 - Audio 1";
+            // 
+            // groupBox7876
+            // 
+            this.groupBox7876.Controls.Add(this.checkBoxPriAudFlowStatus);
+            this.groupBox7876.Controls.Add(this.label40);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudFlowName);
+            this.groupBox7876.Controls.Add(this.label41);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudSrcIP);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudSrcPort);
+            this.groupBox7876.Controls.Add(this.label42);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudDstIP);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudDstPort);
+            this.groupBox7876.Controls.Add(this.label43);
+            this.groupBox7876.Controls.Add(this.txtBoxPriAudDstMAC);
+            this.groupBox7876.Controls.Add(this.groupBox2);
+            this.groupBox7876.Controls.Add(this.groupBoxPriAudPacketFiltering);
+            this.groupBox7876.Location = new System.Drawing.Point(10, 20);
+            this.groupBox7876.Name = "groupBox7876";
+            this.groupBox7876.Size = new System.Drawing.Size(495, 540);
+            this.groupBox7876.TabIndex = 0;
+            this.groupBox7876.Text = "Primary stream";
+            // 
+            // checkBoxPriAudFlowStatus
+            // 
+            this.checkBoxPriAudFlowStatus.AutoSize = true;
+            this.checkBoxPriAudFlowStatus.Location = new System.Drawing.Point(15, 22);
+            this.checkBoxPriAudFlowStatus.Name = "checkBoxPriAudFlowStatus";
+            this.checkBoxPriAudFlowStatus.TabIndex = 0;
+            this.checkBoxPriAudFlowStatus.Text = "Flow enabled";
+            this.checkBoxPriAudFlowStatus.UseVisualStyleBackColor = true;
+            this.checkBoxPriAudFlowStatus.CheckedChanged += new System.EventHandler(this.checkBoxPriAudFlowStatus_CheckedChanged);
+            // 
+            // label40
+            // 
+            this.label40.AutoSize = true;
+            this.label40.Location = new System.Drawing.Point(12, 55);
+            this.label40.Name = "label40";
+            this.label40.TabIndex = 1;
+            this.label40.Text = "Flow name:";
+            // 
+            // txtBoxPriAudFlowName
+            // 
+            this.txtBoxPriAudFlowName.Location = new System.Drawing.Point(150, 52);
+            this.txtBoxPriAudFlowName.Name = "txtBoxPriAudFlowName";
+            this.txtBoxPriAudFlowName.Size = new System.Drawing.Size(200, 20);
+            this.txtBoxPriAudFlowName.TabIndex = 2;
+            this.txtBoxPriAudFlowName.TextChanged += new System.EventHandler(this.txtBoxPriAudFlowName_TextChanged);
+            // 
+            // label41
+            // 
+            this.label41.AutoSize = true;
+            this.label41.Location = new System.Drawing.Point(12, 85);
+            this.label41.Name = "label41";
+            this.label41.TabIndex = 3;
+            this.label41.Text = "Source IP / port:";
+            // 
+            // txtBoxPriAudSrcIP
+            // 
+            this.txtBoxPriAudSrcIP.Location = new System.Drawing.Point(150, 82);
+            this.txtBoxPriAudSrcIP.Name = "txtBoxPriAudSrcIP";
+            this.txtBoxPriAudSrcIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxPriAudSrcIP.TabIndex = 4;
+            this.txtBoxPriAudSrcIP.TextChanged += new System.EventHandler(this.txtBoxPriAudSrcIP_TextChanged);
+            this.txtBoxPriAudSrcIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxPriAudSrcPort
+            // 
+            this.txtBoxPriAudSrcPort.Location = new System.Drawing.Point(286, 82);
+            this.txtBoxPriAudSrcPort.Name = "txtBoxPriAudSrcPort";
+            this.txtBoxPriAudSrcPort.Size = new System.Drawing.Size(64, 20);
+            this.txtBoxPriAudSrcPort.TabIndex = 5;
+            this.txtBoxPriAudSrcPort.TextChanged += new System.EventHandler(this.txtBoxPriAudSrcPort_TextChanged);
+            this.txtBoxPriAudSrcPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label42
+            // 
+            this.label42.AutoSize = true;
+            this.label42.Location = new System.Drawing.Point(12, 115);
+            this.label42.Name = "label42";
+            this.label42.TabIndex = 6;
+            this.label42.Text = "Destination IP / port:";
+            // 
+            // txtBoxPriAudDstIP
+            // 
+            this.txtBoxPriAudDstIP.Location = new System.Drawing.Point(150, 112);
+            this.txtBoxPriAudDstIP.Name = "txtBoxPriAudDstIP";
+            this.txtBoxPriAudDstIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxPriAudDstIP.TabIndex = 7;
+            this.txtBoxPriAudDstIP.TextChanged += new System.EventHandler(this.txtBoxPriAudDstIP_TextChanged);
+            this.txtBoxPriAudDstIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxPriAudDstPort
+            // 
+            this.txtBoxPriAudDstPort.Location = new System.Drawing.Point(286, 112);
+            this.txtBoxPriAudDstPort.Name = "txtBoxPriAudDstPort";
+            this.txtBoxPriAudDstPort.Size = new System.Drawing.Size(64, 20);
+            this.txtBoxPriAudDstPort.TabIndex = 8;
+            this.txtBoxPriAudDstPort.TextChanged += new System.EventHandler(this.txtBoxPriAudDstPort_TextChanged);
+            this.txtBoxPriAudDstPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label43
+            // 
+            this.label43.AutoSize = true;
+            this.label43.Location = new System.Drawing.Point(12, 145);
+            this.label43.Name = "label43";
+            this.label43.TabIndex = 9;
+            this.label43.Text = "Destination MAC:";
+            // 
+            // txtBoxPriAudDstMAC
+            // 
+            this.txtBoxPriAudDstMAC.Location = new System.Drawing.Point(150, 142);
+            this.txtBoxPriAudDstMAC.Name = "txtBoxPriAudDstMAC";
+            this.txtBoxPriAudDstMAC.ReadOnly = true;
+            this.txtBoxPriAudDstMAC.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxPriAudDstMAC.TabIndex = 10;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.label38);
+            this.groupBox2.Controls.Add(this.labelPriSamplingRate);
+            this.groupBox2.Controls.Add(this.label37);
+            this.groupBox2.Controls.Add(this.textBoxPriRTP_Payload);
+            this.groupBox2.Controls.Add(this.label35);
+            this.groupBox2.Controls.Add(this.comboBoxPriFormat);
+            this.groupBox2.Controls.Add(this.label34);
+            this.groupBox2.Controls.Add(this.comboBoxPriPacketTime);
+            this.groupBox2.Location = new System.Drawing.Point(12, 175);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(470, 140);
+            this.groupBox2.TabIndex = 11;
+            this.groupBox2.Text = "Format";
+            // 
+            // label38
+            // 
+            this.label38.AutoSize = true;
+            this.label38.Location = new System.Drawing.Point(12, 28);
+            this.label38.Name = "label38";
+            this.label38.TabIndex = 0;
+            this.label38.Text = "Sampling rate (Hz):";
+            // 
+            // labelPriSamplingRate
+            // 
+            this.labelPriSamplingRate.AutoSize = true;
+            this.labelPriSamplingRate.Location = new System.Drawing.Point(150, 28);
+            this.labelPriSamplingRate.Name = "labelPriSamplingRate";
+            this.labelPriSamplingRate.TabIndex = 1;
+            this.labelPriSamplingRate.Text = "-";
+            // 
+            // label37
+            // 
+            this.label37.AutoSize = true;
+            this.label37.Location = new System.Drawing.Point(12, 55);
+            this.label37.Name = "label37";
+            this.label37.TabIndex = 2;
+            this.label37.Text = "RTP payload type:";
+            // 
+            // textBoxPriRTP_Payload
+            // 
+            this.textBoxPriRTP_Payload.Location = new System.Drawing.Point(150, 52);
+            this.textBoxPriRTP_Payload.Name = "textBoxPriRTP_Payload";
+            this.textBoxPriRTP_Payload.Size = new System.Drawing.Size(64, 20);
+            this.textBoxPriRTP_Payload.TabIndex = 3;
+            this.textBoxPriRTP_Payload.TextChanged += new System.EventHandler(this.textBoxPriRTP_Payload_TextChanged);
+            this.textBoxPriRTP_Payload.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label35
+            // 
+            this.label35.AutoSize = true;
+            this.label35.Location = new System.Drawing.Point(12, 83);
+            this.label35.Name = "label35";
+            this.label35.TabIndex = 4;
+            this.label35.Text = "Format:";
+            // 
+            // comboBoxPriFormat
+            // 
+            this.comboBoxPriFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxPriFormat.FormattingEnabled = true;
+            this.comboBoxPriFormat.Items.AddRange(new object[] {
+                        "Uncompressed",
+                        "Compressed"});
+            this.comboBoxPriFormat.Location = new System.Drawing.Point(150, 80);
+            this.comboBoxPriFormat.Name = "comboBoxPriFormat";
+            this.comboBoxPriFormat.Size = new System.Drawing.Size(150, 21);
+            this.comboBoxPriFormat.TabIndex = 5;
+            this.comboBoxPriFormat.SelectedValueChanged += new System.EventHandler(this.comboBoxPriFormat_SelectedValueChanged);
+            // 
+            // label34
+            // 
+            this.label34.AutoSize = true;
+            this.label34.Location = new System.Drawing.Point(12, 111);
+            this.label34.Name = "label34";
+            this.label34.TabIndex = 6;
+            this.label34.Text = "Packet time:";
+            // 
+            // comboBoxPriPacketTime
+            // 
+            this.comboBoxPriPacketTime.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxPriPacketTime.FormattingEnabled = true;
+            this.comboBoxPriPacketTime.Items.AddRange(new object[] {
+                        "1 ms",
+                        "125 µs",
+                        "250 µs",
+                        "333 µs",
+                        "500 µs"});
+            this.comboBoxPriPacketTime.Location = new System.Drawing.Point(150, 108);
+            this.comboBoxPriPacketTime.Name = "comboBoxPriPacketTime";
+            this.comboBoxPriPacketTime.Size = new System.Drawing.Size(150, 21);
+            this.comboBoxPriPacketTime.TabIndex = 7;
+            this.comboBoxPriPacketTime.SelectedValueChanged += new System.EventHandler(this.comboBoxPriPacketTime_SelectedValueChanged);
+            // 
+            // checkedListBoxPriAudPacketFiltering
+            // 
+            this.checkedListBoxPriAudPacketFiltering.CheckOnClick = true;
+            this.checkedListBoxPriAudPacketFiltering.FormattingEnabled = true;
+            this.checkedListBoxPriAudPacketFiltering.Items.AddRange(new object[] {
+                        "Source IP",
+                        "Source UDP Port",
+                        "Destination IP",
+                        "Destination UDP Port",
+                        "Destination MAC",
+                        "VLAN"});
+            this.checkedListBoxPriAudPacketFiltering.Location = new System.Drawing.Point(12, 20);
+            this.checkedListBoxPriAudPacketFiltering.Name = "checkedListBoxPriAudPacketFiltering";
+            this.checkedListBoxPriAudPacketFiltering.Size = new System.Drawing.Size(250, 94);
+            this.checkedListBoxPriAudPacketFiltering.TabIndex = 0;
+            this.checkedListBoxPriAudPacketFiltering.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxPriAudPacketFiltering_SelectedIndexChanged);
+            // 
+            // groupBox7
+            // 
+            this.groupBox7.Controls.Add(this.checkBoxSecAudFlowStatus);
+            this.groupBox7.Controls.Add(this.label24);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudFlowName);
+            this.groupBox7.Controls.Add(this.label25);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudSrcIP);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudSrcPort);
+            this.groupBox7.Controls.Add(this.label26);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudDstIP);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudDstPort);
+            this.groupBox7.Controls.Add(this.label27);
+            this.groupBox7.Controls.Add(this.txtBoxSecAudDstMAC);
+            this.groupBox7.Controls.Add(this.groupBox5);
+            this.groupBox7.Controls.Add(this.groupBoxSecAudPacketFiltering);
+            this.groupBox7.Location = new System.Drawing.Point(515, 20);
+            this.groupBox7.Name = "groupBox7";
+            this.groupBox7.Size = new System.Drawing.Size(495, 540);
+            this.groupBox7.TabIndex = 1;
+            this.groupBox7.Text = "Secondary stream";
+            // 
+            // checkBoxSecAudFlowStatus
+            // 
+            this.checkBoxSecAudFlowStatus.AutoSize = true;
+            this.checkBoxSecAudFlowStatus.Location = new System.Drawing.Point(15, 22);
+            this.checkBoxSecAudFlowStatus.Name = "checkBoxSecAudFlowStatus";
+            this.checkBoxSecAudFlowStatus.TabIndex = 0;
+            this.checkBoxSecAudFlowStatus.Text = "Flow enabled";
+            this.checkBoxSecAudFlowStatus.UseVisualStyleBackColor = true;
+            this.checkBoxSecAudFlowStatus.CheckedChanged += new System.EventHandler(this.checkBoxSecAudFlowStatus_CheckedChanged);
+            // 
+            // label24
+            // 
+            this.label24.AutoSize = true;
+            this.label24.Location = new System.Drawing.Point(12, 55);
+            this.label24.Name = "label24";
+            this.label24.TabIndex = 1;
+            this.label24.Text = "Flow name:";
+            // 
+            // txtBoxSecAudFlowName
+            // 
+            this.txtBoxSecAudFlowName.Location = new System.Drawing.Point(150, 52);
+            this.txtBoxSecAudFlowName.Name = "txtBoxSecAudFlowName";
+            this.txtBoxSecAudFlowName.Size = new System.Drawing.Size(200, 20);
+            this.txtBoxSecAudFlowName.TabIndex = 2;
+            this.txtBoxSecAudFlowName.TextChanged += new System.EventHandler(this.txtBoxSecAudFlowName_TextChanged);
+            // 
+            // label25
+            // 
+            this.label25.AutoSize = true;
+            this.label25.Location = new System.Drawing.Point(12, 85);
+            this.label25.Name = "label25";
+            this.label25.TabIndex = 3;
+            this.label25.Text = "Source IP / port:";
+            // 
+            // txtBoxSecAudSrcIP
+            // 
+            this.txtBoxSecAudSrcIP.Location = new System.Drawing.Point(150, 82);
+            this.txtBoxSecAudSrcIP.Name = "txtBoxSecAudSrcIP";
+            this.txtBoxSecAudSrcIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxSecAudSrcIP.TabIndex = 4;
+            this.txtBoxSecAudSrcIP.TextChanged += new System.EventHandler(this.txtBoxSecAudSrcIP_TextChanged);
+            this.txtBoxSecAudSrcIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxSecAudSrcPort
+            // 
+            this.txtBoxSecAudSrcPort.Location = new System.Drawing.Point(286, 82);
+            this.txtBoxSecAudSrcPort.Name = "txtBoxSecAudSrcPort";
+            this.txtBoxSecAudSrcPort.Size = new System.Drawing.Size(64, 20);
+            this.txtBoxSecAudSrcPort.TabIndex = 5;
+            this.txtBoxSecAudSrcPort.TextChanged += new System.EventHandler(this.txtBoxSecAudSrcPort_TextChanged);
+            this.txtBoxSecAudSrcPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label26
+            // 
+            this.label26.AutoSize = true;
+            this.label26.Location = new System.Drawing.Point(12, 115);
+            this.label26.Name = "label26";
+            this.label26.TabIndex = 6;
+            this.label26.Text = "Destination IP / port:";
+            // 
+            // txtBoxSecAudDstIP
+            // 
+            this.txtBoxSecAudDstIP.Location = new System.Drawing.Point(150, 112);
+            this.txtBoxSecAudDstIP.Name = "txtBoxSecAudDstIP";
+            this.txtBoxSecAudDstIP.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxSecAudDstIP.TabIndex = 7;
+            this.txtBoxSecAudDstIP.TextChanged += new System.EventHandler(this.txtBoxSecAudDstIP_TextChanged);
+            this.txtBoxSecAudDstIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            // 
+            // txtBoxSecAudDstPort
+            // 
+            this.txtBoxSecAudDstPort.Location = new System.Drawing.Point(286, 112);
+            this.txtBoxSecAudDstPort.Name = "txtBoxSecAudDstPort";
+            this.txtBoxSecAudDstPort.Size = new System.Drawing.Size(64, 20);
+            this.txtBoxSecAudDstPort.TabIndex = 8;
+            this.txtBoxSecAudDstPort.TextChanged += new System.EventHandler(this.txtBoxSecAudDstPort_TextChanged);
+            this.txtBoxSecAudDstPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label27
+            // 
+            this.label27.AutoSize = true;
+            this.label27.Location = new System.Drawing.Point(12, 145);
+            this.label27.Name = "label27";
+            this.label27.TabIndex = 9;
+            this.label27.Text = "Destination MAC:";
+            // 
+            // txtBoxSecAudDstMAC
+            // 
+            this.txtBoxSecAudDstMAC.Location = new System.Drawing.Point(150, 142);
+            this.txtBoxSecAudDstMAC.Name = "txtBoxSecAudDstMAC";
+            this.txtBoxSecAudDstMAC.ReadOnly = true;
+            this.txtBoxSecAudDstMAC.Size = new System.Drawing.Size(130, 20);
+            this.txtBoxSecAudDstMAC.TabIndex = 10;
+            // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.label44);
+            this.groupBox5.Controls.Add(this.labelSecSamplingRate);
+            this.groupBox5.Controls.Add(this.label46);
+            this.groupBox5.Controls.Add(this.textBoxSecRTP_Payload);
+            this.groupBox5.Controls.Add(this.label47);
+            this.groupBox5.Controls.Add(this.comboBoxSecFormat);
+            this.groupBox5.Controls.Add(this.label48);
+            this.groupBox5.Controls.Add(this.comboBoxSecPacketTime);
+            this.groupBox5.Location = new System.Drawing.Point(12, 175);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(470, 140);
+            this.groupBox5.TabIndex = 11;
+            this.groupBox5.Text = "Format";
+            // 
+            // label44
+            // 
+            this.label44.AutoSize = true;
+            this.label44.Location = new System.Drawing.Point(12, 28);
+            this.label44.Name = "label44";
+            this.label44.TabIndex = 0;
+            this.label44.Text = "Sampling rate (Hz):";
+            // 
+            // labelSecSamplingRate
+            // 
+            this.labelSecSamplingRate.AutoSize = true;
+            this.labelSecSamplingRate.Location = new System.Drawing.Point(150, 28);
+            this.labelSecSamplingRate.Name = "labelSecSamplingRate";
+            this.labelSecSamplingRate.TabIndex = 1;
+            this.labelSecSamplingRate.Text = "-";
+            // 
+            // label46
+            // 
+            this.label46.AutoSize = true;
+            this.label46.Location = new System.Drawing.Point(12, 55);
+            this.label46.Name = "label46";
+            this.label46.TabIndex = 2;
+            this.label46.Text = "RTP payload type:";
+            // 
+            // textBoxSecRTP_Payload
+            // 
+            this.textBoxSecRTP_Payload.Location = new System.Drawing.Point(150, 52);
+            this.textBoxSecRTP_Payload.Name = "textBoxSecRTP_Payload";
+            this.textBoxSecRTP_Payload.Size = new System.Drawing.Size(64, 20);
+            this.textBoxSecRTP_Payload.TabIndex = 3;
+            this.textBoxSecRTP_Payload.TextChanged += new System.EventHandler(this.textBoxSecRTP_Payload_TextChanged);
+            this.textBoxSecRTP_Payload.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            // 
+            // label47
+            // 
+            this.label47.AutoSize = true;
+            this.label47.Location = new System.Drawing.Point(12, 83);
+            this.label47.Name = "label47";
+            this.label47.TabIndex = 4;
+            this.label47.Text = "Format:";
+            // 
+            // comboBoxSecFormat
+            // 
+            this.comboBoxSecFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxSecFormat.FormattingEnabled = true;
+            this.comboBoxSecFormat.Items.AddRange(new object[] {
+                        "Uncompressed",
+                        "Compressed"});
+            this.comboBoxSecFormat.Location = new System.Drawing.Point(150, 80);
+            this.comboBoxSecFormat.Name = "comboBoxSecFormat";
+            this.comboBoxSecFormat.Size = new System.Drawing.Size(150, 21);
+            this.comboBoxSecFormat.TabIndex = 5;
+            this.comboBoxSecFormat.SelectedValueChanged += new System.EventHandler(this.comboBoxSecFormat_SelectedValueChanged);
+            // 
+            // label48
+            // 
+            this.label48.AutoSize = true;
+            this.label48.Location = new System.Drawing.Point(12, 111);
+            this.label48.Name = "label48";
+            this.label48.TabIndex = 6;
+            this.label48.Text = "Packet time:";
+            // 
+            // comboBoxSecPacketTime
+            // 
+            this.comboBoxSecPacketTime.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxSecPacketTime.FormattingEnabled = true;
+            this.comboBoxSecPacketTime.Items.AddRange(new object[] {
+                        "1 ms",
+                        "125 µs",
+                        "250 µs",
+                        "333 µs",
+                        "500 µs"});
+            this.comboBoxSecPacketTime.Location = new System.Drawing.Point(150, 108);
+            this.comboBoxSecPacketTime.Name = "comboBoxSecPacketTime";
+            this.comboBoxSecPacketTime.Size = new System.Drawing.Size(150, 21);
+            this.comboBoxSecPacketTime.TabIndex = 7;
+            this.comboBoxSecPacketTime.SelectedValueChanged += new System.EventHandler(this.comboBoxSecPacketTime_SelectedValueChanged);
+            // 
+            // groupBoxSecAudPacketFiltering
+            // 
+            this.groupBoxSecAudPacketFiltering.Controls.Add(this.checkedListBoxSecAudPacketFiltering);
+            this.groupBoxSecAudPacketFiltering.Location = new System.Drawing.Point(12, 325);
+            this.groupBoxSecAudPacketFiltering.Name = "groupBoxSecAudPacketFiltering";
+            this.groupBoxSecAudPacketFiltering.Size = new System.Drawing.Size(470, 130);
+            this.groupBoxSecAudPacketFiltering.TabIndex = 12;
+            this.groupBoxSecAudPacketFiltering.Text = "Packet filtering";
+            // 
+            // checkedListBoxSecAudPacketFiltering
+            // 
+            this.checkedListBoxSecAudPacketFiltering.CheckOnClick = true;
+            this.checkedListBoxSecAudPacketFiltering.FormattingEnabled = true;
+            this.checkedListBoxSecAudPacketFiltering.Items.AddRange(new object[] {
+                        "Source IP",
+                        "Source UDP Port",
+                        "Destination IP",
+                        "Destination UDP Port",
+                        "Destination MAC",
+                        "VLAN"});
+            this.checkedListBoxSecAudPacketFiltering.Location = new System.Drawing.Point(12, 20);
+            this.checkedListBoxSecAudPacketFiltering.Name = "checkedListBoxSecAudPacketFiltering";
+            this.checkedListBoxSecAudPacketFiltering.Size = new System.Drawing.Size(250, 94);
+            this.checkedListBoxSecAudPacketFiltering.TabIndex = 0;
+            this.checkedListBoxSecAudPacketFiltering.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxSecAudPacketFiltering_SelectedIndexChanged);
+            // 
+            // btnGetAudParams
+            // 
+            this.btnGetAudParams.Location = new System.Drawing.Point(6, 584);
+            this.btnGetAudParams.Name = "btnGetAudParams";
+            this.btnGetAudParams.Size = new System.Drawing.Size(100, 28);
+            this.btnGetAudParams.TabIndex = 1;
+            this.btnGetAudParams.Text = "Get";
+            this.btnGetAudParams.UseVisualStyleBackColor = true;
+            this.btnGetAudParams.Click += new System.EventHandler(this.btnGetAudParams_Click);
+            // 
+            // btnSetAudParams
+            // 
+            this.btnSetAudParams.Location = new System.Drawing.Point(112, 584);
+            this.btnSetAudParams.Name = "btnSetAudParams";
+            this.btnSetAudParams.Size = new System.Drawing.Size(100, 28);
+            this.btnSetAudParams.TabIndex = 2;
+            this.btnSetAudParams.Text = "Set";
+            this.btnSetAudParams.UseVisualStyleBackColor = true;
+            this.btnSetAudParams.Click += new System.EventHandler(this.btnSetAudParams_Click);
+            // 
             // tabPageAudMap
             // 
+            this.tabPageAudMap.Controls.Add(this.groupBoxAudMapping);
             this.tabPageAudMap.Location = new System.Drawing.Point(4, 22);
             this.tabPageAudMap.Name = "tabPageAudMap";
             this.tabPageAudMap.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageAudMap.Size = new System.Drawing.Size(1040, 650);
             this.tabPageAudMap.Text = "Audio mapping";
             this.tabPageAudMap.UseVisualStyleBackColor = true;
+            // 
+            // groupBoxAudMapping
+            // 
+            this.groupBoxAudMapping.Controls.Add(this.groupBoxAudMapEncap);
+            this.groupBoxAudMapping.Location = new System.Drawing.Point(6, 6);
+            this.groupBoxAudMapping.Name = "groupBoxAudMapping";
+            this.groupBoxAudMapping.Size = new System.Drawing.Size(1020, 612);
+            this.groupBoxAudMapping.TabIndex = 0;
+            this.groupBoxAudMapping.Text = "Channel 1";
+            // 
+            // groupBoxAudMapEncap
+            // 
+            this.groupBoxAudMapEncap.Controls.Add(this.labelAudioMapEncapSteps);
+            this.groupBoxAudMapEncap.Controls.Add(this.labelAudioMapDecapSteps);
+            this.groupBoxAudMapEncap.Controls.Add(this.groupBoxChannelSelection);
+            this.groupBoxAudMapEncap.Controls.Add(this.groupBoxMapping);
+            this.groupBoxAudMapEncap.Location = new System.Drawing.Point(10, 20);
+            this.groupBoxAudMapEncap.Name = "groupBoxAudMapEncap";
+            this.groupBoxAudMapEncap.Size = new System.Drawing.Size(1000, 584);
+            this.groupBoxAudMapEncap.TabIndex = 0;
+            this.groupBoxAudMapEncap.Text = "Audio Mapping (Encap)";
+            // 
+            // labelAudioMapEncapSteps
+            // 
+            this.labelAudioMapEncapSteps.AutoSize = true;
+            this.labelAudioMapEncapSteps.Location = new System.Drawing.Point(12, 22);
+            this.labelAudioMapEncapSteps.Name = "labelAudioMapEncapSteps";
+            this.labelAudioMapEncapSteps.TabIndex = 0;
+            this.labelAudioMapEncapSteps.Text = "1. Select a flow   2. Set its number of channels   3. Select a flow channel   4. Assign its source SDI channel";
+            // 
+            // labelAudioMapDecapSteps
+            // 
+            this.labelAudioMapDecapSteps.AutoSize = true;
+            this.labelAudioMapDecapSteps.Location = new System.Drawing.Point(12, 22);
+            this.labelAudioMapDecapSteps.Name = "labelAudioMapDecapSteps";
+            this.labelAudioMapDecapSteps.TabIndex = 1;
+            this.labelAudioMapDecapSteps.Text = "1. Select a flow   2. Select an SDI output channel   3. Assign the flow channel it plays";
+            this.labelAudioMapDecapSteps.Visible = false;
+            // 
+            // groupBoxChannelSelection
+            // 
+            this.groupBoxChannelSelection.Controls.Add(this.labelSelectChannel);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh1);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh1);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh1);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh2);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh2);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh2);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh3);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh3);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh3);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh4);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh4);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh4);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh5);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh5);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh5);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh6);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh6);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh6);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh7);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh7);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh7);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh8);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh8);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh8);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh9);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh9);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh9);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh10);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh10);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh10);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh11);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh11);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh11);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh12);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh12);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh12);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh13);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh13);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh13);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh14);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh14);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh14);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh15);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh15);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh15);
+            this.groupBoxChannelSelection.Controls.Add(this.btnSelectAudEncapCh16);
+            this.groupBoxChannelSelection.Controls.Add(this.checkBoxAudStatCh16);
+            this.groupBoxChannelSelection.Controls.Add(this.labelAudMapCh16);
+            this.groupBoxChannelSelection.Location = new System.Drawing.Point(12, 45);
+            this.groupBoxChannelSelection.Name = "groupBoxChannelSelection";
+            this.groupBoxChannelSelection.Size = new System.Drawing.Size(480, 530);
+            this.groupBoxChannelSelection.TabIndex = 2;
+            this.groupBoxChannelSelection.Text = "Channel selection";
+            // 
+            // labelSelectChannel
+            // 
+            this.labelSelectChannel.AutoSize = true;
+            this.labelSelectChannel.Location = new System.Drawing.Point(12, 95);
+            this.labelSelectChannel.Name = "labelSelectChannel";
+            this.labelSelectChannel.TabIndex = 0;
+            this.labelSelectChannel.Text = "Select Channel:";
+            // 
+            // btnSelectAudEncapCh1
+            // 
+            this.btnSelectAudEncapCh1.Location = new System.Drawing.Point(12, 118);
+            this.btnSelectAudEncapCh1.Name = "btnSelectAudEncapCh1";
+            this.btnSelectAudEncapCh1.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh1.TabIndex = 1;
+            this.btnSelectAudEncapCh1.Text = "Ch 1";
+            this.btnSelectAudEncapCh1.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh1.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh1
+            // 
+            this.checkBoxAudStatCh1.AutoSize = true;
+            this.checkBoxAudStatCh1.Location = new System.Drawing.Point(95, 121);
+            this.checkBoxAudStatCh1.Name = "checkBoxAudStatCh1";
+            this.checkBoxAudStatCh1.TabIndex = 2;
+            this.checkBoxAudStatCh1.Text = "Enabled";
+            this.checkBoxAudStatCh1.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh1.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh1_CheckedChanged);
+            // 
+            // labelAudMapCh1
+            // 
+            this.labelAudMapCh1.AutoSize = true;
+            this.labelAudMapCh1.Location = new System.Drawing.Point(185, 123);
+            this.labelAudMapCh1.Name = "labelAudMapCh1";
+            this.labelAudMapCh1.TabIndex = 3;
+            this.labelAudMapCh1.Text = "ch1 --> -";
+            // 
+            // btnSelectAudEncapCh2
+            // 
+            this.btnSelectAudEncapCh2.Location = new System.Drawing.Point(12, 143);
+            this.btnSelectAudEncapCh2.Name = "btnSelectAudEncapCh2";
+            this.btnSelectAudEncapCh2.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh2.TabIndex = 4;
+            this.btnSelectAudEncapCh2.Text = "Ch 2";
+            this.btnSelectAudEncapCh2.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh2.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh2
+            // 
+            this.checkBoxAudStatCh2.AutoSize = true;
+            this.checkBoxAudStatCh2.Location = new System.Drawing.Point(95, 146);
+            this.checkBoxAudStatCh2.Name = "checkBoxAudStatCh2";
+            this.checkBoxAudStatCh2.TabIndex = 5;
+            this.checkBoxAudStatCh2.Text = "Enabled";
+            this.checkBoxAudStatCh2.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh2.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh2_CheckedChanged);
+            // 
+            // labelAudMapCh2
+            // 
+            this.labelAudMapCh2.AutoSize = true;
+            this.labelAudMapCh2.Location = new System.Drawing.Point(185, 148);
+            this.labelAudMapCh2.Name = "labelAudMapCh2";
+            this.labelAudMapCh2.TabIndex = 6;
+            this.labelAudMapCh2.Text = "ch2 --> -";
+            // 
+            // btnSelectAudEncapCh3
+            // 
+            this.btnSelectAudEncapCh3.Location = new System.Drawing.Point(12, 168);
+            this.btnSelectAudEncapCh3.Name = "btnSelectAudEncapCh3";
+            this.btnSelectAudEncapCh3.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh3.TabIndex = 7;
+            this.btnSelectAudEncapCh3.Text = "Ch 3";
+            this.btnSelectAudEncapCh3.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh3.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh3
+            // 
+            this.checkBoxAudStatCh3.AutoSize = true;
+            this.checkBoxAudStatCh3.Location = new System.Drawing.Point(95, 171);
+            this.checkBoxAudStatCh3.Name = "checkBoxAudStatCh3";
+            this.checkBoxAudStatCh3.TabIndex = 8;
+            this.checkBoxAudStatCh3.Text = "Enabled";
+            this.checkBoxAudStatCh3.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh3.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh3_CheckedChanged);
+            // 
+            // labelAudMapCh3
+            // 
+            this.labelAudMapCh3.AutoSize = true;
+            this.labelAudMapCh3.Location = new System.Drawing.Point(185, 173);
+            this.labelAudMapCh3.Name = "labelAudMapCh3";
+            this.labelAudMapCh3.TabIndex = 9;
+            this.labelAudMapCh3.Text = "ch3 --> -";
+            // 
+            // btnSelectAudEncapCh4
+            // 
+            this.btnSelectAudEncapCh4.Location = new System.Drawing.Point(12, 193);
+            this.btnSelectAudEncapCh4.Name = "btnSelectAudEncapCh4";
+            this.btnSelectAudEncapCh4.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh4.TabIndex = 10;
+            this.btnSelectAudEncapCh4.Text = "Ch 4";
+            this.btnSelectAudEncapCh4.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh4.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh4
+            // 
+            this.checkBoxAudStatCh4.AutoSize = true;
+            this.checkBoxAudStatCh4.Location = new System.Drawing.Point(95, 196);
+            this.checkBoxAudStatCh4.Name = "checkBoxAudStatCh4";
+            this.checkBoxAudStatCh4.TabIndex = 11;
+            this.checkBoxAudStatCh4.Text = "Enabled";
+            this.checkBoxAudStatCh4.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh4.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh4_CheckedChanged);
+            // 
+            // labelAudMapCh4
+            // 
+            this.labelAudMapCh4.AutoSize = true;
+            this.labelAudMapCh4.Location = new System.Drawing.Point(185, 198);
+            this.labelAudMapCh4.Name = "labelAudMapCh4";
+            this.labelAudMapCh4.TabIndex = 12;
+            this.labelAudMapCh4.Text = "ch4 --> -";
+            // 
+            // btnSelectAudEncapCh5
+            // 
+            this.btnSelectAudEncapCh5.Location = new System.Drawing.Point(12, 218);
+            this.btnSelectAudEncapCh5.Name = "btnSelectAudEncapCh5";
+            this.btnSelectAudEncapCh5.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh5.TabIndex = 13;
+            this.btnSelectAudEncapCh5.Text = "Ch 5";
+            this.btnSelectAudEncapCh5.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh5.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh5
+            // 
+            this.checkBoxAudStatCh5.AutoSize = true;
+            this.checkBoxAudStatCh5.Location = new System.Drawing.Point(95, 221);
+            this.checkBoxAudStatCh5.Name = "checkBoxAudStatCh5";
+            this.checkBoxAudStatCh5.TabIndex = 14;
+            this.checkBoxAudStatCh5.Text = "Enabled";
+            this.checkBoxAudStatCh5.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh5.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh5_CheckedChanged);
+            // 
+            // labelAudMapCh5
+            // 
+            this.labelAudMapCh5.AutoSize = true;
+            this.labelAudMapCh5.Location = new System.Drawing.Point(185, 223);
+            this.labelAudMapCh5.Name = "labelAudMapCh5";
+            this.labelAudMapCh5.TabIndex = 15;
+            this.labelAudMapCh5.Text = "ch5 --> -";
+            // 
+            // btnSelectAudEncapCh6
+            // 
+            this.btnSelectAudEncapCh6.Location = new System.Drawing.Point(12, 243);
+            this.btnSelectAudEncapCh6.Name = "btnSelectAudEncapCh6";
+            this.btnSelectAudEncapCh6.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh6.TabIndex = 16;
+            this.btnSelectAudEncapCh6.Text = "Ch 6";
+            this.btnSelectAudEncapCh6.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh6.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh6
+            // 
+            this.checkBoxAudStatCh6.AutoSize = true;
+            this.checkBoxAudStatCh6.Location = new System.Drawing.Point(95, 246);
+            this.checkBoxAudStatCh6.Name = "checkBoxAudStatCh6";
+            this.checkBoxAudStatCh6.TabIndex = 17;
+            this.checkBoxAudStatCh6.Text = "Enabled";
+            this.checkBoxAudStatCh6.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh6.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh6_CheckedChanged);
+            // 
+            // labelAudMapCh6
+            // 
+            this.labelAudMapCh6.AutoSize = true;
+            this.labelAudMapCh6.Location = new System.Drawing.Point(185, 248);
+            this.labelAudMapCh6.Name = "labelAudMapCh6";
+            this.labelAudMapCh6.TabIndex = 18;
+            this.labelAudMapCh6.Text = "ch6 --> -";
+            // 
+            // btnSelectAudEncapCh7
+            // 
+            this.btnSelectAudEncapCh7.Location = new System.Drawing.Point(12, 268);
+            this.btnSelectAudEncapCh7.Name = "btnSelectAudEncapCh7";
+            this.btnSelectAudEncapCh7.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh7.TabIndex = 19;
+            this.btnSelectAudEncapCh7.Text = "Ch 7";
+            this.btnSelectAudEncapCh7.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh7.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh7
+            // 
+            this.checkBoxAudStatCh7.AutoSize = true;
+            this.checkBoxAudStatCh7.Location = new System.Drawing.Point(95, 271);
+            this.checkBoxAudStatCh7.Name = "checkBoxAudStatCh7";
+            this.checkBoxAudStatCh7.TabIndex = 20;
+            this.checkBoxAudStatCh7.Text = "Enabled";
+            this.checkBoxAudStatCh7.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh7.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh7_CheckedChanged);
+            // 
+            // labelAudMapCh7
+            // 
+            this.labelAudMapCh7.AutoSize = true;
+            this.labelAudMapCh7.Location = new System.Drawing.Point(185, 273);
+            this.labelAudMapCh7.Name = "labelAudMapCh7";
+            this.labelAudMapCh7.TabIndex = 21;
+            this.labelAudMapCh7.Text = "ch7 --> -";
+            // 
+            // btnSelectAudEncapCh8
+            // 
+            this.btnSelectAudEncapCh8.Location = new System.Drawing.Point(12, 293);
+            this.btnSelectAudEncapCh8.Name = "btnSelectAudEncapCh8";
+            this.btnSelectAudEncapCh8.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh8.TabIndex = 22;
+            this.btnSelectAudEncapCh8.Text = "Ch 8";
+            this.btnSelectAudEncapCh8.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh8.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh8
+            // 
+            this.checkBoxAudStatCh8.AutoSize = true;
+            this.checkBoxAudStatCh8.Location = new System.Drawing.Point(95, 296);
+            this.checkBoxAudStatCh8.Name = "checkBoxAudStatCh8";
+            this.checkBoxAudStatCh8.TabIndex = 23;
+            this.checkBoxAudStatCh8.Text = "Enabled";
+            this.checkBoxAudStatCh8.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh8.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh8_CheckedChanged);
+            // 
+            // labelAudMapCh8
+            // 
+            this.labelAudMapCh8.AutoSize = true;
+            this.labelAudMapCh8.Location = new System.Drawing.Point(185, 298);
+            this.labelAudMapCh8.Name = "labelAudMapCh8";
+            this.labelAudMapCh8.TabIndex = 24;
+            this.labelAudMapCh8.Text = "ch8 --> -";
+            // 
+            // btnSelectAudEncapCh9
+            // 
+            this.btnSelectAudEncapCh9.Location = new System.Drawing.Point(12, 318);
+            this.btnSelectAudEncapCh9.Name = "btnSelectAudEncapCh9";
+            this.btnSelectAudEncapCh9.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh9.TabIndex = 25;
+            this.btnSelectAudEncapCh9.Text = "Ch 9";
+            this.btnSelectAudEncapCh9.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh9.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh9
+            // 
+            this.checkBoxAudStatCh9.AutoSize = true;
+            this.checkBoxAudStatCh9.Location = new System.Drawing.Point(95, 321);
+            this.checkBoxAudStatCh9.Name = "checkBoxAudStatCh9";
+            this.checkBoxAudStatCh9.TabIndex = 26;
+            this.checkBoxAudStatCh9.Text = "Enabled";
+            this.checkBoxAudStatCh9.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh9.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh9_CheckedChanged);
+            // 
+            // labelAudMapCh9
+            // 
+            this.labelAudMapCh9.AutoSize = true;
+            this.labelAudMapCh9.Location = new System.Drawing.Point(185, 323);
+            this.labelAudMapCh9.Name = "labelAudMapCh9";
+            this.labelAudMapCh9.TabIndex = 27;
+            this.labelAudMapCh9.Text = "ch9 --> -";
+            // 
+            // btnSelectAudEncapCh10
+            // 
+            this.btnSelectAudEncapCh10.Location = new System.Drawing.Point(12, 343);
+            this.btnSelectAudEncapCh10.Name = "btnSelectAudEncapCh10";
+            this.btnSelectAudEncapCh10.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh10.TabIndex = 28;
+            this.btnSelectAudEncapCh10.Text = "Ch 10";
+            this.btnSelectAudEncapCh10.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh10.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh10
+            // 
+            this.checkBoxAudStatCh10.AutoSize = true;
+            this.checkBoxAudStatCh10.Location = new System.Drawing.Point(95, 346);
+            this.checkBoxAudStatCh10.Name = "checkBoxAudStatCh10";
+            this.checkBoxAudStatCh10.TabIndex = 29;
+            this.checkBoxAudStatCh10.Text = "Enabled";
+            this.checkBoxAudStatCh10.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh10.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh10_CheckedChanged);
+            // 
+            // labelAudMapCh10
+            // 
+            this.labelAudMapCh10.AutoSize = true;
+            this.labelAudMapCh10.Location = new System.Drawing.Point(185, 348);
+            this.labelAudMapCh10.Name = "labelAudMapCh10";
+            this.labelAudMapCh10.TabIndex = 30;
+            this.labelAudMapCh10.Text = "ch10 --> -";
+            // 
+            // btnSelectAudEncapCh11
+            // 
+            this.btnSelectAudEncapCh11.Location = new System.Drawing.Point(12, 368);
+            this.btnSelectAudEncapCh11.Name = "btnSelectAudEncapCh11";
+            this.btnSelectAudEncapCh11.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh11.TabIndex = 31;
+            this.btnSelectAudEncapCh11.Text = "Ch 11";
+            this.btnSelectAudEncapCh11.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh11.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh11
+            // 
+            this.checkBoxAudStatCh11.AutoSize = true;
+            this.checkBoxAudStatCh11.Location = new System.Drawing.Point(95, 371);
+            this.checkBoxAudStatCh11.Name = "checkBoxAudStatCh11";
+            this.checkBoxAudStatCh11.TabIndex = 32;
+            this.checkBoxAudStatCh11.Text = "Enabled";
+            this.checkBoxAudStatCh11.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh11.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh11_CheckedChanged);
+            // 
+            // labelAudMapCh11
+            // 
+            this.labelAudMapCh11.AutoSize = true;
+            this.labelAudMapCh11.Location = new System.Drawing.Point(185, 373);
+            this.labelAudMapCh11.Name = "labelAudMapCh11";
+            this.labelAudMapCh11.TabIndex = 33;
+            this.labelAudMapCh11.Text = "ch11 --> -";
+            // 
+            // btnSelectAudEncapCh12
+            // 
+            this.btnSelectAudEncapCh12.Location = new System.Drawing.Point(12, 393);
+            this.btnSelectAudEncapCh12.Name = "btnSelectAudEncapCh12";
+            this.btnSelectAudEncapCh12.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh12.TabIndex = 34;
+            this.btnSelectAudEncapCh12.Text = "Ch 12";
+            this.btnSelectAudEncapCh12.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh12.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh12
+            // 
+            this.checkBoxAudStatCh12.AutoSize = true;
+            this.checkBoxAudStatCh12.Location = new System.Drawing.Point(95, 396);
+            this.checkBoxAudStatCh12.Name = "checkBoxAudStatCh12";
+            this.checkBoxAudStatCh12.TabIndex = 35;
+            this.checkBoxAudStatCh12.Text = "Enabled";
+            this.checkBoxAudStatCh12.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh12.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh12_CheckedChanged);
+            // 
+            // labelAudMapCh12
+            // 
+            this.labelAudMapCh12.AutoSize = true;
+            this.labelAudMapCh12.Location = new System.Drawing.Point(185, 398);
+            this.labelAudMapCh12.Name = "labelAudMapCh12";
+            this.labelAudMapCh12.TabIndex = 36;
+            this.labelAudMapCh12.Text = "ch12 --> -";
+            // 
+            // btnSelectAudEncapCh13
+            // 
+            this.btnSelectAudEncapCh13.Location = new System.Drawing.Point(12, 418);
+            this.btnSelectAudEncapCh13.Name = "btnSelectAudEncapCh13";
+            this.btnSelectAudEncapCh13.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh13.TabIndex = 37;
+            this.btnSelectAudEncapCh13.Text = "Ch 13";
+            this.btnSelectAudEncapCh13.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh13.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh13
+            // 
+            this.checkBoxAudStatCh13.AutoSize = true;
+            this.checkBoxAudStatCh13.Location = new System.Drawing.Point(95, 421);
+            this.checkBoxAudStatCh13.Name = "checkBoxAudStatCh13";
+            this.checkBoxAudStatCh13.TabIndex = 38;
+            this.checkBoxAudStatCh13.Text = "Enabled";
+            this.checkBoxAudStatCh13.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh13.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh13_CheckedChanged);
+            // 
+            // labelAudMapCh13
+            // 
+            this.labelAudMapCh13.AutoSize = true;
+            this.labelAudMapCh13.Location = new System.Drawing.Point(185, 423);
+            this.labelAudMapCh13.Name = "labelAudMapCh13";
+            this.labelAudMapCh13.TabIndex = 39;
+            this.labelAudMapCh13.Text = "ch13 --> -";
+            // 
+            // btnSelectAudEncapCh14
+            // 
+            this.btnSelectAudEncapCh14.Location = new System.Drawing.Point(12, 443);
+            this.btnSelectAudEncapCh14.Name = "btnSelectAudEncapCh14";
+            this.btnSelectAudEncapCh14.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh14.TabIndex = 40;
+            this.btnSelectAudEncapCh14.Text = "Ch 14";
+            this.btnSelectAudEncapCh14.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh14.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh14
+            // 
+            this.checkBoxAudStatCh14.AutoSize = true;
+            this.checkBoxAudStatCh14.Location = new System.Drawing.Point(95, 446);
+            this.checkBoxAudStatCh14.Name = "checkBoxAudStatCh14";
+            this.checkBoxAudStatCh14.TabIndex = 41;
+            this.checkBoxAudStatCh14.Text = "Enabled";
+            this.checkBoxAudStatCh14.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh14.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh14_CheckedChanged);
+            // 
+            // labelAudMapCh14
+            // 
+            this.labelAudMapCh14.AutoSize = true;
+            this.labelAudMapCh14.Location = new System.Drawing.Point(185, 448);
+            this.labelAudMapCh14.Name = "labelAudMapCh14";
+            this.labelAudMapCh14.TabIndex = 42;
+            this.labelAudMapCh14.Text = "ch14 --> -";
+            // 
+            // btnSelectAudEncapCh15
+            // 
+            this.btnSelectAudEncapCh15.Location = new System.Drawing.Point(12, 468);
+            this.btnSelectAudEncapCh15.Name = "btnSelectAudEncapCh15";
+            this.btnSelectAudEncapCh15.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh15.TabIndex = 43;
+            this.btnSelectAudEncapCh15.Text = "Ch 15";
+            this.btnSelectAudEncapCh15.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh15.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh15
+            // 
+            this.checkBoxAudStatCh15.AutoSize = true;
+            this.checkBoxAudStatCh15.Location = new System.Drawing.Point(95, 471);
+            this.checkBoxAudStatCh15.Name = "checkBoxAudStatCh15";
+            this.checkBoxAudStatCh15.TabIndex = 44;
+            this.checkBoxAudStatCh15.Text = "Enabled";
+            this.checkBoxAudStatCh15.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh15.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh15_CheckedChanged);
+            // 
+            // labelAudMapCh15
+            // 
+            this.labelAudMapCh15.AutoSize = true;
+            this.labelAudMapCh15.Location = new System.Drawing.Point(185, 473);
+            this.labelAudMapCh15.Name = "labelAudMapCh15";
+            this.labelAudMapCh15.TabIndex = 45;
+            this.labelAudMapCh15.Text = "ch15 --> -";
+            // 
+            // btnSelectAudEncapCh16
+            // 
+            this.btnSelectAudEncapCh16.Location = new System.Drawing.Point(12, 493);
+            this.btnSelectAudEncapCh16.Name = "btnSelectAudEncapCh16";
+            this.btnSelectAudEncapCh16.Size = new System.Drawing.Size(70, 23);
+            this.btnSelectAudEncapCh16.TabIndex = 46;
+            this.btnSelectAudEncapCh16.Text = "Ch 16";
+            this.btnSelectAudEncapCh16.UseVisualStyleBackColor = true;
+            this.btnSelectAudEncapCh16.Click += new System.EventHandler(this.btnSelectAudEncapCh_Click);
+            // 
+            // checkBoxAudStatCh16
+            // 
+            this.checkBoxAudStatCh16.AutoSize = true;
+            this.checkBoxAudStatCh16.Location = new System.Drawing.Point(95, 496);
+            this.checkBoxAudStatCh16.Name = "checkBoxAudStatCh16";
+            this.checkBoxAudStatCh16.TabIndex = 47;
+            this.checkBoxAudStatCh16.Text = "Enabled";
+            this.checkBoxAudStatCh16.UseVisualStyleBackColor = true;
+            this.checkBoxAudStatCh16.CheckedChanged += new System.EventHandler(this.checkBoxAudStatCh16_CheckedChanged);
+            // 
+            // labelAudMapCh16
+            // 
+            this.labelAudMapCh16.AutoSize = true;
+            this.labelAudMapCh16.Location = new System.Drawing.Point(185, 498);
+            this.labelAudMapCh16.Name = "labelAudMapCh16";
+            this.labelAudMapCh16.TabIndex = 48;
+            this.labelAudMapCh16.Text = "ch16 --> -";
+            // 
+            // groupBoxMapping
+            // 
+            this.groupBoxMapping.Controls.Add(this.groupBoxAudIPFlow);
+            this.groupBoxMapping.Controls.Add(this.label208);
+            this.groupBoxMapping.Controls.Add(this.comboBoxNbrAudCh);
+            this.groupBoxMapping.Controls.Add(this.groupBox34);
+            this.groupBoxMapping.Location = new System.Drawing.Point(505, 45);
+            this.groupBoxMapping.Name = "groupBoxMapping";
+            this.groupBoxMapping.Size = new System.Drawing.Size(480, 530);
+            this.groupBoxMapping.TabIndex = 3;
+            this.groupBoxMapping.Text = "Mapping";
+            // 
+            // groupBoxAudIPFlow
+            // 
+            this.groupBoxAudIPFlow.Controls.Add(this.btnSelectEncapFlow1);
+            this.groupBoxAudIPFlow.Controls.Add(this.btnSelectEncapFlow2);
+            this.groupBoxAudIPFlow.Controls.Add(this.btnSelectEncapFlow3);
+            this.groupBoxAudIPFlow.Controls.Add(this.btnSelectEncapFlow4);
+            this.groupBoxAudIPFlow.Location = new System.Drawing.Point(12, 20);
+            this.groupBoxAudIPFlow.Name = "groupBoxAudIPFlow";
+            this.groupBoxAudIPFlow.Size = new System.Drawing.Size(456, 62);
+            this.groupBoxAudIPFlow.TabIndex = 0;
+            this.groupBoxAudIPFlow.Text = "Flow";
+            // 
+            // btnSelectEncapFlow1
+            // 
+            this.btnSelectEncapFlow1.Location = new System.Drawing.Point(12, 22);
+            this.btnSelectEncapFlow1.Name = "btnSelectEncapFlow1";
+            this.btnSelectEncapFlow1.Size = new System.Drawing.Size(100, 28);
+            this.btnSelectEncapFlow1.TabIndex = 0;
+            this.btnSelectEncapFlow1.Text = "Flow 1";
+            this.btnSelectEncapFlow1.UseVisualStyleBackColor = true;
+            this.btnSelectEncapFlow1.Click += new System.EventHandler(this.btnSelectEncapFlow_Click);
+            // 
+            // btnSelectEncapFlow2
+            // 
+            this.btnSelectEncapFlow2.Location = new System.Drawing.Point(122, 22);
+            this.btnSelectEncapFlow2.Name = "btnSelectEncapFlow2";
+            this.btnSelectEncapFlow2.Size = new System.Drawing.Size(100, 28);
+            this.btnSelectEncapFlow2.TabIndex = 1;
+            this.btnSelectEncapFlow2.Text = "Flow 2";
+            this.btnSelectEncapFlow2.UseVisualStyleBackColor = true;
+            this.btnSelectEncapFlow2.Click += new System.EventHandler(this.btnSelectEncapFlow_Click);
+            // 
+            // btnSelectEncapFlow3
+            // 
+            this.btnSelectEncapFlow3.Location = new System.Drawing.Point(232, 22);
+            this.btnSelectEncapFlow3.Name = "btnSelectEncapFlow3";
+            this.btnSelectEncapFlow3.Size = new System.Drawing.Size(100, 28);
+            this.btnSelectEncapFlow3.TabIndex = 2;
+            this.btnSelectEncapFlow3.Text = "Flow 3";
+            this.btnSelectEncapFlow3.UseVisualStyleBackColor = true;
+            this.btnSelectEncapFlow3.Click += new System.EventHandler(this.btnSelectEncapFlow_Click);
+            // 
+            // btnSelectEncapFlow4
+            // 
+            this.btnSelectEncapFlow4.Location = new System.Drawing.Point(342, 22);
+            this.btnSelectEncapFlow4.Name = "btnSelectEncapFlow4";
+            this.btnSelectEncapFlow4.Size = new System.Drawing.Size(100, 28);
+            this.btnSelectEncapFlow4.TabIndex = 3;
+            this.btnSelectEncapFlow4.Text = "Flow 4";
+            this.btnSelectEncapFlow4.UseVisualStyleBackColor = true;
+            this.btnSelectEncapFlow4.Click += new System.EventHandler(this.btnSelectEncapFlow_Click);
+            // 
+            // label208
+            // 
+            this.label208.AutoSize = true;
+            this.label208.Location = new System.Drawing.Point(12, 100);
+            this.label208.Name = "label208";
+            this.label208.TabIndex = 1;
+            this.label208.Text = "Number of channels:";
+            // 
+            // comboBoxNbrAudCh
+            // 
+            this.comboBoxNbrAudCh.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxNbrAudCh.FormattingEnabled = true;
+            this.comboBoxNbrAudCh.Items.AddRange(new object[] {
+                        "0",
+                        "1",
+                        "2",
+                        "3",
+                        "4",
+                        "5",
+                        "6",
+                        "7",
+                        "8",
+                        "9",
+                        "10",
+                        "11",
+                        "12",
+                        "13",
+                        "14",
+                        "15",
+                        "16"});
+            this.comboBoxNbrAudCh.Location = new System.Drawing.Point(150, 97);
+            this.comboBoxNbrAudCh.Name = "comboBoxNbrAudCh";
+            this.comboBoxNbrAudCh.Size = new System.Drawing.Size(70, 21);
+            this.comboBoxNbrAudCh.TabIndex = 2;
+            this.comboBoxNbrAudCh.SelectedValueChanged += new System.EventHandler(this.comboBoxNbrAudCh_SelectedValueChanged);
+            // 
+            // groupBox34
+            // 
+            this.groupBox34.Controls.Add(this.label133);
+            this.groupBox34.Controls.Add(this.btnAudCh1);
+            this.groupBox34.Controls.Add(this.btnAudCh2);
+            this.groupBox34.Controls.Add(this.btnAudCh3);
+            this.groupBox34.Controls.Add(this.btnAudCh4);
+            this.groupBox34.Controls.Add(this.btnAudCh5);
+            this.groupBox34.Controls.Add(this.btnAudCh6);
+            this.groupBox34.Controls.Add(this.btnAudCh7);
+            this.groupBox34.Controls.Add(this.btnAudCh8);
+            this.groupBox34.Controls.Add(this.btnAudCh9);
+            this.groupBox34.Controls.Add(this.btnAudCh10);
+            this.groupBox34.Controls.Add(this.btnAudCh11);
+            this.groupBox34.Controls.Add(this.btnAudCh12);
+            this.groupBox34.Controls.Add(this.btnAudCh13);
+            this.groupBox34.Controls.Add(this.btnAudCh14);
+            this.groupBox34.Controls.Add(this.btnAudCh15);
+            this.groupBox34.Controls.Add(this.btnAudCh16);
+            this.groupBox34.Location = new System.Drawing.Point(12, 135);
+            this.groupBox34.Name = "groupBox34";
+            this.groupBox34.Size = new System.Drawing.Size(456, 130);
+            this.groupBox34.TabIndex = 3;
+            this.groupBox34.Text = "Source channel";
+            // 
+            // label133
+            // 
+            this.label133.AutoSize = true;
+            this.label133.Location = new System.Drawing.Point(12, 22);
+            this.label133.Name = "label133";
+            this.label133.TabIndex = 0;
+            this.label133.Text = "Assign to the selected channel:";
+            // 
+            // btnAudCh1
+            // 
+            this.btnAudCh1.Location = new System.Drawing.Point(12, 45);
+            this.btnAudCh1.Name = "btnAudCh1";
+            this.btnAudCh1.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh1.TabIndex = 1;
+            this.btnAudCh1.Text = "1";
+            this.btnAudCh1.UseVisualStyleBackColor = true;
+            this.btnAudCh1.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh2
+            // 
+            this.btnAudCh2.Location = new System.Drawing.Point(67, 45);
+            this.btnAudCh2.Name = "btnAudCh2";
+            this.btnAudCh2.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh2.TabIndex = 2;
+            this.btnAudCh2.Text = "2";
+            this.btnAudCh2.UseVisualStyleBackColor = true;
+            this.btnAudCh2.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh3
+            // 
+            this.btnAudCh3.Location = new System.Drawing.Point(122, 45);
+            this.btnAudCh3.Name = "btnAudCh3";
+            this.btnAudCh3.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh3.TabIndex = 3;
+            this.btnAudCh3.Text = "3";
+            this.btnAudCh3.UseVisualStyleBackColor = true;
+            this.btnAudCh3.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh4
+            // 
+            this.btnAudCh4.Location = new System.Drawing.Point(177, 45);
+            this.btnAudCh4.Name = "btnAudCh4";
+            this.btnAudCh4.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh4.TabIndex = 4;
+            this.btnAudCh4.Text = "4";
+            this.btnAudCh4.UseVisualStyleBackColor = true;
+            this.btnAudCh4.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh5
+            // 
+            this.btnAudCh5.Location = new System.Drawing.Point(232, 45);
+            this.btnAudCh5.Name = "btnAudCh5";
+            this.btnAudCh5.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh5.TabIndex = 5;
+            this.btnAudCh5.Text = "5";
+            this.btnAudCh5.UseVisualStyleBackColor = true;
+            this.btnAudCh5.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh6
+            // 
+            this.btnAudCh6.Location = new System.Drawing.Point(287, 45);
+            this.btnAudCh6.Name = "btnAudCh6";
+            this.btnAudCh6.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh6.TabIndex = 6;
+            this.btnAudCh6.Text = "6";
+            this.btnAudCh6.UseVisualStyleBackColor = true;
+            this.btnAudCh6.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh7
+            // 
+            this.btnAudCh7.Location = new System.Drawing.Point(342, 45);
+            this.btnAudCh7.Name = "btnAudCh7";
+            this.btnAudCh7.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh7.TabIndex = 7;
+            this.btnAudCh7.Text = "7";
+            this.btnAudCh7.UseVisualStyleBackColor = true;
+            this.btnAudCh7.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh8
+            // 
+            this.btnAudCh8.Location = new System.Drawing.Point(397, 45);
+            this.btnAudCh8.Name = "btnAudCh8";
+            this.btnAudCh8.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh8.TabIndex = 8;
+            this.btnAudCh8.Text = "8";
+            this.btnAudCh8.UseVisualStyleBackColor = true;
+            this.btnAudCh8.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh9
+            // 
+            this.btnAudCh9.Location = new System.Drawing.Point(12, 83);
+            this.btnAudCh9.Name = "btnAudCh9";
+            this.btnAudCh9.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh9.TabIndex = 9;
+            this.btnAudCh9.Text = "9";
+            this.btnAudCh9.UseVisualStyleBackColor = true;
+            this.btnAudCh9.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh10
+            // 
+            this.btnAudCh10.Location = new System.Drawing.Point(67, 83);
+            this.btnAudCh10.Name = "btnAudCh10";
+            this.btnAudCh10.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh10.TabIndex = 10;
+            this.btnAudCh10.Text = "10";
+            this.btnAudCh10.UseVisualStyleBackColor = true;
+            this.btnAudCh10.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh11
+            // 
+            this.btnAudCh11.Location = new System.Drawing.Point(122, 83);
+            this.btnAudCh11.Name = "btnAudCh11";
+            this.btnAudCh11.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh11.TabIndex = 11;
+            this.btnAudCh11.Text = "11";
+            this.btnAudCh11.UseVisualStyleBackColor = true;
+            this.btnAudCh11.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh12
+            // 
+            this.btnAudCh12.Location = new System.Drawing.Point(177, 83);
+            this.btnAudCh12.Name = "btnAudCh12";
+            this.btnAudCh12.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh12.TabIndex = 12;
+            this.btnAudCh12.Text = "12";
+            this.btnAudCh12.UseVisualStyleBackColor = true;
+            this.btnAudCh12.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh13
+            // 
+            this.btnAudCh13.Location = new System.Drawing.Point(232, 83);
+            this.btnAudCh13.Name = "btnAudCh13";
+            this.btnAudCh13.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh13.TabIndex = 13;
+            this.btnAudCh13.Text = "13";
+            this.btnAudCh13.UseVisualStyleBackColor = true;
+            this.btnAudCh13.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh14
+            // 
+            this.btnAudCh14.Location = new System.Drawing.Point(287, 83);
+            this.btnAudCh14.Name = "btnAudCh14";
+            this.btnAudCh14.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh14.TabIndex = 14;
+            this.btnAudCh14.Text = "14";
+            this.btnAudCh14.UseVisualStyleBackColor = true;
+            this.btnAudCh14.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh15
+            // 
+            this.btnAudCh15.Location = new System.Drawing.Point(342, 83);
+            this.btnAudCh15.Name = "btnAudCh15";
+            this.btnAudCh15.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh15.TabIndex = 15;
+            this.btnAudCh15.Text = "15";
+            this.btnAudCh15.UseVisualStyleBackColor = true;
+            this.btnAudCh15.Click += new System.EventHandler(this.btnAudCh_Click);
+            // 
+            // btnAudCh16
+            // 
+            this.btnAudCh16.Location = new System.Drawing.Point(397, 83);
+            this.btnAudCh16.Name = "btnAudCh16";
+            this.btnAudCh16.Size = new System.Drawing.Size(50, 30);
+            this.btnAudCh16.TabIndex = 16;
+            this.btnAudCh16.Text = "16";
+            this.btnAudCh16.UseVisualStyleBackColor = true;
+            this.btnAudCh16.Click += new System.EventHandler(this.btnAudCh_Click);
             // 
             // tabPageAncillary
             // 
@@ -2462,8 +4929,12 @@ namespace GalreVan
             // 
             // groupBoxPriAudPacketFiltering
             // 
+            this.groupBoxPriAudPacketFiltering.Controls.Add(this.checkedListBoxPriAudPacketFiltering);
+            this.groupBoxPriAudPacketFiltering.Location = new System.Drawing.Point(12, 325);
             this.groupBoxPriAudPacketFiltering.Name = "groupBoxPriAudPacketFiltering";
-            this.groupBoxPriAudPacketFiltering.TabIndex = 0;
+            this.groupBoxPriAudPacketFiltering.Size = new System.Drawing.Size(470, 130);
+            this.groupBoxPriAudPacketFiltering.TabIndex = 12;
+            this.groupBoxPriAudPacketFiltering.Text = "Packet filtering";
             // 
             // groupBoxPriAncPacketFiltering
             // 
