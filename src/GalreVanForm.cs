@@ -408,8 +408,101 @@ namespace GalreVan
             this.tabPageNMOS = new System.Windows.Forms.TabPage();
             this.tabPagePTP = new System.Windows.Forms.TabPage();
             this.tabPageSettings = new System.Windows.Forms.TabPage();
+            this.groupBox27 = new System.Windows.Forms.GroupBox();
+            this.label145 = new System.Windows.Forms.Label();
+            this.ConfigResetCheckList = new System.Windows.Forms.CheckedListBox();
+            this.btnResetConfig = new System.Windows.Forms.Button();
             this.tabPageAdvanced = new System.Windows.Forms.TabPage();
             this.GarrizaGroupBox = new System.Windows.Forms.GroupBox();
+            this.label103 = new System.Windows.Forms.Label();
+            this.txtPasswordBox = new System.Windows.Forms.TextBox();
+            this.btnPasswordUnlock = new System.Windows.Forms.Button();
+            this.label45 = new System.Windows.Forms.Label();
+            this.btnShowInitParams = new System.Windows.Forms.Button();
+            this.btnRunIntDiagnositics = new System.Windows.Forms.Button();
+            this.btnDeviceLogReset = new System.Windows.Forms.Button();
+            this.richTxtGarrizaUseCOMread = new System.Windows.Forms.RichTextBox();
+            this.btnClearTextBox = new System.Windows.Forms.Button();
+            this.groupBoxDeviceControl = new System.Windows.Forms.GroupBox();
+            this.tabControlPRBS = new System.Windows.Forms.TabControl();
+            this.tabPagePrbsCh1 = new System.Windows.Forms.TabPage();
+            this.rBtnPrbsGenCh1 = new System.Windows.Forms.RadioButton();
+            this.rBtnPrbsCheckCh1 = new System.Windows.Forms.RadioButton();
+            this.label90 = new System.Windows.Forms.Label();
+            this.cBoxPRBS_ch1_rate = new System.Windows.Forms.ComboBox();
+            this.label95 = new System.Windows.Forms.Label();
+            this.cBoxPRBS_ch1_checkMode = new System.Windows.Forms.ComboBox();
+            this.checkBoxPrbsInvertDataCh1 = new System.Windows.Forms.CheckBox();
+            this.btnPRBS_ch1_run = new System.Windows.Forms.Button();
+            this.btnPRBS_ch1_Refresh = new System.Windows.Forms.Button();
+            this.labelPrbsStatusCh1 = new System.Windows.Forms.Label();
+            this.tabPagePrbsCh2 = new System.Windows.Forms.TabPage();
+            this.rBtnPrbsGenCh2 = new System.Windows.Forms.RadioButton();
+            this.rBtnPrbsCheckCh2 = new System.Windows.Forms.RadioButton();
+            this.label99 = new System.Windows.Forms.Label();
+            this.cBoxPRBS_ch2_rate = new System.Windows.Forms.ComboBox();
+            this.label100 = new System.Windows.Forms.Label();
+            this.cBoxPRBS_ch2_checkMode = new System.Windows.Forms.ComboBox();
+            this.checkBoxPrbsInvertDataCh2 = new System.Windows.Forms.CheckBox();
+            this.btnPRBS_ch2_run = new System.Windows.Forms.Button();
+            this.btnPRBS_ch2_Refresh = new System.Windows.Forms.Button();
+            this.labelPrbsStatusCh2 = new System.Windows.Forms.Label();
+            this.tabPagePrbsCh3 = new System.Windows.Forms.TabPage();
+            this.rBtnPrbsGenCh3 = new System.Windows.Forms.RadioButton();
+            this.rBtnPrbsCheckCh3 = new System.Windows.Forms.RadioButton();
+            this.label105 = new System.Windows.Forms.Label();
+            this.cBoxPRBS_ch3_rate = new System.Windows.Forms.ComboBox();
+            this.label114 = new System.Windows.Forms.Label();
+            this.cBoxPRBS_ch3_checkMode = new System.Windows.Forms.ComboBox();
+            this.checkBoxPrbsInvertDataCh3 = new System.Windows.Forms.CheckBox();
+            this.btnPRBS_ch3_run = new System.Windows.Forms.Button();
+            this.btnPRBS_ch3_Refresh = new System.Windows.Forms.Button();
+            this.labelPrbsStatusCh3 = new System.Windows.Forms.Label();
+            this.tabPagePrbsCh4 = new System.Windows.Forms.TabPage();
+            this.rBtnPrbsGenCh4 = new System.Windows.Forms.RadioButton();
+            this.rBtnPrbsCheckCh4 = new System.Windows.Forms.RadioButton();
+            this.label201 = new System.Windows.Forms.Label();
+            this.cBoxPRBS_ch4_rate = new System.Windows.Forms.ComboBox();
+            this.label202 = new System.Windows.Forms.Label();
+            this.cBoxPRBS_ch4_checkMode = new System.Windows.Forms.ComboBox();
+            this.checkBoxPrbsInvertDataCh4 = new System.Windows.Forms.CheckBox();
+            this.btnPRBS_ch4_run = new System.Windows.Forms.Button();
+            this.btnPRBS_ch4_Refresh = new System.Windows.Forms.Button();
+            this.labelPrbsStatusCh4 = new System.Windows.Forms.Label();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.btnUartReadTest = new System.Windows.Forms.Button();
+            this.label89 = new System.Windows.Forms.Label();
+            this.labelUartNoReadTest = new System.Windows.Forms.Label();
+            this.label88 = new System.Windows.Forms.Label();
+            this.labelUartNoReadFailTest = new System.Windows.Forms.Label();
+            this.groupBoxEQCD1 = new System.Windows.Forms.GroupBox();
+            this.labelAddrMem = new System.Windows.Forms.Label();
+            this.textBoxAddrEQCD1 = new System.Windows.Forms.TextBox();
+            this.label61 = new System.Windows.Forms.Label();
+            this.textBoxDataEQCD1 = new System.Windows.Forms.TextBox();
+            this.btnEQCD1_Get = new System.Windows.Forms.Button();
+            this.btnEQCD1_Set = new System.Windows.Forms.Button();
+            this.groupBoxEQCD2 = new System.Windows.Forms.GroupBox();
+            this.label64 = new System.Windows.Forms.Label();
+            this.textBoxAddrEQCD2 = new System.Windows.Forms.TextBox();
+            this.label63 = new System.Windows.Forms.Label();
+            this.textBoxDataEQCD2 = new System.Windows.Forms.TextBox();
+            this.btnEQCD2_Get = new System.Windows.Forms.Button();
+            this.btnEQCD2_Set = new System.Windows.Forms.Button();
+            this.groupBoxEQCD3 = new System.Windows.Forms.GroupBox();
+            this.label66 = new System.Windows.Forms.Label();
+            this.textBoxAddrEQCD3 = new System.Windows.Forms.TextBox();
+            this.label65 = new System.Windows.Forms.Label();
+            this.textBoxDataEQCD3 = new System.Windows.Forms.TextBox();
+            this.btnEQCD3_Get = new System.Windows.Forms.Button();
+            this.btnEQCD3_Set = new System.Windows.Forms.Button();
+            this.groupBoxEQCD4 = new System.Windows.Forms.GroupBox();
+            this.label68 = new System.Windows.Forms.Label();
+            this.textBoxAddrEQCD4 = new System.Windows.Forms.TextBox();
+            this.label67 = new System.Windows.Forms.Label();
+            this.textBoxDataEQCD4 = new System.Windows.Forms.TextBox();
+            this.btnEQCD4_Get = new System.Windows.Forms.Button();
+            this.btnEQCD4_Set = new System.Windows.Forms.Button();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.btnFlash = new System.Windows.Forms.Button();
             this.txtSerialNumber = new System.Windows.Forms.TextBox();
@@ -1317,12 +1410,56 @@ namespace GalreVan
             // 
             // tabPageSettings
             // 
+            this.tabPageSettings.Controls.Add(this.groupBox27);
             this.tabPageSettings.Location = new System.Drawing.Point(4, 22);
             this.tabPageSettings.Name = "tabPageSettings";
             this.tabPageSettings.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageSettings.Size = new System.Drawing.Size(1040, 650);
             this.tabPageSettings.Text = "Settings";
             this.tabPageSettings.UseVisualStyleBackColor = true;
+            // 
+            // groupBox27
+            // 
+            this.groupBox27.Controls.Add(this.label145);
+            this.groupBox27.Controls.Add(this.ConfigResetCheckList);
+            this.groupBox27.Controls.Add(this.btnResetConfig);
+            this.groupBox27.Location = new System.Drawing.Point(6, 6);
+            this.groupBox27.Name = "groupBox27";
+            this.groupBox27.Size = new System.Drawing.Size(420, 170);
+            this.groupBox27.TabIndex = 0;
+            this.groupBox27.Text = "Configuration reset";
+            // 
+            // label145
+            // 
+            this.label145.AutoSize = true;
+            this.label145.Location = new System.Drawing.Point(12, 24);
+            this.label145.Name = "label145";
+            this.label145.TabIndex = 0;
+            this.label145.Text = "Choose one option, then press Reset:";
+            // 
+            // ConfigResetCheckList
+            // 
+            this.ConfigResetCheckList.CheckOnClick = true;
+            this.ConfigResetCheckList.FormattingEnabled = true;
+            this.ConfigResetCheckList.Items.AddRange(new object[] {
+                        "Device reboot",
+                        "Flow configuration reset",
+                        "Application configuration reset"});
+            this.ConfigResetCheckList.Location = new System.Drawing.Point(12, 44);
+            this.ConfigResetCheckList.Name = "ConfigResetCheckList";
+            this.ConfigResetCheckList.Size = new System.Drawing.Size(300, 64);
+            this.ConfigResetCheckList.TabIndex = 1;
+            this.ConfigResetCheckList.SelectedIndexChanged += new System.EventHandler(this.ConfigResetCheckList_SelectedIndexChanged);
+            // 
+            // btnResetConfig
+            // 
+            this.btnResetConfig.Location = new System.Drawing.Point(12, 124);
+            this.btnResetConfig.Name = "btnResetConfig";
+            this.btnResetConfig.Size = new System.Drawing.Size(100, 28);
+            this.btnResetConfig.TabIndex = 2;
+            this.btnResetConfig.Text = "Reset";
+            this.btnResetConfig.UseVisualStyleBackColor = true;
+            this.btnResetConfig.Click += new System.EventHandler(this.btnResetConfig_Click);
             // 
             // tabPageAdvanced
             // 
@@ -1337,11 +1474,953 @@ namespace GalreVan
             // 
             // GarrizaGroupBox
             // 
+            this.GarrizaGroupBox.Controls.Add(this.label103);
+            this.GarrizaGroupBox.Controls.Add(this.txtPasswordBox);
+            this.GarrizaGroupBox.Controls.Add(this.btnPasswordUnlock);
+            this.GarrizaGroupBox.Controls.Add(this.label45);
+            this.GarrizaGroupBox.Controls.Add(this.txtSerialNumber);
+            this.GarrizaGroupBox.Controls.Add(this.btnSerialNumberSet);
+            this.GarrizaGroupBox.Controls.Add(this.btnShowInitParams);
+            this.GarrizaGroupBox.Controls.Add(this.btnRunIntDiagnositics);
+            this.GarrizaGroupBox.Controls.Add(this.btnDeviceLogReset);
+            this.GarrizaGroupBox.Controls.Add(this.btnBootMode);
+            this.GarrizaGroupBox.Controls.Add(this.richTxtGarrizaUseCOMread);
+            this.GarrizaGroupBox.Controls.Add(this.btnClearTextBox);
+            this.GarrizaGroupBox.Controls.Add(this.groupBoxDeviceControl);
+            this.GarrizaGroupBox.Controls.Add(this.groupBoxEQCD1);
+            this.GarrizaGroupBox.Controls.Add(this.groupBoxEQCD2);
+            this.GarrizaGroupBox.Controls.Add(this.groupBoxEQCD3);
+            this.GarrizaGroupBox.Controls.Add(this.groupBoxEQCD4);
             this.GarrizaGroupBox.Location = new System.Drawing.Point(6, 6);
             this.GarrizaGroupBox.Name = "GarrizaGroupBox";
             this.GarrizaGroupBox.Size = new System.Drawing.Size(1026, 420);
             this.GarrizaGroupBox.TabIndex = 0;
             this.GarrizaGroupBox.Text = "Service";
+            this.GarrizaGroupBox.Enter += new System.EventHandler(this.GarrizaGroupBox_Enter);
+            // 
+            // label103
+            // 
+            this.label103.AutoSize = true;
+            this.label103.Location = new System.Drawing.Point(12, 28);
+            this.label103.Name = "label103";
+            this.label103.TabIndex = 0;
+            this.label103.Text = "Password:";
+            // 
+            // txtPasswordBox
+            // 
+            this.txtPasswordBox.Location = new System.Drawing.Point(100, 25);
+            this.txtPasswordBox.Name = "txtPasswordBox";
+            this.txtPasswordBox.Size = new System.Drawing.Size(160, 20);
+            this.txtPasswordBox.TabIndex = 1;
+            this.txtPasswordBox.UseSystemPasswordChar = true;
+            this.txtPasswordBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPasswordBox_KeyPress);
+            // 
+            // btnPasswordUnlock
+            // 
+            this.btnPasswordUnlock.Location = new System.Drawing.Point(270, 22);
+            this.btnPasswordUnlock.Name = "btnPasswordUnlock";
+            this.btnPasswordUnlock.Size = new System.Drawing.Size(90, 25);
+            this.btnPasswordUnlock.TabIndex = 2;
+            this.btnPasswordUnlock.Text = "Unlock";
+            this.btnPasswordUnlock.UseVisualStyleBackColor = true;
+            this.btnPasswordUnlock.Click += new System.EventHandler(this.btnPasswordUnlock_Click);
+            // 
+            // label45
+            // 
+            this.label45.AutoSize = true;
+            this.label45.Location = new System.Drawing.Point(12, 60);
+            this.label45.Name = "label45";
+            this.label45.TabIndex = 3;
+            this.label45.Text = "Serial number:";
+            // 
+            // btnShowInitParams
+            // 
+            this.btnShowInitParams.Location = new System.Drawing.Point(12, 90);
+            this.btnShowInitParams.Name = "btnShowInitParams";
+            this.btnShowInitParams.Size = new System.Drawing.Size(110, 25);
+            this.btnShowInitParams.TabIndex = 6;
+            this.btnShowInitParams.Text = "Init status";
+            this.btnShowInitParams.UseVisualStyleBackColor = true;
+            this.btnShowInitParams.Click += new System.EventHandler(this.btnShowInitParams_Click);
+            // 
+            // btnRunIntDiagnositics
+            // 
+            this.btnRunIntDiagnositics.Enabled = false;
+            this.btnRunIntDiagnositics.Location = new System.Drawing.Point(128, 90);
+            this.btnRunIntDiagnositics.Name = "btnRunIntDiagnositics";
+            this.btnRunIntDiagnositics.Size = new System.Drawing.Size(110, 25);
+            this.btnRunIntDiagnositics.TabIndex = 7;
+            this.btnRunIntDiagnositics.Text = "Run diagnostics";
+            this.btnRunIntDiagnositics.UseVisualStyleBackColor = true;
+            this.btnRunIntDiagnositics.Click += new System.EventHandler(this.btnRunIntDiagnositics_Click);
+            // 
+            // btnDeviceLogReset
+            // 
+            this.btnDeviceLogReset.Location = new System.Drawing.Point(244, 90);
+            this.btnDeviceLogReset.Name = "btnDeviceLogReset";
+            this.btnDeviceLogReset.Size = new System.Drawing.Size(110, 25);
+            this.btnDeviceLogReset.TabIndex = 8;
+            this.btnDeviceLogReset.Text = "Reset device log";
+            this.btnDeviceLogReset.UseVisualStyleBackColor = true;
+            this.btnDeviceLogReset.Click += new System.EventHandler(this.btnDeviceLogReset_Click);
+            // 
+            // richTxtGarrizaUseCOMread
+            // 
+            this.richTxtGarrizaUseCOMread.Location = new System.Drawing.Point(12, 122);
+            this.richTxtGarrizaUseCOMread.Name = "richTxtGarrizaUseCOMread";
+            this.richTxtGarrizaUseCOMread.ReadOnly = true;
+            this.richTxtGarrizaUseCOMread.Size = new System.Drawing.Size(476, 256);
+            this.richTxtGarrizaUseCOMread.TabIndex = 10;
+            this.richTxtGarrizaUseCOMread.Text = "";
+            this.richTxtGarrizaUseCOMread.TextChanged += new System.EventHandler(this.richTxtGarrizaUseCOMread_TextChanged);
+            // 
+            // btnClearTextBox
+            // 
+            this.btnClearTextBox.Location = new System.Drawing.Point(12, 384);
+            this.btnClearTextBox.Name = "btnClearTextBox";
+            this.btnClearTextBox.Size = new System.Drawing.Size(90, 25);
+            this.btnClearTextBox.TabIndex = 11;
+            this.btnClearTextBox.Text = "Clear";
+            this.btnClearTextBox.UseVisualStyleBackColor = true;
+            this.btnClearTextBox.Click += new System.EventHandler(this.btnClearTextBox_Click);
+            // 
+            // groupBoxDeviceControl
+            // 
+            this.groupBoxDeviceControl.Controls.Add(this.tabControlPRBS);
+            this.groupBoxDeviceControl.Controls.Add(this.groupBox17);
+            this.groupBoxDeviceControl.Location = new System.Drawing.Point(500, 14);
+            this.groupBoxDeviceControl.Name = "groupBoxDeviceControl";
+            this.groupBoxDeviceControl.Size = new System.Drawing.Size(516, 198);
+            this.groupBoxDeviceControl.TabIndex = 12;
+            this.groupBoxDeviceControl.Text = "Device control";
+            this.groupBoxDeviceControl.Visible = false;
+            // 
+            // tabControlPRBS
+            // 
+            this.tabControlPRBS.Controls.Add(this.tabPagePrbsCh1);
+            this.tabControlPRBS.Controls.Add(this.tabPagePrbsCh2);
+            this.tabControlPRBS.Controls.Add(this.tabPagePrbsCh3);
+            this.tabControlPRBS.Controls.Add(this.tabPagePrbsCh4);
+            this.tabControlPRBS.Location = new System.Drawing.Point(8, 18);
+            this.tabControlPRBS.Name = "tabControlPRBS";
+            this.tabControlPRBS.SelectedIndex = 0;
+            this.tabControlPRBS.Size = new System.Drawing.Size(362, 172);
+            this.tabControlPRBS.TabIndex = 0;
+            // 
+            // tabPagePrbsCh1
+            // 
+            this.tabPagePrbsCh1.Controls.Add(this.rBtnPrbsGenCh1);
+            this.tabPagePrbsCh1.Controls.Add(this.rBtnPrbsCheckCh1);
+            this.tabPagePrbsCh1.Controls.Add(this.label90);
+            this.tabPagePrbsCh1.Controls.Add(this.cBoxPRBS_ch1_rate);
+            this.tabPagePrbsCh1.Controls.Add(this.label95);
+            this.tabPagePrbsCh1.Controls.Add(this.cBoxPRBS_ch1_checkMode);
+            this.tabPagePrbsCh1.Controls.Add(this.checkBoxPrbsInvertDataCh1);
+            this.tabPagePrbsCh1.Controls.Add(this.btnPRBS_ch1_run);
+            this.tabPagePrbsCh1.Controls.Add(this.btnPRBS_ch1_Refresh);
+            this.tabPagePrbsCh1.Controls.Add(this.labelPrbsStatusCh1);
+            this.tabPagePrbsCh1.Location = new System.Drawing.Point(4, 22);
+            this.tabPagePrbsCh1.Name = "tabPagePrbsCh1";
+            this.tabPagePrbsCh1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPagePrbsCh1.Size = new System.Drawing.Size(354, 146);
+            this.tabPagePrbsCh1.Text = "Channel 1";
+            this.tabPagePrbsCh1.UseVisualStyleBackColor = true;
+            // 
+            // rBtnPrbsGenCh1
+            // 
+            this.rBtnPrbsGenCh1.AutoSize = true;
+            this.rBtnPrbsGenCh1.Checked = true;
+            this.rBtnPrbsGenCh1.Location = new System.Drawing.Point(8, 8);
+            this.rBtnPrbsGenCh1.Name = "rBtnPrbsGenCh1";
+            this.rBtnPrbsGenCh1.TabIndex = 0;
+            this.rBtnPrbsGenCh1.TabStop = true;
+            this.rBtnPrbsGenCh1.Text = "Generate";
+            this.rBtnPrbsGenCh1.UseVisualStyleBackColor = true;
+            this.rBtnPrbsGenCh1.CheckedChanged += new System.EventHandler(this.rBtnPrbs_CheckedChanged);
+            // 
+            // rBtnPrbsCheckCh1
+            // 
+            this.rBtnPrbsCheckCh1.AutoSize = true;
+            this.rBtnPrbsCheckCh1.Location = new System.Drawing.Point(100, 8);
+            this.rBtnPrbsCheckCh1.Name = "rBtnPrbsCheckCh1";
+            this.rBtnPrbsCheckCh1.TabIndex = 1;
+            this.rBtnPrbsCheckCh1.Text = "Check";
+            this.rBtnPrbsCheckCh1.UseVisualStyleBackColor = true;
+            this.rBtnPrbsCheckCh1.CheckedChanged += new System.EventHandler(this.rBtnPrbs_CheckedChanged);
+            // 
+            // label90
+            // 
+            this.label90.AutoSize = true;
+            this.label90.Location = new System.Drawing.Point(8, 38);
+            this.label90.Name = "label90";
+            this.label90.TabIndex = 2;
+            this.label90.Text = "Rate:";
+            // 
+            // cBoxPRBS_ch1_rate
+            // 
+            this.cBoxPRBS_ch1_rate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPRBS_ch1_rate.FormattingEnabled = true;
+            this.cBoxPRBS_ch1_rate.Items.AddRange(new object[] {
+                        "MADI",
+                        "SD",
+                        "HD",
+                        "3G",
+                        "6G",
+                        "12G"});
+            this.cBoxPRBS_ch1_rate.Location = new System.Drawing.Point(80, 35);
+            this.cBoxPRBS_ch1_rate.Name = "cBoxPRBS_ch1_rate";
+            this.cBoxPRBS_ch1_rate.SelectedIndex = 0;
+            this.cBoxPRBS_ch1_rate.Size = new System.Drawing.Size(80, 21);
+            this.cBoxPRBS_ch1_rate.TabIndex = 3;
+            // 
+            // label95
+            // 
+            this.label95.AutoSize = true;
+            this.label95.Location = new System.Drawing.Point(172, 38);
+            this.label95.Name = "label95";
+            this.label95.TabIndex = 4;
+            this.label95.Text = "Check mode:";
+            // 
+            // cBoxPRBS_ch1_checkMode
+            // 
+            this.cBoxPRBS_ch1_checkMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPRBS_ch1_checkMode.FormattingEnabled = true;
+            this.cBoxPRBS_ch1_checkMode.Items.AddRange(new object[] {
+                        "Continuous",
+                        "Timed"});
+            this.cBoxPRBS_ch1_checkMode.Location = new System.Drawing.Point(250, 35);
+            this.cBoxPRBS_ch1_checkMode.Name = "cBoxPRBS_ch1_checkMode";
+            this.cBoxPRBS_ch1_checkMode.SelectedIndex = 0;
+            this.cBoxPRBS_ch1_checkMode.Size = new System.Drawing.Size(94, 21);
+            this.cBoxPRBS_ch1_checkMode.TabIndex = 5;
+            this.cBoxPRBS_ch1_checkMode.Visible = false;
+            // 
+            // checkBoxPrbsInvertDataCh1
+            // 
+            this.checkBoxPrbsInvertDataCh1.AutoSize = true;
+            this.checkBoxPrbsInvertDataCh1.Location = new System.Drawing.Point(8, 66);
+            this.checkBoxPrbsInvertDataCh1.Name = "checkBoxPrbsInvertDataCh1";
+            this.checkBoxPrbsInvertDataCh1.TabIndex = 6;
+            this.checkBoxPrbsInvertDataCh1.Text = "Invert data";
+            this.checkBoxPrbsInvertDataCh1.UseVisualStyleBackColor = true;
+            // 
+            // btnPRBS_ch1_run
+            // 
+            this.btnPRBS_ch1_run.Location = new System.Drawing.Point(8, 92);
+            this.btnPRBS_ch1_run.Name = "btnPRBS_ch1_run";
+            this.btnPRBS_ch1_run.Size = new System.Drawing.Size(80, 25);
+            this.btnPRBS_ch1_run.TabIndex = 7;
+            this.btnPRBS_ch1_run.Text = "Run";
+            this.btnPRBS_ch1_run.UseVisualStyleBackColor = true;
+            this.btnPRBS_ch1_run.Click += new System.EventHandler(this.btnPRBS_ch1_run_Click);
+            // 
+            // btnPRBS_ch1_Refresh
+            // 
+            this.btnPRBS_ch1_Refresh.Location = new System.Drawing.Point(94, 92);
+            this.btnPRBS_ch1_Refresh.Name = "btnPRBS_ch1_Refresh";
+            this.btnPRBS_ch1_Refresh.Size = new System.Drawing.Size(80, 25);
+            this.btnPRBS_ch1_Refresh.TabIndex = 8;
+            this.btnPRBS_ch1_Refresh.Text = "Refresh";
+            this.btnPRBS_ch1_Refresh.UseVisualStyleBackColor = true;
+            this.btnPRBS_ch1_Refresh.Click += new System.EventHandler(this.btnPRBS_ch1_Refresh_Click);
+            // 
+            // labelPrbsStatusCh1
+            // 
+            this.labelPrbsStatusCh1.AutoSize = true;
+            this.labelPrbsStatusCh1.Location = new System.Drawing.Point(8, 124);
+            this.labelPrbsStatusCh1.Name = "labelPrbsStatusCh1";
+            this.labelPrbsStatusCh1.TabIndex = 9;
+            this.labelPrbsStatusCh1.Text = "-";
+            // 
+            // tabPagePrbsCh2
+            // 
+            this.tabPagePrbsCh2.Controls.Add(this.rBtnPrbsGenCh2);
+            this.tabPagePrbsCh2.Controls.Add(this.rBtnPrbsCheckCh2);
+            this.tabPagePrbsCh2.Controls.Add(this.label99);
+            this.tabPagePrbsCh2.Controls.Add(this.cBoxPRBS_ch2_rate);
+            this.tabPagePrbsCh2.Controls.Add(this.label100);
+            this.tabPagePrbsCh2.Controls.Add(this.cBoxPRBS_ch2_checkMode);
+            this.tabPagePrbsCh2.Controls.Add(this.checkBoxPrbsInvertDataCh2);
+            this.tabPagePrbsCh2.Controls.Add(this.btnPRBS_ch2_run);
+            this.tabPagePrbsCh2.Controls.Add(this.btnPRBS_ch2_Refresh);
+            this.tabPagePrbsCh2.Controls.Add(this.labelPrbsStatusCh2);
+            this.tabPagePrbsCh2.Location = new System.Drawing.Point(4, 22);
+            this.tabPagePrbsCh2.Name = "tabPagePrbsCh2";
+            this.tabPagePrbsCh2.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPagePrbsCh2.Size = new System.Drawing.Size(354, 146);
+            this.tabPagePrbsCh2.Text = "Channel 2";
+            this.tabPagePrbsCh2.UseVisualStyleBackColor = true;
+            // 
+            // rBtnPrbsGenCh2
+            // 
+            this.rBtnPrbsGenCh2.AutoSize = true;
+            this.rBtnPrbsGenCh2.Checked = true;
+            this.rBtnPrbsGenCh2.Location = new System.Drawing.Point(8, 8);
+            this.rBtnPrbsGenCh2.Name = "rBtnPrbsGenCh2";
+            this.rBtnPrbsGenCh2.TabIndex = 0;
+            this.rBtnPrbsGenCh2.TabStop = true;
+            this.rBtnPrbsGenCh2.Text = "Generate";
+            this.rBtnPrbsGenCh2.UseVisualStyleBackColor = true;
+            this.rBtnPrbsGenCh2.CheckedChanged += new System.EventHandler(this.rBtnPrbs_CheckedChanged);
+            // 
+            // rBtnPrbsCheckCh2
+            // 
+            this.rBtnPrbsCheckCh2.AutoSize = true;
+            this.rBtnPrbsCheckCh2.Location = new System.Drawing.Point(100, 8);
+            this.rBtnPrbsCheckCh2.Name = "rBtnPrbsCheckCh2";
+            this.rBtnPrbsCheckCh2.TabIndex = 1;
+            this.rBtnPrbsCheckCh2.Text = "Check";
+            this.rBtnPrbsCheckCh2.UseVisualStyleBackColor = true;
+            this.rBtnPrbsCheckCh2.CheckedChanged += new System.EventHandler(this.rBtnPrbs_CheckedChanged);
+            // 
+            // label99
+            // 
+            this.label99.AutoSize = true;
+            this.label99.Location = new System.Drawing.Point(8, 38);
+            this.label99.Name = "label99";
+            this.label99.TabIndex = 2;
+            this.label99.Text = "Rate:";
+            // 
+            // cBoxPRBS_ch2_rate
+            // 
+            this.cBoxPRBS_ch2_rate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPRBS_ch2_rate.FormattingEnabled = true;
+            this.cBoxPRBS_ch2_rate.Items.AddRange(new object[] {
+                        "MADI",
+                        "SD",
+                        "HD",
+                        "3G",
+                        "6G",
+                        "12G"});
+            this.cBoxPRBS_ch2_rate.Location = new System.Drawing.Point(80, 35);
+            this.cBoxPRBS_ch2_rate.Name = "cBoxPRBS_ch2_rate";
+            this.cBoxPRBS_ch2_rate.SelectedIndex = 0;
+            this.cBoxPRBS_ch2_rate.Size = new System.Drawing.Size(80, 21);
+            this.cBoxPRBS_ch2_rate.TabIndex = 3;
+            // 
+            // label100
+            // 
+            this.label100.AutoSize = true;
+            this.label100.Location = new System.Drawing.Point(172, 38);
+            this.label100.Name = "label100";
+            this.label100.TabIndex = 4;
+            this.label100.Text = "Check mode:";
+            // 
+            // cBoxPRBS_ch2_checkMode
+            // 
+            this.cBoxPRBS_ch2_checkMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPRBS_ch2_checkMode.FormattingEnabled = true;
+            this.cBoxPRBS_ch2_checkMode.Items.AddRange(new object[] {
+                        "Continuous",
+                        "Timed"});
+            this.cBoxPRBS_ch2_checkMode.Location = new System.Drawing.Point(250, 35);
+            this.cBoxPRBS_ch2_checkMode.Name = "cBoxPRBS_ch2_checkMode";
+            this.cBoxPRBS_ch2_checkMode.SelectedIndex = 0;
+            this.cBoxPRBS_ch2_checkMode.Size = new System.Drawing.Size(94, 21);
+            this.cBoxPRBS_ch2_checkMode.TabIndex = 5;
+            this.cBoxPRBS_ch2_checkMode.Visible = false;
+            // 
+            // checkBoxPrbsInvertDataCh2
+            // 
+            this.checkBoxPrbsInvertDataCh2.AutoSize = true;
+            this.checkBoxPrbsInvertDataCh2.Location = new System.Drawing.Point(8, 66);
+            this.checkBoxPrbsInvertDataCh2.Name = "checkBoxPrbsInvertDataCh2";
+            this.checkBoxPrbsInvertDataCh2.TabIndex = 6;
+            this.checkBoxPrbsInvertDataCh2.Text = "Invert data";
+            this.checkBoxPrbsInvertDataCh2.UseVisualStyleBackColor = true;
+            // 
+            // btnPRBS_ch2_run
+            // 
+            this.btnPRBS_ch2_run.Location = new System.Drawing.Point(8, 92);
+            this.btnPRBS_ch2_run.Name = "btnPRBS_ch2_run";
+            this.btnPRBS_ch2_run.Size = new System.Drawing.Size(80, 25);
+            this.btnPRBS_ch2_run.TabIndex = 7;
+            this.btnPRBS_ch2_run.Text = "Run";
+            this.btnPRBS_ch2_run.UseVisualStyleBackColor = true;
+            this.btnPRBS_ch2_run.Click += new System.EventHandler(this.btnPRBS_ch2_run_Click);
+            // 
+            // btnPRBS_ch2_Refresh
+            // 
+            this.btnPRBS_ch2_Refresh.Location = new System.Drawing.Point(94, 92);
+            this.btnPRBS_ch2_Refresh.Name = "btnPRBS_ch2_Refresh";
+            this.btnPRBS_ch2_Refresh.Size = new System.Drawing.Size(80, 25);
+            this.btnPRBS_ch2_Refresh.TabIndex = 8;
+            this.btnPRBS_ch2_Refresh.Text = "Refresh";
+            this.btnPRBS_ch2_Refresh.UseVisualStyleBackColor = true;
+            this.btnPRBS_ch2_Refresh.Click += new System.EventHandler(this.btnPRBS_ch2_Refresh_Click);
+            // 
+            // labelPrbsStatusCh2
+            // 
+            this.labelPrbsStatusCh2.AutoSize = true;
+            this.labelPrbsStatusCh2.Location = new System.Drawing.Point(8, 124);
+            this.labelPrbsStatusCh2.Name = "labelPrbsStatusCh2";
+            this.labelPrbsStatusCh2.TabIndex = 9;
+            this.labelPrbsStatusCh2.Text = "-";
+            // 
+            // tabPagePrbsCh3
+            // 
+            this.tabPagePrbsCh3.Controls.Add(this.rBtnPrbsGenCh3);
+            this.tabPagePrbsCh3.Controls.Add(this.rBtnPrbsCheckCh3);
+            this.tabPagePrbsCh3.Controls.Add(this.label105);
+            this.tabPagePrbsCh3.Controls.Add(this.cBoxPRBS_ch3_rate);
+            this.tabPagePrbsCh3.Controls.Add(this.label114);
+            this.tabPagePrbsCh3.Controls.Add(this.cBoxPRBS_ch3_checkMode);
+            this.tabPagePrbsCh3.Controls.Add(this.checkBoxPrbsInvertDataCh3);
+            this.tabPagePrbsCh3.Controls.Add(this.btnPRBS_ch3_run);
+            this.tabPagePrbsCh3.Controls.Add(this.btnPRBS_ch3_Refresh);
+            this.tabPagePrbsCh3.Controls.Add(this.labelPrbsStatusCh3);
+            this.tabPagePrbsCh3.Location = new System.Drawing.Point(4, 22);
+            this.tabPagePrbsCh3.Name = "tabPagePrbsCh3";
+            this.tabPagePrbsCh3.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPagePrbsCh3.Size = new System.Drawing.Size(354, 146);
+            this.tabPagePrbsCh3.Text = "Channel 3";
+            this.tabPagePrbsCh3.UseVisualStyleBackColor = true;
+            // 
+            // rBtnPrbsGenCh3
+            // 
+            this.rBtnPrbsGenCh3.AutoSize = true;
+            this.rBtnPrbsGenCh3.Checked = true;
+            this.rBtnPrbsGenCh3.Location = new System.Drawing.Point(8, 8);
+            this.rBtnPrbsGenCh3.Name = "rBtnPrbsGenCh3";
+            this.rBtnPrbsGenCh3.TabIndex = 0;
+            this.rBtnPrbsGenCh3.TabStop = true;
+            this.rBtnPrbsGenCh3.Text = "Generate";
+            this.rBtnPrbsGenCh3.UseVisualStyleBackColor = true;
+            this.rBtnPrbsGenCh3.CheckedChanged += new System.EventHandler(this.rBtnPrbs_CheckedChanged);
+            // 
+            // rBtnPrbsCheckCh3
+            // 
+            this.rBtnPrbsCheckCh3.AutoSize = true;
+            this.rBtnPrbsCheckCh3.Location = new System.Drawing.Point(100, 8);
+            this.rBtnPrbsCheckCh3.Name = "rBtnPrbsCheckCh3";
+            this.rBtnPrbsCheckCh3.TabIndex = 1;
+            this.rBtnPrbsCheckCh3.Text = "Check";
+            this.rBtnPrbsCheckCh3.UseVisualStyleBackColor = true;
+            this.rBtnPrbsCheckCh3.CheckedChanged += new System.EventHandler(this.rBtnPrbs_CheckedChanged);
+            // 
+            // label105
+            // 
+            this.label105.AutoSize = true;
+            this.label105.Location = new System.Drawing.Point(8, 38);
+            this.label105.Name = "label105";
+            this.label105.TabIndex = 2;
+            this.label105.Text = "Rate:";
+            // 
+            // cBoxPRBS_ch3_rate
+            // 
+            this.cBoxPRBS_ch3_rate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPRBS_ch3_rate.FormattingEnabled = true;
+            this.cBoxPRBS_ch3_rate.Items.AddRange(new object[] {
+                        "MADI",
+                        "SD",
+                        "HD",
+                        "3G",
+                        "6G",
+                        "12G"});
+            this.cBoxPRBS_ch3_rate.Location = new System.Drawing.Point(80, 35);
+            this.cBoxPRBS_ch3_rate.Name = "cBoxPRBS_ch3_rate";
+            this.cBoxPRBS_ch3_rate.SelectedIndex = 0;
+            this.cBoxPRBS_ch3_rate.Size = new System.Drawing.Size(80, 21);
+            this.cBoxPRBS_ch3_rate.TabIndex = 3;
+            // 
+            // label114
+            // 
+            this.label114.AutoSize = true;
+            this.label114.Location = new System.Drawing.Point(172, 38);
+            this.label114.Name = "label114";
+            this.label114.TabIndex = 4;
+            this.label114.Text = "Check mode:";
+            // 
+            // cBoxPRBS_ch3_checkMode
+            // 
+            this.cBoxPRBS_ch3_checkMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPRBS_ch3_checkMode.FormattingEnabled = true;
+            this.cBoxPRBS_ch3_checkMode.Items.AddRange(new object[] {
+                        "Continuous",
+                        "Timed"});
+            this.cBoxPRBS_ch3_checkMode.Location = new System.Drawing.Point(250, 35);
+            this.cBoxPRBS_ch3_checkMode.Name = "cBoxPRBS_ch3_checkMode";
+            this.cBoxPRBS_ch3_checkMode.SelectedIndex = 0;
+            this.cBoxPRBS_ch3_checkMode.Size = new System.Drawing.Size(94, 21);
+            this.cBoxPRBS_ch3_checkMode.TabIndex = 5;
+            this.cBoxPRBS_ch3_checkMode.Visible = false;
+            // 
+            // checkBoxPrbsInvertDataCh3
+            // 
+            this.checkBoxPrbsInvertDataCh3.AutoSize = true;
+            this.checkBoxPrbsInvertDataCh3.Location = new System.Drawing.Point(8, 66);
+            this.checkBoxPrbsInvertDataCh3.Name = "checkBoxPrbsInvertDataCh3";
+            this.checkBoxPrbsInvertDataCh3.TabIndex = 6;
+            this.checkBoxPrbsInvertDataCh3.Text = "Invert data";
+            this.checkBoxPrbsInvertDataCh3.UseVisualStyleBackColor = true;
+            // 
+            // btnPRBS_ch3_run
+            // 
+            this.btnPRBS_ch3_run.Location = new System.Drawing.Point(8, 92);
+            this.btnPRBS_ch3_run.Name = "btnPRBS_ch3_run";
+            this.btnPRBS_ch3_run.Size = new System.Drawing.Size(80, 25);
+            this.btnPRBS_ch3_run.TabIndex = 7;
+            this.btnPRBS_ch3_run.Text = "Run";
+            this.btnPRBS_ch3_run.UseVisualStyleBackColor = true;
+            this.btnPRBS_ch3_run.Click += new System.EventHandler(this.btnPRBS_ch3_run_Click);
+            // 
+            // btnPRBS_ch3_Refresh
+            // 
+            this.btnPRBS_ch3_Refresh.Location = new System.Drawing.Point(94, 92);
+            this.btnPRBS_ch3_Refresh.Name = "btnPRBS_ch3_Refresh";
+            this.btnPRBS_ch3_Refresh.Size = new System.Drawing.Size(80, 25);
+            this.btnPRBS_ch3_Refresh.TabIndex = 8;
+            this.btnPRBS_ch3_Refresh.Text = "Refresh";
+            this.btnPRBS_ch3_Refresh.UseVisualStyleBackColor = true;
+            this.btnPRBS_ch3_Refresh.Click += new System.EventHandler(this.btnPRBS_ch3_Refresh_Click);
+            // 
+            // labelPrbsStatusCh3
+            // 
+            this.labelPrbsStatusCh3.AutoSize = true;
+            this.labelPrbsStatusCh3.Location = new System.Drawing.Point(8, 124);
+            this.labelPrbsStatusCh3.Name = "labelPrbsStatusCh3";
+            this.labelPrbsStatusCh3.TabIndex = 9;
+            this.labelPrbsStatusCh3.Text = "-";
+            // 
+            // tabPagePrbsCh4
+            // 
+            this.tabPagePrbsCh4.Controls.Add(this.rBtnPrbsGenCh4);
+            this.tabPagePrbsCh4.Controls.Add(this.rBtnPrbsCheckCh4);
+            this.tabPagePrbsCh4.Controls.Add(this.label201);
+            this.tabPagePrbsCh4.Controls.Add(this.cBoxPRBS_ch4_rate);
+            this.tabPagePrbsCh4.Controls.Add(this.label202);
+            this.tabPagePrbsCh4.Controls.Add(this.cBoxPRBS_ch4_checkMode);
+            this.tabPagePrbsCh4.Controls.Add(this.checkBoxPrbsInvertDataCh4);
+            this.tabPagePrbsCh4.Controls.Add(this.btnPRBS_ch4_run);
+            this.tabPagePrbsCh4.Controls.Add(this.btnPRBS_ch4_Refresh);
+            this.tabPagePrbsCh4.Controls.Add(this.labelPrbsStatusCh4);
+            this.tabPagePrbsCh4.Location = new System.Drawing.Point(4, 22);
+            this.tabPagePrbsCh4.Name = "tabPagePrbsCh4";
+            this.tabPagePrbsCh4.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPagePrbsCh4.Size = new System.Drawing.Size(354, 146);
+            this.tabPagePrbsCh4.Text = "Channel 4";
+            this.tabPagePrbsCh4.UseVisualStyleBackColor = true;
+            // 
+            // rBtnPrbsGenCh4
+            // 
+            this.rBtnPrbsGenCh4.AutoSize = true;
+            this.rBtnPrbsGenCh4.Checked = true;
+            this.rBtnPrbsGenCh4.Location = new System.Drawing.Point(8, 8);
+            this.rBtnPrbsGenCh4.Name = "rBtnPrbsGenCh4";
+            this.rBtnPrbsGenCh4.TabIndex = 0;
+            this.rBtnPrbsGenCh4.TabStop = true;
+            this.rBtnPrbsGenCh4.Text = "Generate";
+            this.rBtnPrbsGenCh4.UseVisualStyleBackColor = true;
+            this.rBtnPrbsGenCh4.CheckedChanged += new System.EventHandler(this.rBtnPrbs_CheckedChanged);
+            // 
+            // rBtnPrbsCheckCh4
+            // 
+            this.rBtnPrbsCheckCh4.AutoSize = true;
+            this.rBtnPrbsCheckCh4.Location = new System.Drawing.Point(100, 8);
+            this.rBtnPrbsCheckCh4.Name = "rBtnPrbsCheckCh4";
+            this.rBtnPrbsCheckCh4.TabIndex = 1;
+            this.rBtnPrbsCheckCh4.Text = "Check";
+            this.rBtnPrbsCheckCh4.UseVisualStyleBackColor = true;
+            this.rBtnPrbsCheckCh4.CheckedChanged += new System.EventHandler(this.rBtnPrbs_CheckedChanged);
+            // 
+            // label201
+            // 
+            this.label201.AutoSize = true;
+            this.label201.Location = new System.Drawing.Point(8, 38);
+            this.label201.Name = "label201";
+            this.label201.TabIndex = 2;
+            this.label201.Text = "Rate:";
+            // 
+            // cBoxPRBS_ch4_rate
+            // 
+            this.cBoxPRBS_ch4_rate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPRBS_ch4_rate.FormattingEnabled = true;
+            this.cBoxPRBS_ch4_rate.Items.AddRange(new object[] {
+                        "MADI",
+                        "SD",
+                        "HD",
+                        "3G",
+                        "6G",
+                        "12G"});
+            this.cBoxPRBS_ch4_rate.Location = new System.Drawing.Point(80, 35);
+            this.cBoxPRBS_ch4_rate.Name = "cBoxPRBS_ch4_rate";
+            this.cBoxPRBS_ch4_rate.SelectedIndex = 0;
+            this.cBoxPRBS_ch4_rate.Size = new System.Drawing.Size(80, 21);
+            this.cBoxPRBS_ch4_rate.TabIndex = 3;
+            // 
+            // label202
+            // 
+            this.label202.AutoSize = true;
+            this.label202.Location = new System.Drawing.Point(172, 38);
+            this.label202.Name = "label202";
+            this.label202.TabIndex = 4;
+            this.label202.Text = "Check mode:";
+            // 
+            // cBoxPRBS_ch4_checkMode
+            // 
+            this.cBoxPRBS_ch4_checkMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cBoxPRBS_ch4_checkMode.FormattingEnabled = true;
+            this.cBoxPRBS_ch4_checkMode.Items.AddRange(new object[] {
+                        "Continuous",
+                        "Timed"});
+            this.cBoxPRBS_ch4_checkMode.Location = new System.Drawing.Point(250, 35);
+            this.cBoxPRBS_ch4_checkMode.Name = "cBoxPRBS_ch4_checkMode";
+            this.cBoxPRBS_ch4_checkMode.SelectedIndex = 0;
+            this.cBoxPRBS_ch4_checkMode.Size = new System.Drawing.Size(94, 21);
+            this.cBoxPRBS_ch4_checkMode.TabIndex = 5;
+            this.cBoxPRBS_ch4_checkMode.Visible = false;
+            // 
+            // checkBoxPrbsInvertDataCh4
+            // 
+            this.checkBoxPrbsInvertDataCh4.AutoSize = true;
+            this.checkBoxPrbsInvertDataCh4.Location = new System.Drawing.Point(8, 66);
+            this.checkBoxPrbsInvertDataCh4.Name = "checkBoxPrbsInvertDataCh4";
+            this.checkBoxPrbsInvertDataCh4.TabIndex = 6;
+            this.checkBoxPrbsInvertDataCh4.Text = "Invert data";
+            this.checkBoxPrbsInvertDataCh4.UseVisualStyleBackColor = true;
+            // 
+            // btnPRBS_ch4_run
+            // 
+            this.btnPRBS_ch4_run.Location = new System.Drawing.Point(8, 92);
+            this.btnPRBS_ch4_run.Name = "btnPRBS_ch4_run";
+            this.btnPRBS_ch4_run.Size = new System.Drawing.Size(80, 25);
+            this.btnPRBS_ch4_run.TabIndex = 7;
+            this.btnPRBS_ch4_run.Text = "Run";
+            this.btnPRBS_ch4_run.UseVisualStyleBackColor = true;
+            this.btnPRBS_ch4_run.Click += new System.EventHandler(this.btnPRBS_ch4_run_Click);
+            // 
+            // btnPRBS_ch4_Refresh
+            // 
+            this.btnPRBS_ch4_Refresh.Location = new System.Drawing.Point(94, 92);
+            this.btnPRBS_ch4_Refresh.Name = "btnPRBS_ch4_Refresh";
+            this.btnPRBS_ch4_Refresh.Size = new System.Drawing.Size(80, 25);
+            this.btnPRBS_ch4_Refresh.TabIndex = 8;
+            this.btnPRBS_ch4_Refresh.Text = "Refresh";
+            this.btnPRBS_ch4_Refresh.UseVisualStyleBackColor = true;
+            this.btnPRBS_ch4_Refresh.Click += new System.EventHandler(this.btnPRBS_ch4_Refresh_Click);
+            // 
+            // labelPrbsStatusCh4
+            // 
+            this.labelPrbsStatusCh4.AutoSize = true;
+            this.labelPrbsStatusCh4.Location = new System.Drawing.Point(8, 124);
+            this.labelPrbsStatusCh4.Name = "labelPrbsStatusCh4";
+            this.labelPrbsStatusCh4.TabIndex = 9;
+            this.labelPrbsStatusCh4.Text = "-";
+            // 
+            // groupBox17
+            // 
+            this.groupBox17.Controls.Add(this.btnUartReadTest);
+            this.groupBox17.Controls.Add(this.label89);
+            this.groupBox17.Controls.Add(this.labelUartNoReadTest);
+            this.groupBox17.Controls.Add(this.label88);
+            this.groupBox17.Controls.Add(this.labelUartNoReadFailTest);
+            this.groupBox17.Location = new System.Drawing.Point(376, 18);
+            this.groupBox17.Name = "groupBox17";
+            this.groupBox17.Size = new System.Drawing.Size(132, 172);
+            this.groupBox17.TabIndex = 1;
+            this.groupBox17.Text = "UART read test";
+            // 
+            // btnUartReadTest
+            // 
+            this.btnUartReadTest.Location = new System.Drawing.Point(10, 22);
+            this.btnUartReadTest.Name = "btnUartReadTest";
+            this.btnUartReadTest.Size = new System.Drawing.Size(110, 25);
+            this.btnUartReadTest.TabIndex = 0;
+            this.btnUartReadTest.Text = "Run test";
+            this.btnUartReadTest.UseVisualStyleBackColor = true;
+            this.btnUartReadTest.Click += new System.EventHandler(this.btnUartReadTest_Click);
+            // 
+            // label89
+            // 
+            this.label89.AutoSize = true;
+            this.label89.Location = new System.Drawing.Point(10, 60);
+            this.label89.Name = "label89";
+            this.label89.TabIndex = 1;
+            this.label89.Text = "Good reads:";
+            // 
+            // labelUartNoReadTest
+            // 
+            this.labelUartNoReadTest.AutoSize = true;
+            this.labelUartNoReadTest.Location = new System.Drawing.Point(10, 78);
+            this.labelUartNoReadTest.Name = "labelUartNoReadTest";
+            this.labelUartNoReadTest.TabIndex = 2;
+            this.labelUartNoReadTest.Text = "0";
+            // 
+            // label88
+            // 
+            this.label88.AutoSize = true;
+            this.label88.Location = new System.Drawing.Point(10, 104);
+            this.label88.Name = "label88";
+            this.label88.TabIndex = 3;
+            this.label88.Text = "Failed reads:";
+            // 
+            // labelUartNoReadFailTest
+            // 
+            this.labelUartNoReadFailTest.AutoSize = true;
+            this.labelUartNoReadFailTest.Location = new System.Drawing.Point(10, 122);
+            this.labelUartNoReadFailTest.Name = "labelUartNoReadFailTest";
+            this.labelUartNoReadFailTest.TabIndex = 4;
+            this.labelUartNoReadFailTest.Text = "0";
+            // 
+            // groupBoxEQCD1
+            // 
+            this.groupBoxEQCD1.Controls.Add(this.labelAddrMem);
+            this.groupBoxEQCD1.Controls.Add(this.textBoxAddrEQCD1);
+            this.groupBoxEQCD1.Controls.Add(this.label61);
+            this.groupBoxEQCD1.Controls.Add(this.textBoxDataEQCD1);
+            this.groupBoxEQCD1.Controls.Add(this.btnEQCD1_Get);
+            this.groupBoxEQCD1.Controls.Add(this.btnEQCD1_Set);
+            this.groupBoxEQCD1.Location = new System.Drawing.Point(500, 216);
+            this.groupBoxEQCD1.Name = "groupBoxEQCD1";
+            this.groupBoxEQCD1.Size = new System.Drawing.Size(254, 96);
+            this.groupBoxEQCD1.TabIndex = 13;
+            this.groupBoxEQCD1.Text = "EQCD 1 register";
+            this.groupBoxEQCD1.Visible = false;
+            // 
+            // labelAddrMem
+            // 
+            this.labelAddrMem.AutoSize = true;
+            this.labelAddrMem.Location = new System.Drawing.Point(8, 26);
+            this.labelAddrMem.Name = "labelAddrMem";
+            this.labelAddrMem.TabIndex = 0;
+            this.labelAddrMem.Text = "Address (hex):";
+            // 
+            // textBoxAddrEQCD1
+            // 
+            this.textBoxAddrEQCD1.Location = new System.Drawing.Point(90, 23);
+            this.textBoxAddrEQCD1.Name = "textBoxAddrEQCD1";
+            this.textBoxAddrEQCD1.Size = new System.Drawing.Size(60, 20);
+            this.textBoxAddrEQCD1.TabIndex = 1;
+            // 
+            // label61
+            // 
+            this.label61.AutoSize = true;
+            this.label61.Location = new System.Drawing.Point(8, 58);
+            this.label61.Name = "label61";
+            this.label61.TabIndex = 2;
+            this.label61.Text = "Data (hex):";
+            // 
+            // textBoxDataEQCD1
+            // 
+            this.textBoxDataEQCD1.Location = new System.Drawing.Point(90, 55);
+            this.textBoxDataEQCD1.Name = "textBoxDataEQCD1";
+            this.textBoxDataEQCD1.Size = new System.Drawing.Size(60, 20);
+            this.textBoxDataEQCD1.TabIndex = 3;
+            // 
+            // btnEQCD1_Get
+            // 
+            this.btnEQCD1_Get.Location = new System.Drawing.Point(160, 21);
+            this.btnEQCD1_Get.Name = "btnEQCD1_Get";
+            this.btnEQCD1_Get.Size = new System.Drawing.Size(84, 25);
+            this.btnEQCD1_Get.TabIndex = 4;
+            this.btnEQCD1_Get.Text = "Get";
+            this.btnEQCD1_Get.UseVisualStyleBackColor = true;
+            this.btnEQCD1_Get.Click += new System.EventHandler(this.btnEQCD1_Get_Click);
+            // 
+            // btnEQCD1_Set
+            // 
+            this.btnEQCD1_Set.Location = new System.Drawing.Point(160, 53);
+            this.btnEQCD1_Set.Name = "btnEQCD1_Set";
+            this.btnEQCD1_Set.Size = new System.Drawing.Size(84, 25);
+            this.btnEQCD1_Set.TabIndex = 5;
+            this.btnEQCD1_Set.Text = "Set";
+            this.btnEQCD1_Set.UseVisualStyleBackColor = true;
+            this.btnEQCD1_Set.Click += new System.EventHandler(this.btnEQCD1_Set_Click);
+            // 
+            // groupBoxEQCD2
+            // 
+            this.groupBoxEQCD2.Controls.Add(this.label64);
+            this.groupBoxEQCD2.Controls.Add(this.textBoxAddrEQCD2);
+            this.groupBoxEQCD2.Controls.Add(this.label63);
+            this.groupBoxEQCD2.Controls.Add(this.textBoxDataEQCD2);
+            this.groupBoxEQCD2.Controls.Add(this.btnEQCD2_Get);
+            this.groupBoxEQCD2.Controls.Add(this.btnEQCD2_Set);
+            this.groupBoxEQCD2.Location = new System.Drawing.Point(762, 216);
+            this.groupBoxEQCD2.Name = "groupBoxEQCD2";
+            this.groupBoxEQCD2.Size = new System.Drawing.Size(254, 96);
+            this.groupBoxEQCD2.TabIndex = 14;
+            this.groupBoxEQCD2.Text = "EQCD 2 register";
+            this.groupBoxEQCD2.Visible = false;
+            // 
+            // label64
+            // 
+            this.label64.AutoSize = true;
+            this.label64.Location = new System.Drawing.Point(8, 26);
+            this.label64.Name = "label64";
+            this.label64.TabIndex = 0;
+            this.label64.Text = "Address (hex):";
+            // 
+            // textBoxAddrEQCD2
+            // 
+            this.textBoxAddrEQCD2.Location = new System.Drawing.Point(90, 23);
+            this.textBoxAddrEQCD2.Name = "textBoxAddrEQCD2";
+            this.textBoxAddrEQCD2.Size = new System.Drawing.Size(60, 20);
+            this.textBoxAddrEQCD2.TabIndex = 1;
+            // 
+            // label63
+            // 
+            this.label63.AutoSize = true;
+            this.label63.Location = new System.Drawing.Point(8, 58);
+            this.label63.Name = "label63";
+            this.label63.TabIndex = 2;
+            this.label63.Text = "Data (hex):";
+            // 
+            // textBoxDataEQCD2
+            // 
+            this.textBoxDataEQCD2.Location = new System.Drawing.Point(90, 55);
+            this.textBoxDataEQCD2.Name = "textBoxDataEQCD2";
+            this.textBoxDataEQCD2.Size = new System.Drawing.Size(60, 20);
+            this.textBoxDataEQCD2.TabIndex = 3;
+            // 
+            // btnEQCD2_Get
+            // 
+            this.btnEQCD2_Get.Location = new System.Drawing.Point(160, 21);
+            this.btnEQCD2_Get.Name = "btnEQCD2_Get";
+            this.btnEQCD2_Get.Size = new System.Drawing.Size(84, 25);
+            this.btnEQCD2_Get.TabIndex = 4;
+            this.btnEQCD2_Get.Text = "Get";
+            this.btnEQCD2_Get.UseVisualStyleBackColor = true;
+            this.btnEQCD2_Get.Click += new System.EventHandler(this.btnEQCD2_Get_Click);
+            // 
+            // btnEQCD2_Set
+            // 
+            this.btnEQCD2_Set.Location = new System.Drawing.Point(160, 53);
+            this.btnEQCD2_Set.Name = "btnEQCD2_Set";
+            this.btnEQCD2_Set.Size = new System.Drawing.Size(84, 25);
+            this.btnEQCD2_Set.TabIndex = 5;
+            this.btnEQCD2_Set.Text = "Set";
+            this.btnEQCD2_Set.UseVisualStyleBackColor = true;
+            this.btnEQCD2_Set.Click += new System.EventHandler(this.btnEQCD2_Set_Click);
+            // 
+            // groupBoxEQCD3
+            // 
+            this.groupBoxEQCD3.Controls.Add(this.label66);
+            this.groupBoxEQCD3.Controls.Add(this.textBoxAddrEQCD3);
+            this.groupBoxEQCD3.Controls.Add(this.label65);
+            this.groupBoxEQCD3.Controls.Add(this.textBoxDataEQCD3);
+            this.groupBoxEQCD3.Controls.Add(this.btnEQCD3_Get);
+            this.groupBoxEQCD3.Controls.Add(this.btnEQCD3_Set);
+            this.groupBoxEQCD3.Location = new System.Drawing.Point(500, 316);
+            this.groupBoxEQCD3.Name = "groupBoxEQCD3";
+            this.groupBoxEQCD3.Size = new System.Drawing.Size(254, 96);
+            this.groupBoxEQCD3.TabIndex = 15;
+            this.groupBoxEQCD3.Text = "EQCD 3 register";
+            this.groupBoxEQCD3.Visible = false;
+            // 
+            // label66
+            // 
+            this.label66.AutoSize = true;
+            this.label66.Location = new System.Drawing.Point(8, 26);
+            this.label66.Name = "label66";
+            this.label66.TabIndex = 0;
+            this.label66.Text = "Address (hex):";
+            // 
+            // textBoxAddrEQCD3
+            // 
+            this.textBoxAddrEQCD3.Location = new System.Drawing.Point(90, 23);
+            this.textBoxAddrEQCD3.Name = "textBoxAddrEQCD3";
+            this.textBoxAddrEQCD3.Size = new System.Drawing.Size(60, 20);
+            this.textBoxAddrEQCD3.TabIndex = 1;
+            // 
+            // label65
+            // 
+            this.label65.AutoSize = true;
+            this.label65.Location = new System.Drawing.Point(8, 58);
+            this.label65.Name = "label65";
+            this.label65.TabIndex = 2;
+            this.label65.Text = "Data (hex):";
+            // 
+            // textBoxDataEQCD3
+            // 
+            this.textBoxDataEQCD3.Location = new System.Drawing.Point(90, 55);
+            this.textBoxDataEQCD3.Name = "textBoxDataEQCD3";
+            this.textBoxDataEQCD3.Size = new System.Drawing.Size(60, 20);
+            this.textBoxDataEQCD3.TabIndex = 3;
+            // 
+            // btnEQCD3_Get
+            // 
+            this.btnEQCD3_Get.Location = new System.Drawing.Point(160, 21);
+            this.btnEQCD3_Get.Name = "btnEQCD3_Get";
+            this.btnEQCD3_Get.Size = new System.Drawing.Size(84, 25);
+            this.btnEQCD3_Get.TabIndex = 4;
+            this.btnEQCD3_Get.Text = "Get";
+            this.btnEQCD3_Get.UseVisualStyleBackColor = true;
+            this.btnEQCD3_Get.Click += new System.EventHandler(this.btnEQCD3_Get_Click);
+            // 
+            // btnEQCD3_Set
+            // 
+            this.btnEQCD3_Set.Location = new System.Drawing.Point(160, 53);
+            this.btnEQCD3_Set.Name = "btnEQCD3_Set";
+            this.btnEQCD3_Set.Size = new System.Drawing.Size(84, 25);
+            this.btnEQCD3_Set.TabIndex = 5;
+            this.btnEQCD3_Set.Text = "Set";
+            this.btnEQCD3_Set.UseVisualStyleBackColor = true;
+            this.btnEQCD3_Set.Click += new System.EventHandler(this.btnEQCD3_Set_Click);
+            // 
+            // groupBoxEQCD4
+            // 
+            this.groupBoxEQCD4.Controls.Add(this.label68);
+            this.groupBoxEQCD4.Controls.Add(this.textBoxAddrEQCD4);
+            this.groupBoxEQCD4.Controls.Add(this.label67);
+            this.groupBoxEQCD4.Controls.Add(this.textBoxDataEQCD4);
+            this.groupBoxEQCD4.Controls.Add(this.btnEQCD4_Get);
+            this.groupBoxEQCD4.Controls.Add(this.btnEQCD4_Set);
+            this.groupBoxEQCD4.Location = new System.Drawing.Point(762, 316);
+            this.groupBoxEQCD4.Name = "groupBoxEQCD4";
+            this.groupBoxEQCD4.Size = new System.Drawing.Size(254, 96);
+            this.groupBoxEQCD4.TabIndex = 16;
+            this.groupBoxEQCD4.Text = "EQCD 4 register";
+            this.groupBoxEQCD4.Visible = false;
+            // 
+            // label68
+            // 
+            this.label68.AutoSize = true;
+            this.label68.Location = new System.Drawing.Point(8, 26);
+            this.label68.Name = "label68";
+            this.label68.TabIndex = 0;
+            this.label68.Text = "Address (hex):";
+            // 
+            // textBoxAddrEQCD4
+            // 
+            this.textBoxAddrEQCD4.Location = new System.Drawing.Point(90, 23);
+            this.textBoxAddrEQCD4.Name = "textBoxAddrEQCD4";
+            this.textBoxAddrEQCD4.Size = new System.Drawing.Size(60, 20);
+            this.textBoxAddrEQCD4.TabIndex = 1;
+            // 
+            // label67
+            // 
+            this.label67.AutoSize = true;
+            this.label67.Location = new System.Drawing.Point(8, 58);
+            this.label67.Name = "label67";
+            this.label67.TabIndex = 2;
+            this.label67.Text = "Data (hex):";
+            // 
+            // textBoxDataEQCD4
+            // 
+            this.textBoxDataEQCD4.Location = new System.Drawing.Point(90, 55);
+            this.textBoxDataEQCD4.Name = "textBoxDataEQCD4";
+            this.textBoxDataEQCD4.Size = new System.Drawing.Size(60, 20);
+            this.textBoxDataEQCD4.TabIndex = 3;
+            // 
+            // btnEQCD4_Get
+            // 
+            this.btnEQCD4_Get.Location = new System.Drawing.Point(160, 21);
+            this.btnEQCD4_Get.Name = "btnEQCD4_Get";
+            this.btnEQCD4_Get.Size = new System.Drawing.Size(84, 25);
+            this.btnEQCD4_Get.TabIndex = 4;
+            this.btnEQCD4_Get.Text = "Get";
+            this.btnEQCD4_Get.UseVisualStyleBackColor = true;
+            this.btnEQCD4_Get.Click += new System.EventHandler(this.btnEQCD4_Get_Click);
+            // 
+            // btnEQCD4_Set
+            // 
+            this.btnEQCD4_Set.Location = new System.Drawing.Point(160, 53);
+            this.btnEQCD4_Set.Name = "btnEQCD4_Set";
+            this.btnEQCD4_Set.Size = new System.Drawing.Size(84, 25);
+            this.btnEQCD4_Set.TabIndex = 5;
+            this.btnEQCD4_Set.Text = "Set";
+            this.btnEQCD4_Set.UseVisualStyleBackColor = true;
+            this.btnEQCD4_Set.Click += new System.EventHandler(this.btnEQCD4_Set_Click);
             // 
             // groupBox3
             // 
@@ -1359,20 +2438,33 @@ namespace GalreVan
             // 
             // txtSerialNumber
             // 
+            this.txtSerialNumber.Enabled = false;
+            this.txtSerialNumber.Location = new System.Drawing.Point(100, 57);
             this.txtSerialNumber.Name = "txtSerialNumber";
-            this.txtSerialNumber.TabIndex = 0;
+            this.txtSerialNumber.Size = new System.Drawing.Size(160, 20);
+            this.txtSerialNumber.TabIndex = 4;
             // 
             // btnSerialNumberSet
             // 
+            this.btnSerialNumberSet.Enabled = false;
+            this.btnSerialNumberSet.Location = new System.Drawing.Point(270, 54);
             this.btnSerialNumberSet.Name = "btnSerialNumberSet";
-            this.btnSerialNumberSet.TabIndex = 0;
+            this.btnSerialNumberSet.Size = new System.Drawing.Size(90, 25);
+            this.btnSerialNumberSet.TabIndex = 5;
+            this.btnSerialNumberSet.Text = "Set";
             this.btnSerialNumberSet.UseVisualStyleBackColor = true;
+            this.btnSerialNumberSet.Click += new System.EventHandler(this.btnSerialNumberSet_Click);
             // 
             // btnBootMode
             // 
+            this.btnBootMode.Enabled = false;
+            this.btnBootMode.Location = new System.Drawing.Point(360, 90);
             this.btnBootMode.Name = "btnBootMode";
-            this.btnBootMode.TabIndex = 0;
+            this.btnBootMode.Size = new System.Drawing.Size(110, 25);
+            this.btnBootMode.TabIndex = 9;
+            this.btnBootMode.Text = "Boot mode";
             this.btnBootMode.UseVisualStyleBackColor = true;
+            this.btnBootMode.Click += new System.EventHandler(this.btnBootMode_Click);
             // 
             // groupBoxPriVidPacketFiltering
             // 
