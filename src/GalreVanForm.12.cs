@@ -586,7 +586,7 @@ namespace GalreVan
                         {
                             int index = MEM_TYP - MEM_EQCD1;
                             btnRunStatus = btnRunStatuses[index];
-                            if (btnRunStatus == "Timed")
+                            if (checkerMode[index] == "Timed")
                                 timedCheck = true;
                         }
                         // Register: ECQD PRBS Generator control register
@@ -684,7 +684,7 @@ namespace GalreVan
                         cBoxPRBS_ch4_checkMode.SelectedItem.ToString()
                     };
                     btnRunStatus = btnRunStatuses[index];
-                    if (btnRunStatus == "Timed")
+                    if (checkerMode[index] == "Timed")
                         timedCheck = true;
                     // Check PRBS strobe status, 
                     // Register: 0x8a PRBSChkSt
@@ -799,6 +799,50 @@ namespace GalreVan
         /// <param name="MEM_TYP">The memory type to refresh.</param>
         private void refershPrbsValues(byte MEM_TYP)
         {
+            byte[] PICreaddata;
+            UInt16 picValue;
+            string[] rateNames = { "No signal", "MADI", "SD", "HD", "3G", "6G", "12G", "No signal" };
+            Label[] labelPrbsStatus =
+            {
+                labelPrbsStatusCh1,
+                labelPrbsStatusCh2,
+                labelPrbsStatusCh3,
+                labelPrbsStatusCh4
+            };
+
+            if (!(MEM_TYP >= MEM_EQCD1 && MEM_TYP <= MEM_EQCD4))
+            {
+                MessageBox.Show("Error: invalid EQCD chip selected", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            int index = MEM_TYP - MEM_EQCD1;
+
+            // The same registers updatePrbsSettings reads: 0x14 CSI Control (bit 0 generator),
+            // 0x87 PRBS Status (detected input rate), 0x8a PRBSChkSt and 0x89 PRBSChkErrCntVal.
+            byte[] csiControl = readFromPIC(MEM_TYP, 0, 20, 2);
+            byte[] prbsStatus = readFromPIC(MEM_TYP, 0, 135, 2);
+            byte[] checkerStatus = readFromPIC(MEM_TYP, 0, 138, 2);
+            PICreaddata = readFromPIC(MEM_TYP, 0, 137, 2);
+            if (csiControl.Length < 2 || prbsStatus.Length < 2 || checkerStatus.Length < 2 || PICreaddata.Length < 2)
+            {
+                MessageBox.Show("Error: read insufficient data.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            picValue = (UInt16)(PICreaddata[0] << 8 | PICreaddata[1]);
+            string rate = rateNames[prbsStatus[1] & 0x07];
+            byte status = (byte)(checkerStatus[1] & 0x03);
+
+            // Checker state: 3 error, 1 running, 2 pass and 0 stopped or timed out
+            if (status == 0x01)
+                labelPrbsStatus[index].Text = $"{rate} PRBS Checker Active, Error Count = " + picValue.ToString();
+            else if (status == 0x02)
+                labelPrbsStatus[index].Text = $"{rate} PRBS Check Passed, Error Count = " + picValue.ToString();
+            else if (status == 0x03)
+                labelPrbsStatus[index].Text = $"{rate} PRBS Check Failed, Error Count = " + picValue.ToString();
+            else if ((csiControl[1] & 0x01) != 0)
+                labelPrbsStatus[index].Text = $"PRBS Generator set, input {rate}";
+            else
+                labelPrbsStatus[index].Text = $"PRBS Checker stopped, input {rate}, Error Count = " + picValue.ToString();
         }
 
         /// <summary>

@@ -258,7 +258,7 @@ namespace GalreVan
                 TreeNode node = FindParentNode("Advanced Settings");
                 if (node != null)
                 {
-                    node.Nodes.Remove(node);
+                    treeViewDevice.Nodes.Remove(node);
                 }
             }
             catch (UnauthorizedAccessException ex)
