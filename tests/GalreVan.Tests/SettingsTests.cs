@@ -1,0 +1,297 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GalreVan.Tests
+{
+    /// <summary>The Settings tab (configuration reset) and the hidden service page behind it.</summary>
+    public class SettingsTests
+    {
+        const string FullPassword = "P@ssw0rd!"; // the literal btnPasswordUnlock_Click compares with
+
+        static void Raise(CardFixture card, string control, string method, EventArgs args)
+        {
+            card.Ui(() => typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(card.Get<Control>(control), new object[] { args }));
+        }
+
+        static void ClickStatusText(CardFixture card, int times)
+        {
+            for (int i = 0; i < times; i++)
+            {
+                Raise(card, "ConnectionStatTxt", "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            }
+        }
+
+        /// <summary>Waits until the handler has shown its boxes and the last one is closed.</summary>
+        static void WaitForBoxes(CardFixture card, int count)
+        {
+            Func<bool> done = () => card.Boxes.Count == count && !Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm");
+            for (int i = 0; i < 200 && !card.Ui(done); i++)
+            {
+                Thread.Sleep(50);
+            }
+            Assert.Equal(count, card.Boxes.Count);
+        }
+
+        /// <summary>Settings tab, eleven clicks on the status text, the Advanced node, then the password and Enter.</summary>
+        static void OpenServicePage(CardFixture card, string password = FullPassword)
+        {
+            card.Select("treeNodeSettings");
+            ClickStatusText(card, 11);
+            card.Select("treeNodeAdvanced");
+            card.Ui(() => card.Get<TextBox>("txtPasswordBox").Text = password);
+            Raise(card, "txtPasswordBox", "OnKeyPress", new KeyPressEventArgs((char)Keys.Enter));
+        }
+
+        static bool Visible(CardFixture card, string control)
+        {
+            return card.Ui(() => card.Get<Control>(control).Visible);
+        }
+
+        static bool Enabled(CardFixture card, string control)
+        {
+            return card.Ui(() => card.Get<Control>(control).Enabled);
+        }
+
+        [Fact]
+        public void ResetWithoutAnOptionAsksForOne()
+        {
+            using (CardFixture card = new CardFixture())
+            {
+                card.Select("treeNodeSettings");
+                card.Click("btnResetConfig");
+                Assert.Equal(new[] { "Commit changes?", "Please select an option" }, card.TakeBoxes());
+                Assert.Equal(0, card.Device.RebootCount);
+            }
+        }
+
+        [Fact]
+        public void EachResetOptionResetsItsPartAndReboots()
+        {
+            // Every option ends in Application.Restart, which refuses (NotSupportedException, swallowed by
+            // the async handler's context) in a domain without an entry assembly, as xunit's test domain is.
+            // Were it not so, the restart would start a second test host: stop here instead.
+            Assert.Null(Assembly.GetEntryAssembly());
+            using (CardFixture card = new CardFixture())
+            {
+                byte soc = card.Device.SocAddress;
+                card.Device.SetBank(soc, 16, 0, 0x2C, 0x00);          // a flow page byte (seed 01)
+                card.Device.Set(soc, 8, 4, Encoding.ASCII.GetBytes("X")); // an application byte (seed 'b')
+                card.Select("treeNodeSettings");
+                CheckedListBox list = card.Get<CheckedListBox>("ConfigResetCheckList");
+
+                card.Ui(() => list.SelectedIndex = 0);
+                card.Ui(() => list.SelectedIndex = 1);
+                Assert.Equal(new[] { "Flow configuration reset" }, card.Ui(() => list.CheckedItems.Cast<string>().ToArray()));
+                card.Click("btnResetConfig");
+                WaitForBoxes(card, 2);
+                Assert.Equal(1, card.Device.RebootCount);
+                Assert.Equal(0x01, card.Device.ReadBank(soc, 16, 0, 0x2C, 1)[0]);
+                Assert.Equal((byte)'X', card.Device.Read(soc, 8, 4, 1)[0]);
+
+                card.Ui(() => list.SelectedIndex = 2);
+                card.Click("btnResetConfig");
+                WaitForBoxes(card, 4);
+                Assert.Equal(2, card.Device.RebootCount);
+                Assert.Equal((byte)'b', card.Device.Read(soc, 8, 4, 1)[0]);
+
+                card.Ui(() => list.SelectedIndex = 0);
+                card.Click("btnResetConfig");
+                WaitForBoxes(card, 6);
+                Assert.Equal(3, card.Device.RebootCount);
+                Assert.Equal(new[]
+                {
+                    "Commit changes?", "Write successful!\n\rPlease wait 15 seconds for reboot",
+                    "Commit changes?", "Write successful!\n\rPlease wait 15 seconds for reboot",
+                    "Commit changes?", "Write successful!\n\rPlease wait 15 seconds for device to reboot",
+                }, card.TakeBoxes());
+            }
+        }
+
+        [Fact]
+        public void ElevenQuickClicksOnSettingsAddTheServicePage()
+        {
+            using (CardFixture card = new CardFixture())
+            {
+                TabControl tabs = card.Get<TabControl>("tabControlBC880");
+                TreeView tree = card.Get<TreeView>("treeViewDevice");
+                ClickStatusText(card, 11); // on the unit info tab: not counted
+                card.Select("treeNodeSettings");
+                ClickStatusText(card, 10);
+                Assert.Equal(9, card.Ui(() => tabs.TabCount));
+
+                ClickStatusText(card, 1);
+                Assert.Equal(10, card.Ui(() => tabs.TabCount));
+                card.Select("treeNodeAdvanced");
+                Assert.Equal("tabPageAdvanced", card.Ui(() => tabs.SelectedTab.Name));
+                Assert.True(Visible(card, "GarrizaGroupBox"));
+                Assert.False(Visible(card, "groupBoxDeviceControl"));
+
+                // A new connection removes the service node again.
+                card.Click("btnConnect");
+                card.Connect();
+                Assert.Empty(card.Ui(() => tree.Nodes.Find("treeNodeAdvanced", true)));
+            }
+        }
+
+        [Fact]
+        public void PasswordUnlocksTheServiceControls()
+        {
+            using (CardFixture card = new CardFixture())
+            {
+                string[] locked = { "txtSerialNumber", "btnSerialNumberSet", "btnRunIntDiagnositics", "btnBootMode" };
+                OpenServicePage(card, "wrong");
+                Assert.Equal(new[] { "Incorrect Password - Try again" }, card.TakeBoxes());
+                Assert.All(locked, c => Assert.False(Enabled(card, c)));
+                Assert.Equal("", card.Text("txtPasswordBox"));
+
+                card.Ui(() => card.Get<TextBox>("txtPasswordBox").Text = "admin");
+                card.Click("btnPasswordUnlock");
+                Assert.True(Enabled(card, "btnBootMode"));
+                Assert.False(Enabled(card, "btnSerialNumberSet"));
+                Assert.False(Visible(card, "groupBoxDeviceControl"));
+
+                card.Ui(() => card.Get<TextBox>("txtPasswordBox").Text = FullPassword);
+                card.Click("btnPasswordUnlock");
+                Assert.Empty(card.TakeBoxes());
+                Assert.All(locked, c => Assert.True(Enabled(card, c)));
+                Assert.All(new[] { "groupBoxDeviceControl", "groupBoxEQCD1", "groupBoxEQCD2", "groupBoxEQCD3", "groupBoxEQCD4" },
+                    c => Assert.True(Visible(card, c)));
+            }
+        }
+
+        [Fact]
+        public void SerialNumberIsSetAndShownAfterTheUnitInfoRead()
+        {
+            using (CardFixture card = new CardFixture())
+            {
+                OpenServicePage(card);
+                card.Ui(() => card.Get<TextBox>("txtSerialNumber").Text = "GV98765432");
+                card.Click("btnSerialNumberSet");
+                Assert.Equal(new[] { "Change Serial Number?", "Serial Number has to many Characters, 9 max" }, card.TakeBoxes());
+                Assert.Equal("GV2400123", Encoding.ASCII.GetString(card.Device.Read(0x01, 0, 60, 9)));
+
+                card.Ui(() => card.Get<TextBox>("txtSerialNumber").Text = "GV9876543");
+                card.Click("btnSerialNumberSet");
+                Assert.Equal(new[] { "Change Serial Number?", "Write Succesfull.\n\rRefresh Interface page to confirm" }, card.TakeBoxes());
+                card.Select("treeNodeUnitInfo");
+                Assert.Equal("GV9876543", card.Text("labelCardSerial"));
+            }
+        }
+
+        [Fact]
+        public void InitStatusAndDiagnosticsShowTheDevicesText()
+        {
+            using (CardFixture card = new CardFixture())
+            {
+                OpenServicePage(card);
+                card.Click("btnShowInitParams");
+                Assert.Equal(new[] { "Display init status?", "Read Complete" }, card.TakeBoxes());
+                Assert.EndsWith("INIT COMPLETE", card.Text("richTxtGarrizaUseCOMread").TrimEnd());
+
+                card.Click("btnRunIntDiagnositics");
+                Assert.Equal("Read Complete", card.TakeBoxes().Last());
+                string text = card.Text("richTxtGarrizaUseCOMread");
+                Assert.Contains("CH4 PRBS ... PASS", text);
+                Assert.DoesNotContain("INIT COMPLETE", text);
+                Assert.EndsWith("PRBS TEST COMPLETE!", text.TrimEnd());
+
+                card.Click("btnClearTextBox");
+                Assert.Equal("", card.Text("richTxtGarrizaUseCOMread"));
+            }
+        }
+
+        [Fact]
+        public void DeviceLogResetClearsTheLog()
+        {
+            using (CardFixture card = new CardFixture())
+            {
+                OpenServicePage(card);
+                card.Click("btnDeviceLogReset");
+                Assert.Equal(new[] { "Reset log parameters?" }, card.TakeBoxes());
+                Assert.Equal(new byte[5], card.Device.Read(0x01, 0, 70, 5));
+            }
+        }
+
+        [Fact]
+        public void BootModePutsTheCardInItsBootloaderAndDisconnects()
+        {
+            using (CardFixture card = new CardFixture())
+            {
+                OpenServicePage(card);
+                card.Click("btnBootMode");
+                Assert.Equal("Device disconnected. Please load the new firmware", card.TakeBoxes().Last());
+                Assert.True(card.Device.InBootMode);
+                Assert.False(card.Ui(() => card.Get<System.IO.Ports.SerialPort>("serialPort1").IsOpen));
+            }
+        }
+
+        [Fact]
+        public void EqcdRegistersAreReadAndWritten()
+        {
+            using (CardFixture card = new CardFixture())
+            {
+                OpenServicePage(card);
+                card.Ui(() => { card.Get<TextBox>("textBoxAddrEQCD1").Text = "0014"; card.Get<TextBox>("textBoxDataEQCD1").Text = "aBcD"; });
+                card.Click("btnEQCD1_Set");
+                Assert.Equal(new byte[] { 0xAB, 0xCD }, card.Device.Read(card.Device.EqcdAddresses[0], 0, 0x14, 2));
+                Assert.Equal("ABCD", card.Text("textBoxDataEQCD1"));
+                card.Ui(() => card.Get<TextBox>("textBoxAddrEQCD4").Text = "0087");
+                card.Click("btnEQCD4_Get");
+                Assert.Equal("0003", card.Text("textBoxDataEQCD4"));
+
+                card.Ui(() => card.Get<TextBox>("textBoxAddrEQCD2").Text = "14");
+                card.Click("btnEQCD2_Get");
+                card.Ui(() => { card.Get<TextBox>("textBoxAddrEQCD3").Text = "0x14"; card.Get<TextBox>("textBoxDataEQCD3").Text = "0001"; });
+                card.Click("btnEQCD3_Set");
+                card.Ui(() => { card.Get<TextBox>("textBoxAddrEQCD3").Text = "0014"; card.Get<TextBox>("textBoxDataEQCD3").Text = "12345"; });
+                card.Click("btnEQCD3_Set");
+                Assert.Equal(new[]
+                {
+                    "Invalid value for Address. write '1234' for adress 0x1234.", "Invalid value for Address. write '1234' for adress 0x1234.",
+                    "Invalid value for Data. write '1234' for Data 0x1234.",
+                }, card.TakeBoxes());
+                Assert.Equal(new byte[2], card.Device.Read(card.Device.EqcdAddresses[2], 0, 0x14, 2));
+            }
+        }
+
+        [Fact]
+        public void PrbsGeneratorAndTimedCheckerRunStopAndRefresh()
+        {
+            using (CardFixture card = new CardFixture())
+            {
+                OpenServicePage(card);
+                byte eq1 = card.Device.EqcdAddresses[0], eq2 = card.Device.EqcdAddresses[1];
+                card.Ui(() => card.Get<ComboBox>("cBoxPRBS_ch1_rate").SelectedItem = "3G");
+                card.Click("btnPRBS_ch1_run");
+                Assert.Equal("3G PRBS generated", card.Text("labelPrbsStatusCh1"));
+                Assert.Equal(new byte[] { 0x03, 0x04 }, card.Device.Read(eq1, 0, 0x52, 2));
+                card.Click("btnPRBS_ch1_Refresh");
+                Assert.Equal("PRBS Generator set, input HD", card.Text("labelPrbsStatusCh1"));
+                card.Click("btnPRBS_ch1_run");
+                Assert.Equal("PRBS Generator stopped", card.Text("labelPrbsStatusCh1"));
+                Assert.Equal("Run", card.Text("btnPRBS_ch1_run"));
+
+                card.Ui(() => card.Get<TabControl>("tabControlPRBS").SelectedIndex = 1);
+                card.Ui(() => card.Get<RadioButton>("rBtnPrbsCheckCh2").Checked = true);
+                Assert.True(Visible(card, "cBoxPRBS_ch2_checkMode"));
+                Assert.False(Enabled(card, "cBoxPRBS_ch2_rate"));
+                card.Ui(() => card.Get<ComboBox>("cBoxPRBS_ch2_checkMode").SelectedItem = "Timed");
+                card.Click("btnPRBS_ch2_run");
+                Assert.Equal("HD PRBS Checker Active", card.Text("labelPrbsStatusCh2"));
+                Assert.Equal(new byte[] { 0x01, 0x01 }, card.Device.Read(eq2, 0, 0x51, 2)); // timed start
+                card.Device.Set(eq2, 0, 0x89, 0x00, 0x05);
+                card.Click("btnPRBS_ch2_Refresh");
+                Assert.Equal("HD PRBS Checker Active, Error Count = 5", card.Text("labelPrbsStatusCh2"));
+                card.Click("btnPRBS_ch2_run");
+                Assert.Equal("PRBS Check Complete, Error Count = 5", card.Text("labelPrbsStatusCh2"));
+                Assert.Empty(card.TakeBoxes());
+            }
+        }
+    }
+}
