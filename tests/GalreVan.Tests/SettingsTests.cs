@@ -73,9 +73,10 @@ namespace GalreVan.Tests
         [Fact]
         public void EachResetOptionResetsItsPartAndReboots()
         {
-            // Every option ends in Application.Restart, which refuses (NotSupportedException, swallowed by
-            // the async handler's context) in a domain without an entry assembly, as xunit's test domain is.
-            // Were it not so, the restart would start a second test host: stop here instead.
+            // Every option ends in Application.Restart. In a domain without an entry assembly, as xunit's
+            // test domain is, it throws NotSupportedException before closing anything; the async handler
+            // posts that to the form's thread, where Mono keeps it in the post's unread result. With an
+            // entry assembly it would start a second test host: stop here instead.
             Assert.Null(Assembly.GetEntryAssembly());
             using (CardFixture card = new CardFixture())
             {
