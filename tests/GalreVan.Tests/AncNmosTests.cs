@@ -17,11 +17,6 @@ namespace GalreVan.Tests
             return card.TakeBoxes().ToArray();
         }
 
-        static void Type(CardFixture card, string box, string text)
-        {
-            card.Ui(() => card.Get<TextBox>(box).Text = text);
-        }
-
         /// <summary>A click on a list item: its check mark flips and the list's selection changes.</summary>
         static void ClickItem(CardFixture card, string list, int index)
         {
@@ -31,11 +26,6 @@ namespace GalreVan.Tests
                 box.SetItemChecked(index, !box.GetItemChecked(index));
                 box.SelectedIndex = index;
             });
-        }
-
-        static int[] Checked(CardFixture card, string list)
-        {
-            return card.Ui(() => card.Get<CheckedListBox>(list).CheckedIndices.Cast<int>().ToArray());
         }
 
         static byte[] Bank(CardFixture card, byte page, int channel, byte addr, int len)
@@ -59,11 +49,11 @@ namespace GalreVan.Tests
                 Assert.True(card.Ui(() => card.Get<CheckBox>("checkBoxPriAncFlowStatus").Checked));
                 // Channel 2 is a decap channel: its filters (0x19) are shown.
                 Assert.True(card.Ui(() => card.Get<GroupBox>("groupBoxPriAncPacketFiltering").Visible));
-                Assert.Equal(new[] { 0, 2, 3 }, Checked(card, "checkedListBoxPriAncPacketFiltering"));
+                Assert.Equal(new[] { 0, 2, 3 }, card.CheckedIndices("checkedListBoxPriAncPacketFiltering"));
 
-                Type(card, "txtBoxPriAncFlowName", "ANC-TWO");
-                Type(card, "txtBoxPriAncDstIP", "239.1.2.3");
-                Type(card, "txtBoxSecAncSrcPort", "6000");
+                card.Type("txtBoxPriAncFlowName", "ANC-TWO");
+                card.Type("txtBoxPriAncDstIP", "239.1.2.3");
+                card.Type("txtBoxSecAncSrcPort", "6000");
                 card.Ui(() => card.Get<CheckBox>("checkBoxSecAncFlowStatus").Checked = false);
                 ClickItem(card, "checkedListBoxPriAncPacketFiltering", 5);
                 Assert.Equal(new[] { "Commit changes?", "Write successful!" }, ClickAndTakeBoxes(card, "btnSetAncParams"));
@@ -80,7 +70,7 @@ namespace GalreVan.Tests
                 Assert.Equal("239.1.2.3", card.Text("txtBoxPriAncDstIP"));
                 Assert.Equal("6000", card.Text("txtBoxSecAncSrcPort"));
                 Assert.False(card.Ui(() => card.Get<CheckBox>("checkBoxSecAncFlowStatus").Checked));
-                Assert.Equal(new[] { 0, 2, 3, 5 }, Checked(card, "checkedListBoxPriAncPacketFiltering"));
+                Assert.Equal(new[] { 0, 2, 3, 5 }, card.CheckedIndices("checkedListBoxPriAncPacketFiltering"));
                 Assert.Equal(new[] { "Commit changes?", "No parameters have been changed." }, ClickAndTakeBoxes(card, "btnSetAncParams"));
 
                 // Channel 1 is an encap channel: its own flows, and no filters.
@@ -113,7 +103,7 @@ namespace GalreVan.Tests
                     card.Click("btnGetAncParams");
                     if (c.Box != null)
                     {
-                        Type(card, c.Box, c.Text);
+                        card.Type(c.Box, c.Text);
                     }
                     Assert.Equal(new[] { "Commit changes?", c.Message }, ClickAndTakeBoxes(card, "btnSetAncParams"));
                 }
@@ -137,14 +127,14 @@ namespace GalreVan.Tests
                 Assert.Equal("224.0.0.251", card.Text("textBoxNMOSMDNSServAddr"));
                 Assert.Equal("_nmos-register._tcp", card.Text("textBoxNMOSDNSRegService").TrimEnd('\0'));
                 Assert.True(card.Ui(() => card.Get<CheckBox>("checkBoxNMOSMDNS").Checked));
-                Assert.Equal(new[] { 0 }, Checked(card, "checkedListBoxNMOSRegistryMode"));
+                Assert.Equal(new[] { 0 }, card.CheckedIndices("checkedListBoxNMOSRegistryMode"));
                 Assert.False(card.Ui(() => card.Get<TextBox>("textBoxNMOSResgistryPort").Enabled));
 
                 ClickItem(card, "checkedListBoxNMOSRegistryMode", 1);
                 Assert.True(card.Ui(() => card.Get<TextBox>("textBoxNMOSResgistryPort").Enabled));
-                Type(card, "textBoxNMOSResgistryAddress", "10.0.0.7");
-                Type(card, "textBoxNMOSResgistryPort", "3210");
-                Type(card, "textBoxNMOSMDNSServAddr", "10.0.0.53");
+                card.Type("textBoxNMOSResgistryAddress", "10.0.0.7");
+                card.Type("textBoxNMOSResgistryPort", "3210");
+                card.Type("textBoxNMOSMDNSServAddr", "10.0.0.53");
                 card.Ui(() => card.Get<CheckBox>("checkBoxNMOSMDNS").Checked = false);
                 Assert.Equal(new[] { "Commit changes?", "Write successful!" }, ClickAndTakeBoxes(card, "btnSetNMOSParams"));
 
@@ -157,7 +147,7 @@ namespace GalreVan.Tests
                 Assert.Equal("3210", card.Text("textBoxNMOSResgistryPort"));
                 Assert.Equal("10.0.0.53", card.Text("textBoxNMOSMDNSServAddr"));
                 Assert.False(card.Ui(() => card.Get<CheckBox>("checkBoxNMOSMDNS").Checked));
-                Assert.Equal(new[] { 1 }, Checked(card, "checkedListBoxNMOSRegistryMode"));
+                Assert.Equal(new[] { 1 }, card.CheckedIndices("checkedListBoxNMOSRegistryMode"));
                 Assert.True(card.Ui(() => card.Get<TextBox>("textBoxNMOSResgistryAddress").Enabled));
 
                 card.Device.Set(card.Device.SocAddress, Nmos, 0x01, 0x00);
@@ -188,7 +178,7 @@ namespace GalreVan.Tests
                     {
                         // The registry fields open for editing in Manual mode.
                         ClickItem(card, "checkedListBoxNMOSRegistryMode", 1);
-                        Type(card, c.Box, c.Text);
+                        card.Type(c.Box, c.Text);
                     }
                     Assert.Equal(new[] { "Commit changes?", c.Message }, ClickAndTakeBoxes(card, "btnSetNMOSParams"));
                 }

@@ -15,21 +15,6 @@ namespace GalreVan.Tests
             return card.Device.ReadBank(card.Device.SocAddress, page, slot, addr, len);
         }
 
-        static string[] Ticked(CardFixture card, string list)
-        {
-            return card.Ui(() => card.Get<CheckedListBox>(list).CheckedItems.Cast<string>().ToArray());
-        }
-
-        static bool Visible(CardFixture card, string control)
-        {
-            return card.Ui(() => card.Get<Control>(control).Visible);
-        }
-
-        static bool Checked(CardFixture card, string box)
-        {
-            return card.Ui(() => card.Get<CheckBox>(box).Checked);
-        }
-
         [Fact]
         public void SelectingAnAudioNodeShowsBothStreamsOfItsSlot()
         {
@@ -52,29 +37,29 @@ namespace GalreVan.Tests
                 Assert.Equal("5004", card.Text("txtBoxPriAudSrcPort"));
                 Assert.Equal("5004", card.Text("txtBoxPriAudDstPort"));
                 Assert.Equal("01:00:5E:0B:00:06", card.Text("txtBoxPriAudDstMAC"));
-                Assert.True(Checked(card, "checkBoxPriAudFlowStatus"));
+                Assert.True(card.Checked("checkBoxPriAudFlowStatus"));
                 Assert.Equal("44100", card.Text("labelPriSamplingRate"));
                 Assert.Equal("96", card.Text("textBoxPriRTP_Payload"));
                 Assert.Equal("Uncompressed", card.Text("comboBoxPriFormat"));
                 Assert.Equal("1 ms", card.Text("comboBoxPriPacketTime"));
-                Assert.Equal(new[] { "Source IP", "Destination IP", "Destination UDP Port" }, Ticked(card, "checkedListBoxPriAudPacketFiltering"));
+                Assert.Equal(new[] { "Source IP", "Destination IP", "Destination UDP Port" }, card.Ticked("checkedListBoxPriAudPacketFiltering"));
 
                 Assert.Equal("CH2-AUD3-SEC", card.Text("txtBoxSecAudFlowName").TrimEnd('\0'));
                 Assert.Equal("192.168.20.50", card.Text("txtBoxSecAudSrcIP"));
                 Assert.Equal("239.11.16.6", card.Text("txtBoxSecAudDstIP"));
                 Assert.Equal("01:00:5E:0B:10:06", card.Text("txtBoxSecAudDstMAC"));
-                Assert.False(Checked(card, "checkBoxSecAudFlowStatus"));
+                Assert.False(card.Checked("checkBoxSecAudFlowStatus"));
                 Assert.Equal("48000", card.Text("labelSecSamplingRate"));
                 Assert.Equal("Compressed", card.Text("comboBoxSecFormat"));
                 Assert.Equal("500 \u00b5s", card.Text("comboBoxSecPacketTime"));
-                Assert.Equal(new[] { "Destination MAC", "VLAN" }, Ticked(card, "checkedListBoxSecAudPacketFiltering"));
-                Assert.True(Visible(card, "groupBoxPriAudPacketFiltering") && Visible(card, "groupBoxSecAudPacketFiltering"));
+                Assert.Equal(new[] { "Destination MAC", "VLAN" }, card.Ticked("checkedListBoxSecAudPacketFiltering"));
+                Assert.True(card.Visible("groupBoxPriAudPacketFiltering") && card.Visible("groupBoxSecAudPacketFiltering"));
 
                 // An encap channel's flow has no packet filtering to show.
                 card.Select("treeNodeCh1Aud2");
                 Assert.Equal("CH1-AUD2", card.Text("txtBoxPriAudFlowName").TrimEnd('\0'));
                 Assert.Equal("CH1-AUD2-SEC", card.Text("txtBoxSecAudFlowName").TrimEnd('\0'));
-                Assert.False(Visible(card, "groupBoxPriAudPacketFiltering") || Visible(card, "groupBoxSecAudPacketFiltering"));
+                Assert.False(card.Visible("groupBoxPriAudPacketFiltering") || card.Visible("groupBoxSecAudPacketFiltering"));
                 Assert.Empty(card.TakeBoxes());
             }
         }
@@ -118,10 +103,10 @@ namespace GalreVan.Tests
                 Assert.Equal("10.1.2.3", card.Text("txtBoxPriAudSrcIP"));
                 Assert.Equal("239.1.2.3", card.Text("txtBoxPriAudDstIP"));
                 Assert.Equal("125 \u00b5s", card.Text("comboBoxPriPacketTime"));
-                Assert.Equal(new[] { "Source IP", "Destination IP", "Destination UDP Port", "VLAN" }, Ticked(card, "checkedListBoxPriAudPacketFiltering"));
+                Assert.Equal(new[] { "Source IP", "Destination IP", "Destination UDP Port", "VLAN" }, card.Ticked("checkedListBoxPriAudPacketFiltering"));
                 Assert.Equal("6000", card.Text("txtBoxSecAudDstPort"));
                 Assert.Equal("Compressed", card.Text("comboBoxSecFormat"));
-                Assert.False(Checked(card, "checkBoxSecAudFlowStatus"));
+                Assert.False(card.Checked("checkBoxSecAudFlowStatus"));
             }
         }
 
@@ -172,20 +157,20 @@ namespace GalreVan.Tests
                 Assert.Equal("Channel 1", card.Text("groupBoxAudMapping"));
                 Assert.Equal("Audio Mapping (Encap)", card.Text("groupBoxAudMapEncap"));
                 Assert.Equal(new[] { "ch1 --> 1", "ch2 --> 2" }, new[] { "labelAudMapCh1", "labelAudMapCh2" }.Select(card.Text).ToArray());
-                Assert.False(Visible(card, "btnSelectAudEncapCh3"));
+                Assert.False(card.Visible("btnSelectAudEncapCh3"));
 
                 card.Click("btnSelectEncapFlow3");
                 card.Ui(() => card.Get<ComboBox>("comboBoxNbrAudCh").SelectedItem = "3");
                 int bank = 0 * 256 + 3; // channel 1, flow 3
                 Assert.Equal(3, Slot(card, EncapMapPage, bank, 3, 1)[0]);
                 Assert.Equal("3", card.Text("comboBoxNbrAudCh"));
-                Assert.True(Visible(card, "btnSelectAudEncapCh3"));
+                Assert.True(card.Visible("btnSelectAudEncapCh3"));
 
                 card.Click("btnSelectAudEncapCh3");
                 card.Click("btnAudCh7");
                 Assert.Equal(new byte[] { 0, 6, 1 }, Slot(card, EncapMapPage, bank, 10, 3));
                 Assert.Equal("ch3 --> 7", card.Text("labelAudMapCh3"));
-                Assert.True(Checked(card, "checkBoxAudStatCh3"));
+                Assert.True(card.Checked("checkBoxAudStatCh3"));
 
                 card.Ui(() => card.Get<CheckBox>("checkBoxAudStatCh3").Checked = false);
                 Assert.Equal(0, Slot(card, EncapMapPage, bank, 12, 1)[0]);
@@ -214,17 +199,17 @@ namespace GalreVan.Tests
                 card.Ui(() => card.Get<ComboBox>("comboBoxNbrAudCh").SelectedItem = "3");
                 Assert.Equal(new byte[] { 3 }, Slot(card, PriPage, 5, 33, 1)); // channel 2, flow 2 = slot 5
                 Assert.Equal(new byte[] { 1 }, Slot(card, PriPage, 5, 0, 1));
-                Assert.True(Visible(card, "btnSelectAudEncapCh3"));
+                Assert.True(card.Visible("btnSelectAudEncapCh3"));
 
                 card.Click("btnSelectAudEncapCh3");
                 card.Click("btnAudCh2");
                 Assert.Equal(new byte[] { 13, 1 }, Slot(card, SdiPage, 1, 8, 2));
                 Assert.Equal("ch3 --> flow 2 - 2", card.Text("labelAudMapCh3"));
-                Assert.False(Checked(card, "checkBoxAudStatCh3"));
+                Assert.False(card.Checked("checkBoxAudStatCh3"));
 
                 card.Ui(() => card.Get<CheckBox>("checkBoxAudStatCh3").Checked = true);
                 Assert.Equal(1, Slot(card, SdiPage, 1, 10, 1)[0]);
-                Assert.True(Checked(card, "checkBoxAudStatCh3"));
+                Assert.True(card.Checked("checkBoxAudStatCh3"));
                 card.Ui(() => card.Get<CheckBox>("checkBoxAudStatCh3").Checked = false);
                 Assert.Equal(0, Slot(card, SdiPage, 1, 10, 1)[0]);
                 Assert.Equal(Color.OrangeRed, card.Ui(() => card.Get<Button>("btnSelectAudEncapCh3").BackColor));

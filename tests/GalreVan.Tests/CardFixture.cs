@@ -104,6 +104,34 @@ namespace GalreVan.Tests
             return Ui(() => Get<Control>(control).Text);
         }
 
+        public void Type(string box, string text)
+        {
+            Ui(() => Get<Control>(box).Text = text);
+        }
+
+        public bool Visible(string control)
+        {
+            return Ui(() => Get<Control>(control).Visible);
+        }
+
+        /// <summary>Whether a check box or radio button is checked.</summary>
+        public bool Checked(string button)
+        {
+            return Ui(() => Get<ButtonBase>(button) is RadioButton radio ? radio.Checked : ((CheckBox)Get<ButtonBase>(button)).Checked);
+        }
+
+        /// <summary>The checked items of a CheckedListBox.</summary>
+        public string[] Ticked(string list)
+        {
+            return Ui(() => Get<CheckedListBox>(list).CheckedItems.Cast<string>().ToArray());
+        }
+
+        /// <summary>The indices of the checked items of a CheckedListBox.</summary>
+        public int[] CheckedIndices(string list)
+        {
+            return Ui(() => Get<CheckedListBox>(list).CheckedIndices.Cast<int>().ToArray());
+        }
+
         public void Click(string button)
         {
             Ui(() => Get<Button>(button).PerformClick());

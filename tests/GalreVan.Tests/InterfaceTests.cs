@@ -58,24 +58,9 @@ namespace GalreVan.Tests
                 return log.Count;
         }
 
-        static void Type(CardFixture card, string box, string text)
-        {
-            card.Ui(() => card.Get<TextBox>(box).Text = text);
-        }
-
         static void Check(CardFixture card, string radio)
         {
             card.Ui(() => card.Get<RadioButton>(radio).Checked = true);
-        }
-
-        static bool Checked(CardFixture card, string radio)
-        {
-            return card.Ui(() => card.Get<RadioButton>(radio).Checked);
-        }
-
-        static bool Visible(CardFixture card, string control)
-        {
-            return card.Ui(() => card.Get<Control>(control).Visible);
         }
 
         [Fact]
@@ -100,15 +85,15 @@ namespace GalreVan.Tests
                 // Each Enable/Disable pair keeps its own state.
                 Assert.Equal(new[] { false, true, false, true, true, false },
                     new[] { "rBtnPriDhcpEnable", "rBtnPriDhcpDisable", "rBtnPriVLANEnable", "rBtnPriVLANDisable", "rBtnPriFecRS", "rBtnPriFecNone" }
-                        .Select(r => Checked(card, r)).ToArray());
+                        .Select(r => card.Checked(r)).ToArray());
                 Assert.Equal("1.00 Gbps (4.0%)", card.Text("labelPriRxBW"));
                 Assert.Equal("1.00 Gbps (4.0%)", card.Text("labelSecTxBW"));
-                Assert.True(Visible(card, "labelSecRxBW_text"));
+                Assert.True(card.Visible("labelSecRxBW_text"));
                 // The seed grants no licence: the labels are red and the OOB interface stays hidden.
                 foreach (string licence in new[] { "labelUHDlicense", "labelFrameSyncLicense", "labelCleanSwitchLicense", "labelBlackburstLicense", "labelOOBLicense" })
                     Assert.Equal(Color.Red, card.Ui(() => card.Get<Label>(licence).ForeColor));
-                Assert.False(Visible(card, "groupBoxOOBInterface"));
-                Assert.True(Visible(card, "groupBoxBlackBurst"));
+                Assert.False(card.Visible("groupBoxOOBInterface"));
+                Assert.True(card.Visible("groupBoxBlackBurst"));
 
                 // A 10G card: FEC cannot be chosen and the blackburst group goes.
                 card.Device.Set(card.Device.SocAddress, 4, 122, 0x01);
@@ -116,7 +101,7 @@ namespace GalreVan.Tests
                 card.Click("btnGetBC880HostParams");
                 Assert.Equal("Interface (10G)", card.Text("groupBoxPrimary"));
                 Assert.False(card.Ui(() => card.Get<RadioButton>("rBtnPriFecRS").Enabled || card.Get<RadioButton>("rBtnSecFecNone").Enabled));
-                Assert.False(Visible(card, "groupBoxBlackBurst"));
+                Assert.False(card.Visible("groupBoxBlackBurst"));
                 Assert.Equal("1.00 Gbps (10.0%)", card.Text("labelPriRxBW"));
                 Assert.Equal(Color.Green, card.Ui(() => card.Get<Label>("labelUHDlicense").ForeColor));
             }
@@ -129,27 +114,27 @@ namespace GalreVan.Tests
             {
                 List<string> commits = Commits(card);
                 card.Select("treeNodeInterface");
-                Type(card, "txtBoxHostName", "studio-a");
-                Type(card, "txtBoxPriIPAddr", "192.168.10.60");
+                card.Type("txtBoxHostName", "studio-a");
+                card.Type("txtBoxPriIPAddr", "192.168.10.60");
                 Check(card, "rBtnPriVLANEnable");
-                Assert.False(Checked(card, "rBtnPriVLANDisable"));
-                Assert.True(Checked(card, "rBtnPriDhcpDisable"));
+                Assert.False(card.Checked("rBtnPriVLANDisable"));
+                Assert.True(card.Checked("rBtnPriDhcpDisable"));
                 Assert.Equal(new[] { Commit }, Run(card, "btnSetPriParams", 1, () => Count(commits) == 1));
 
-                Type(card, "txtBoxSecIPAddr", "192.168.30.50");
-                Type(card, "txtBoxSecGateway", "192.168.30.1");
+                card.Type("txtBoxSecIPAddr", "192.168.30.50");
+                card.Type("txtBoxSecGateway", "192.168.30.1");
                 Check(card, "rBtnSecFecNone");
                 Assert.Equal(new[] { Commit }, Run(card, "btnSetSecParams", 1, () => Count(commits) == 2));
 
                 card.Click("btnGetBC880HostParams");
                 Assert.Equal("studio-a", card.Text("txtBoxHostName").TrimEnd('\0'));
                 Assert.Equal("192.168.10.60", card.Text("txtBoxPriIPAddr"));
-                Assert.True(Checked(card, "rBtnPriVLANEnable"));
-                Assert.True(Checked(card, "rBtnPriFecRS"));
+                Assert.True(card.Checked("rBtnPriVLANEnable"));
+                Assert.True(card.Checked("rBtnPriFecRS"));
                 Assert.Equal("192.168.30.50", card.Text("txtBoxSecIPAddr"));
                 Assert.Equal("192.168.30.1", card.Text("txtBoxSecGateway"));
-                Assert.True(Checked(card, "rBtnSecFecNone"));
-                Assert.False(Checked(card, "rBtnSecVLANEnable"));
+                Assert.True(card.Checked("rBtnSecFecNone"));
+                Assert.False(card.Checked("rBtnSecVLANEnable"));
             }
         }
 
@@ -161,28 +146,28 @@ namespace GalreVan.Tests
                 card.Select("treeNodeInterface");
                 Assert.Equal(new[] { Commit, "No parameters have been changed." }, Run(card, "btnSetPriParams", 2));
 
-                Type(card, "txtBoxHostName", "a-host-name-of-17");
+                card.Type("txtBoxHostName", "a-host-name-of-17");
                 Assert.Equal(new[] { Commit, "Host name is too long (Max 16 characters)." }, Run(card, "btnSetPriParams", 2));
-                Type(card, "txtBoxHostName", "studio-a");
+                card.Type("txtBoxHostName", "studio-a");
 
-                Type(card, "txtBoxPriIPAddr", "192.168.10.256");
+                card.Type("txtBoxPriIPAddr", "192.168.10.256");
                 Assert.Equal(new[] { Commit, "IP address is not valid" }, Run(card, "btnSetPriParams", 2));
 
-                Type(card, "txtBoxPriIPAddr", "192.168.10.60");
-                Type(card, "txtBoxPriGateway", "192.168.11.1");
+                card.Type("txtBoxPriIPAddr", "192.168.10.60");
+                card.Type("txtBoxPriGateway", "192.168.11.1");
                 List<string> shown = Run(card, "btnSetPriParams", 2);
                 Assert.StartsWith("Invalid gateway IP for the given IP and subnet mask.", shown[1]);
 
                 // Both interfaces in the secondary's network.
-                Type(card, "txtBoxPriIPAddr", "192.168.20.60");
-                Type(card, "txtBoxPriGateway", "192.168.20.1");
+                card.Type("txtBoxPriIPAddr", "192.168.20.60");
+                card.Type("txtBoxPriGateway", "192.168.20.1");
                 Assert.Equal(new[] { Commit, "Primary and secondary interfaces cannot be configured in the same network." },
                     Run(card, "btnSetPriParams", 2));
 
                 // The program accepts a mask with a hole; the card does not, so the staged values are reverted.
-                Type(card, "txtBoxPriIPAddr", "192.168.10.60");
-                Type(card, "txtBoxPriGateway", "192.168.10.1");
-                Type(card, "txtBoxPriSubnetMask", "255.0.255.0");
+                card.Type("txtBoxPriIPAddr", "192.168.10.60");
+                card.Type("txtBoxPriGateway", "192.168.10.1");
+                card.Type("txtBoxPriSubnetMask", "255.0.255.0");
                 Assert.Equal(new[] { Commit, "Write Unsuccessful, try agian!" }, Run(card, "btnSetPriParams", 2));
 
                 card.Click("btnGetBC880HostParams");
@@ -199,7 +184,7 @@ namespace GalreVan.Tests
             {
                 List<string> commits = Commits(card);
                 card.Select("treeNodeInterface");
-                Assert.False(Visible(card, "groupBoxOOBInterface"));
+                Assert.False(card.Visible("groupBoxOOBInterface"));
                 // Hidden, its Set button does nothing.
                 card.Click("btnSetOOBParams");
                 Thread.Sleep(300);
@@ -207,19 +192,19 @@ namespace GalreVan.Tests
 
                 card.Device.Set(card.Device.SocAddress, 6, 30, 0x40);
                 card.Click("btnGetBC880HostParams");
-                Assert.True(Visible(card, "groupBoxOOBInterface"));
+                Assert.True(card.Visible("groupBoxOOBInterface"));
                 Assert.Equal(Color.Green, card.Ui(() => card.Get<Label>("labelOOBLicense").ForeColor));
                 Assert.Equal("Link up - 1GbE", card.Text("labelOOBLinkStat"));
                 Assert.Equal("Out of Band Interface - 00:1B:2C:00:00:03", card.Text("groupBoxOOBInterface"));
                 Assert.Equal("10.0.0.50", card.Text("txtBoxOOBIPAddr"));
                 Assert.Equal("1.00 Mbps (0.1%)", card.Text("labelOOBRxBW"));
 
-                Type(card, "txtBoxOOBIPAddr", "10.0.0.70");
+                card.Type("txtBoxOOBIPAddr", "10.0.0.70");
                 Check(card, "rBtnOOBDhcpEnable");
                 Assert.Equal(new[] { Commit }, Run(card, "btnSetOOBParams", 1, () => Count(commits) == 1));
                 card.Click("btnGetBC880HostParams");
                 Assert.Equal("10.0.0.70", card.Text("txtBoxOOBIPAddr"));
-                Assert.True(Checked(card, "rBtnOOBDhcpEnable"));
+                Assert.True(card.Checked("rBtnOOBDhcpEnable"));
                 Assert.Equal("192.168.10.50", card.Text("txtBoxPriIPAddr"));
             }
         }

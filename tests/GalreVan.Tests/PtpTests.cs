@@ -8,11 +8,6 @@ namespace GalreVan.Tests
     {
         const byte PriClock = 112, SecClock = 113;
 
-        static int[] Checked(CardFixture card, string list)
-        {
-            return card.Ui(() => card.Get<CheckedListBox>(list).CheckedIndices.Cast<int>().ToArray());
-        }
-
         [Fact]
         public void PtpNodeAndGetButtonShowBothClocks()
         {
@@ -21,9 +16,9 @@ namespace GalreVan.Tests
                 card.Select("treeNodePTP");
                 Assert.Equal("tabPagePTP", card.Ui(() => card.Get<TabControl>("tabControlBC880").SelectedTab.Name));
                 // Seed: byte 5 = 0x20 (multicast, master auto, source bit set), domain 127, DSCP 0x2E, VLAN 100.
-                Assert.Equal(new[] { 0 }, Checked(card, "cBoxPTP_Mode"));
-                Assert.Equal(new[] { 0 }, Checked(card, "cBoxPTP_Master"));
-                Assert.Equal(new[] { 1 }, Checked(card, "cBoxPTP_SourceSelection"));
+                Assert.Equal(new[] { 0 }, card.CheckedIndices("cBoxPTP_Mode"));
+                Assert.Equal(new[] { 0 }, card.CheckedIndices("cBoxPTP_Master"));
+                Assert.Equal(new[] { 1 }, card.CheckedIndices("cBoxPTP_SourceSelection"));
                 Assert.False(card.Ui(() => card.Get<CheckedListBox>("cBoxPTP_SourceSelection").Enabled));
                 foreach (string side in new[] { "Pri", "Sec" })
                 {
@@ -46,9 +41,9 @@ namespace GalreVan.Tests
                 card.Device.Set(soc, SecClock, 28, 0x0F, 0xFE);
                 card.Device.Set(soc, SecClock, 61, 0xA0, 0xA1, 0xA2, 0xA3, 0xA4, 0xA5, 0xA6, 0xA7);
                 card.Click("btnGetPTP");
-                Assert.Equal(new[] { 1 }, Checked(card, "cBoxPTP_Mode"));
-                Assert.Equal(new[] { 1 }, Checked(card, "cBoxPTP_Master"));
-                Assert.Equal(new[] { 0 }, Checked(card, "cBoxPTP_SourceSelection"));
+                Assert.Equal(new[] { 1 }, card.CheckedIndices("cBoxPTP_Mode"));
+                Assert.Equal(new[] { 1 }, card.CheckedIndices("cBoxPTP_Master"));
+                Assert.Equal(new[] { 0 }, card.CheckedIndices("cBoxPTP_SourceSelection"));
                 Assert.True(card.Ui(() => card.Get<CheckedListBox>("cBoxPTP_SourceSelection").Enabled));
                 Assert.Equal("2", card.Text("labelPriPTPversion"));
                 Assert.Equal("3", card.Text("labelSecPTPversion"));
@@ -94,8 +89,8 @@ namespace GalreVan.Tests
                 Assert.Equal(new byte[] { 3, 5, 0 }, new[] { sec[0], sec[6], sec[7] });
                 Assert.Equal(new byte[] { 0x0F, 0xFE }, sec.Skip(28).Take(2));
 
-                Assert.Equal(new[] { 1 }, Checked(card, "cBoxPTP_Mode"));
-                Assert.Equal(new[] { 1 }, Checked(card, "cBoxPTP_Master"));
+                Assert.Equal(new[] { 1 }, card.CheckedIndices("cBoxPTP_Mode"));
+                Assert.Equal(new[] { 1 }, card.CheckedIndices("cBoxPTP_Master"));
                 Assert.True(card.Ui(() => card.Get<CheckedListBox>("cBoxPTP_SourceSelection").Enabled));
                 Assert.Equal(new[] { "5", "300", "63", "5", "4094", "0" },
                     new[] { "labelPriPTPdomain", "labelPriPTPvlan", "labelPriPTPdscp", "labelSecPTPdomain", "labelSecPTPvlan", "labelSecPTPdscp" }

@@ -48,11 +48,6 @@ namespace GalreVan.Tests
             Raise(card, "txtPasswordBox", "OnKeyPress", new KeyPressEventArgs((char)Keys.Enter));
         }
 
-        static bool Visible(CardFixture card, string control)
-        {
-            return card.Ui(() => card.Get<Control>(control).Visible);
-        }
-
         static bool Enabled(CardFixture card, string control)
         {
             return card.Ui(() => card.Get<Control>(control).Enabled);
@@ -130,8 +125,8 @@ namespace GalreVan.Tests
                 Assert.Equal(10, card.Ui(() => tabs.TabCount));
                 card.Select("treeNodeAdvanced");
                 Assert.Equal("tabPageAdvanced", card.Ui(() => tabs.SelectedTab.Name));
-                Assert.True(Visible(card, "GarrizaGroupBox"));
-                Assert.False(Visible(card, "groupBoxDeviceControl"));
+                Assert.True(card.Visible("GarrizaGroupBox"));
+                Assert.False(card.Visible("groupBoxDeviceControl"));
 
                 // A new connection removes the service node again.
                 card.Click("btnConnect");
@@ -155,14 +150,14 @@ namespace GalreVan.Tests
                 card.Click("btnPasswordUnlock");
                 Assert.True(Enabled(card, "btnBootMode"));
                 Assert.False(Enabled(card, "btnSerialNumberSet"));
-                Assert.False(Visible(card, "groupBoxDeviceControl"));
+                Assert.False(card.Visible("groupBoxDeviceControl"));
 
                 card.Ui(() => card.Get<TextBox>("txtPasswordBox").Text = FullPassword);
                 card.Click("btnPasswordUnlock");
                 Assert.Empty(card.TakeBoxes());
                 Assert.All(locked, c => Assert.True(Enabled(card, c)));
                 Assert.All(new[] { "groupBoxDeviceControl", "groupBoxEQCD1", "groupBoxEQCD2", "groupBoxEQCD3", "groupBoxEQCD4" },
-                    c => Assert.True(Visible(card, c)));
+                    c => Assert.True(card.Visible(c)));
             }
         }
 
@@ -280,7 +275,7 @@ namespace GalreVan.Tests
 
                 card.Ui(() => card.Get<TabControl>("tabControlPRBS").SelectedIndex = 1);
                 card.Ui(() => card.Get<RadioButton>("rBtnPrbsCheckCh2").Checked = true);
-                Assert.True(Visible(card, "cBoxPRBS_ch2_checkMode"));
+                Assert.True(card.Visible("cBoxPRBS_ch2_checkMode"));
                 Assert.False(Enabled(card, "cBoxPRBS_ch2_rate"));
                 card.Ui(() => card.Get<ComboBox>("cBoxPRBS_ch2_checkMode").SelectedItem = "Timed");
                 card.Click("btnPRBS_ch2_run");

@@ -13,24 +13,9 @@ namespace GalreVan.Tests
             return card.Text(box).TrimEnd('\0');
         }
 
-        static string[] Ticked(CardFixture card, string list)
-        {
-            return card.Ui(() => card.Get<CheckedListBox>(list).CheckedItems.Cast<string>().ToArray());
-        }
-
-        static bool Checked(CardFixture card, string button)
-        {
-            return card.Ui(() => card.Get<ButtonBase>(button) is RadioButton r ? r.Checked : ((CheckBox)card.Get<ButtonBase>(button)).Checked);
-        }
-
         static void ShowSecondary(CardFixture card, bool secondary)
         {
             card.Ui(() => card.Get<TabControl>("tabControlVideoInterface").SelectedIndex = secondary ? 1 : 0);
-        }
-
-        static void Type(CardFixture card, string box, string text)
-        {
-            card.Ui(() => card.Get<Control>(box).Text = text);
         }
 
         static void Pick(CardFixture card, string combo, string item)
@@ -92,22 +77,22 @@ namespace GalreVan.Tests
                 Assert.Equal("01:00:5E:0A:01:01", card.Text("txtBoxPriVidDstMAC"));
                 Assert.Equal("256", card.Text("labelPriPacketCount"));
                 Assert.Equal("Rx Packet Count:", card.Text("labelPriTxRxPacketCount"));
-                Assert.True(Checked(card, "checkBoxPriVidFlowStatus"));
+                Assert.True(card.Checked("checkBoxPriVidFlowStatus"));
                 Assert.Equal("SDI Status (Valid)", card.Text("groupBoxPriVidStatus"));
                 Assert.Equal(new[] { "3G", "Progressive", "1920x1080 (ST 274)", "50", "422 YCbCr", "10 bits", "BT709", "SDR", "Inactive", "Single Flow" },
                     new[] { "labelPriVidBitRate", "cBoxPriVidScanMode", "cBoxPriVidVideoFormat", "cBoxPriVidFrameRate", "cBoxPriVidSamplingFormat",
                         "cBoxPriVidBitDepth", "cBoxPriVidColorimetry", "cBoxPriVidDynamicRange", "cBoxPriVidICtCp", "cBoxPriCompositeDisposition" }.Select(card.Text).ToArray());
-                Assert.Equal(new[] { "Source IP", "Destination IP", "Destination UDP Port" }, Ticked(card, "checkedListBoxPriVidPacketFiltering"));
+                Assert.Equal(new[] { "Source IP", "Destination IP", "Destination UDP Port" }, card.Ticked("checkedListBoxPriVidPacketFiltering"));
                 Assert.True(card.Ui(() => card.Get<GroupBox>("groupBoxPriVidPacketFiltering").Visible && card.Get<GroupBox>("groupBoxPriVidSDIParams").Visible));
-                Assert.True(Checked(card, "rBtnPriSdiBlue"));
-                Assert.False(Checked(card, "rBtnPriSdiBlack"));
-                Assert.True(Checked(card, "rBtnOffsetMicroS"));
+                Assert.True(card.Checked("rBtnPriSdiBlue"));
+                Assert.False(card.Checked("rBtnPriSdiBlack"));
+                Assert.True(card.Checked("rBtnOffsetMicroS"));
                 Assert.Equal("-1234", card.Text("txtBoxOffsetMicroS"));
                 Assert.Equal("Range: ±20000 µs", card.Text("labelOffsetuSMax"));
                 Assert.Equal("Range: ±1079 lines", card.Text("labelOffsetLinesMax"));
                 Assert.Equal("Frame Buffer: ", card.Text("cBoxFrameBuffer"));
-                Assert.False(Checked(card, "cBoxFrameBuffer"));
-                Assert.True(Checked(card, "bitRateInteger"));
+                Assert.False(card.Checked("cBoxFrameBuffer"));
+                Assert.True(card.Checked("bitRateInteger"));
                 Assert.False(card.Ui(() => card.Get<GroupBox>("groupBoxJPEGXS").Visible));
 
                 ShowSecondary(card, true);
@@ -116,7 +101,7 @@ namespace GalreVan.Tests
                 Assert.Equal("01:00:5E:0A:11:01", card.Text("txtBoxSecVidDstMAC"));
                 Assert.Equal(new[] { "1920x1080 (ST 274)", "50", "10 bits", "Single Flow" },
                     new[] { "cBoxSecVidVideoFormat", "cBoxSecVidFrameRate", "cBoxSecVidBitDepth", "cBoxSecCompositeDisposition" }.Select(card.Text).ToArray());
-                Assert.Equal(new[] { "Source IP", "Destination IP", "Destination UDP Port" }, Ticked(card, "checkedListBoxSecVidPacketFiltering"));
+                Assert.Equal(new[] { "Source IP", "Destination IP", "Destination UDP Port" }, card.Ticked("checkedListBoxSecVidPacketFiltering"));
 
                 // Channel 1 encapsulates (transmits): filtering, disposition and SDI output are hidden,
                 // the counter is the Tx one and the buffer is the frame sync.
@@ -135,7 +120,7 @@ namespace GalreVan.Tests
                 ShowSecondary(card, false);
                 Assert.Equal("CH1-VID-PRI", Flow(card, "txtBoxPriVidFlowName"));
                 Assert.Equal("Frame Sync:   ", card.Text("cBoxFrameBuffer"));
-                Assert.True(Checked(card, "cBoxFrameBuffer"));
+                Assert.True(card.Checked("cBoxFrameBuffer"));
                 Assert.Empty(card.TakeBoxes());
             }
         }
@@ -148,9 +133,9 @@ namespace GalreVan.Tests
                 byte soc = card.Device.SocAddress;
                 // Decap channel 4, primary flow: flow, format, filtering, SDI output and bit-rate fields.
                 card.Select("treeNodeCh4Vid");
-                Type(card, "txtBoxPriVidFlowName", "CH4-STUDIO-B");
-                Type(card, "txtBoxPriVidSrcIP", "10.20.30.40");
-                Type(card, "txtBoxPriVidDstPort", "6000");
+                card.Type("txtBoxPriVidFlowName", "CH4-STUDIO-B");
+                card.Type("txtBoxPriVidSrcIP", "10.20.30.40");
+                card.Type("txtBoxPriVidDstPort", "6000");
                 Tick(card, "checkBoxPriVidFlowStatus", false);
                 Pick(card, "cBoxPriVidVideoFormat", "3840x2160");
                 Pick(card, "cBoxPriVidFrameRate", "59.94");
@@ -164,8 +149,8 @@ namespace GalreVan.Tests
                 Filter(card, "checkedListBoxPriVidPacketFiltering", "Source IP", false);
                 Tick(card, "rBtnPriSdiColourBar");
                 Tick(card, "rBtnOffsetLines");
-                Type(card, "txtBoxOffsetLines", "-12");
-                Type(card, "txtBoxOffsetPixels", "34");
+                card.Type("txtBoxOffsetLines", "-12");
+                card.Type("txtBoxOffsetPixels", "34");
                 Tick(card, "cBoxFrameBuffer");
                 Tick(card, "bitRateFractional");
                 Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
@@ -189,24 +174,24 @@ namespace GalreVan.Tests
                 Assert.Equal("CH4-STUDIO-B", Flow(card, "txtBoxPriVidFlowName"));
                 Assert.Equal("10.20.30.40", card.Text("txtBoxPriVidSrcIP"));
                 Assert.Equal("6000", card.Text("txtBoxPriVidDstPort"));
-                Assert.False(Checked(card, "checkBoxPriVidFlowStatus"));
+                Assert.False(card.Checked("checkBoxPriVidFlowStatus"));
                 Assert.Equal(new[] { "3840x2160", "59.94", "RGB", "12 bits", "BT2100", "PQ", "Active", "2SI" },
                     new[] { "cBoxPriVidVideoFormat", "cBoxPriVidFrameRate", "cBoxPriVidSamplingFormat", "cBoxPriVidBitDepth",
                         "cBoxPriVidColorimetry", "cBoxPriVidDynamicRange", "cBoxPriVidICtCp", "cBoxPriCompositeDisposition" }.Select(card.Text).ToArray());
-                Assert.Equal(new[] { "Destination IP", "Destination UDP Port", "VLAN" }, Ticked(card, "checkedListBoxPriVidPacketFiltering"));
-                Assert.True(Checked(card, "rBtnPriSdiColourBar"));
-                Assert.True(Checked(card, "rBtnOffsetLines"));
+                Assert.Equal(new[] { "Destination IP", "Destination UDP Port", "VLAN" }, card.Ticked("checkedListBoxPriVidPacketFiltering"));
+                Assert.True(card.Checked("rBtnPriSdiColourBar"));
+                Assert.True(card.Checked("rBtnOffsetLines"));
                 Assert.Equal("-12", card.Text("txtBoxOffsetLines"));
                 Assert.Equal("Range: ±2159 lines", card.Text("labelOffsetLinesMax"));
-                Assert.True(Checked(card, "cBoxFrameBuffer"));
-                Assert.True(Checked(card, "bitRateFractional"));
+                Assert.True(card.Checked("cBoxFrameBuffer"));
+                Assert.True(card.Checked("bitRateFractional"));
 
                 // Encap channel 3, secondary flow: only the flow fields and the frame sync are written.
                 card.Select("treeNodeCh3Vid");
                 ShowSecondary(card, true);
                 Assert.False(card.Ui(() => card.Get<ComboBox>("cBoxSecVidFrameRate").Enabled));
-                Type(card, "txtBoxSecVidFlowName", "CH3-OUT-SEC");
-                Type(card, "txtBoxSecVidDstIP", "239.1.2.3");
+                card.Type("txtBoxSecVidFlowName", "CH3-OUT-SEC");
+                card.Type("txtBoxSecVidDstIP", "239.1.2.3");
                 Tick(card, "cBoxFrameBuffer", false);
                 Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
                 Assert.Equal("CH3-OUT-SEC", System.Text.Encoding.ASCII.GetString(card.Device.ReadBank(soc, SecFlowPage, 2, 101, 16)).TrimEnd('\0'));
@@ -234,17 +219,17 @@ namespace GalreVan.Tests
                     new[] { "txtBoxPriVidDstPort", "65536", "Primary Destination IP Port is out of bounds (1-65535)" },
                 })
                 {
-                    Type(card, bad[0], bad[1]);
+                    card.Type(bad[0], bad[1]);
                     Assert.Equal(new[] { "Commit changes?", bad[2] }, Set(card));
                     card.Click("btnGetVidParams");
                 }
                 Assert.Equal("CH2-VID-PRI", System.Text.Encoding.ASCII.GetString(card.Device.ReadBank(soc, PriFlowPage, 1, 101, 16)).TrimEnd('\0'));
 
                 ShowSecondary(card, true);
-                Type(card, "txtBoxSecVidFlowName", "SEVENTEEN-CHARS-X");
+                card.Type("txtBoxSecVidFlowName", "SEVENTEEN-CHARS-X");
                 Assert.Equal(new[] { "Commit changes?", "Secondary Flow name too long (Max 16 characters)" }, Set(card));
                 card.Click("btnGetVidParams");
-                Type(card, "txtBoxSecVidSrcPort", "99999");
+                card.Type("txtBoxSecVidSrcPort", "99999");
                 Assert.Equal(new[] { "Commit changes?", "Secondary Source IP Port is out of bounds (1-65535)" }, Set(card));
                 Assert.Equal(new byte[] { 0x13, 0x8C }, card.Device.ReadBank(soc, SecFlowPage, 1, 18, 2));
             }
@@ -262,17 +247,17 @@ namespace GalreVan.Tests
                 card.Select("treeNodeCh1Vid");
                 Assert.True(card.Ui(() => card.Get<GroupBox>("groupBoxJPEGXS").Visible && card.Get<GroupBox>("groupBoxJPEGXSEncap").Visible));
                 Assert.False(card.Ui(() => card.Get<CheckBox>("checkBoxSDPoverwrite").Visible || card.Get<RadioButton>("bitRateAuto").Visible));
-                Assert.True(Checked(card, "rBtnJpegXsActive"));
+                Assert.True(card.Checked("rBtnJpegXsActive"));
                 Assert.Equal("200000", card.Text("textBoxRequestedBitRate"));
                 Assert.Equal("200000", card.Text("labelAppliedBitRate"));
                 Assert.NotEqual("0", card.Text("labelBitrateMax"));
                 Assert.False(card.Ui(() => card.Get<PictureBox>("pictureBoxJpegxsError").Visible));
 
-                Type(card, "textBoxRequestedBitRate", "5");
+                card.Type("textBoxRequestedBitRate", "5");
                 Assert.True(card.Ui(() => card.Get<PictureBox>("pictureBoxJpegxsError").Visible));
-                Type(card, "textBoxRequestedBitRate", "");
+                card.Type("textBoxRequestedBitRate", "");
                 Assert.Equal(new[] { "Commit changes?", "Requested bit rate is out of bound" }, Set(card));
-                Type(card, "textBoxRequestedBitRate", "300000");
+                card.Type("textBoxRequestedBitRate", "300000");
                 Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
                 Assert.Equal(new byte[] { 0x00, 0x04, 0x93, 0xE0 }, card.Device.ReadBank(soc, JpegXsPage, 0, 3, 4));
                 Assert.Equal("300000", card.Text("textBoxRequestedBitRate"));
@@ -286,7 +271,7 @@ namespace GalreVan.Tests
                 Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
                 Assert.Equal(new byte[] { 0x01 }, card.Device.ReadBank(soc, JpegXsPage, 1, 7, 1));
                 Assert.Equal(new byte[] { 0x00 }, card.Device.ReadBank(soc, JpegXsPage, 0, 7, 1));
-                Assert.True(Checked(card, "checkBoxSDPoverwrite"));
+                Assert.True(card.Checked("checkBoxSDPoverwrite"));
             }
         }
     }
