@@ -63,8 +63,6 @@ namespace GalreVan.Stubs
 
         public string PortName { get; private set; }
         public string SeedPath { get; private set; }
-        /// <summary>The pty slave behind the PortName symlink (valid after Start).</summary>
-        public string SlavePath { get { return pty == null ? null : pty.SlavePath; } }
 
         /// <summary>Bus addresses found in the seeded device table (SYS page 0 addr 100).</summary>
         public byte SocAddress { get; private set; }
@@ -75,12 +73,10 @@ namespace GalreVan.Stubs
         public bool InBootMode { get; set; }
         /// <summary>Flash blocks written in boot mode, 256 bytes each, by block address.</summary>
         public SortedDictionary<uint, byte[]> Flash { get; private set; }
-        public byte[] BootVersion { get; set; }
+        public byte[] BootVersion { get; private set; }
         public int RebootCount { get; private set; }
-        public int FramesHandled { get; private set; }
-        public int BadFrames { get; private set; }
-        public string InitStatusText { get; set; }
-        public string DiagnosticsText { get; set; }
+        public string InitStatusText { get; private set; }
+        public string DiagnosticsText { get; private set; }
         public event Action<string> Log;
 
         public static string DefaultSeedPath()
@@ -443,11 +439,9 @@ namespace GalreVan.Stubs
                 bool lengthOk = cmd == 0x00 || frame[6] == tlen - 4;
                 if (frame[size - 1] != 0xAA || frame[size - 2] != Crc8(covered) || !lengthOk)
                 {
-                    BadFrames++;
                     Say("ignored bad frame " + Hex(frame));
                     continue;
                 }
-                FramesHandled++;
                 if (cmd == 0x00)
                     Reply(HandleRead(frame[3], frame[4], frame[5], frame[6]));
                 else
@@ -460,7 +454,7 @@ namespace GalreVan.Stubs
         }
 
         /// <summary>CRC-8, polynomial 0x8C, init 0, MSB first, over cmd..data (as the program computes it).</summary>
-        public static byte Crc8(byte[] data)
+        private static byte Crc8(byte[] data)
         {
             byte crc = 0;
             foreach (byte b in data)
@@ -687,7 +681,6 @@ namespace GalreVan.Stubs
             byte[] header = rx.GetRange(0, 10).ToArray();
             byte[] data = rx.GetRange(10, payload).ToArray();
             rx.RemoveRange(0, 10 + payload);
-            FramesHandled++;
             uint address = (uint)(header[6] | (header[7] << 8) | (header[8] << 16) | (header[9] << 24));
             bool unlocked = header[4] == 0x55 && header[5] == 0xAA;
             byte status;
