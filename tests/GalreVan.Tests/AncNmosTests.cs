@@ -48,7 +48,7 @@ namespace GalreVan.Tests
                 Assert.Equal("5004", card.Text("txtBoxSecAncDstPort"));
                 Assert.True(card.Ui(() => card.Get<CheckBox>("checkBoxPriAncFlowStatus").Checked));
                 // Channel 2 is a decap channel: its filters (0x19) are shown.
-                Assert.True(card.Ui(() => card.Get<GroupBox>("groupBoxPriAncPacketFiltering").Visible));
+                Assert.True(card.Visible("groupBoxPriAncPacketFiltering"));
                 Assert.Equal(new[] { 0, 2, 3 }, card.CheckedIndices("checkedListBoxPriAncPacketFiltering"));
 
                 card.Type("txtBoxPriAncFlowName", "ANC-TWO");
@@ -77,8 +77,8 @@ namespace GalreVan.Tests
                 card.Select("treeNodeCh1Anc");
                 Assert.Equal("Channel 1", card.Text("groupBoxAnc"));
                 Assert.Equal("CH1-ANC", card.Text("txtBoxPriAncFlowName").TrimEnd('\0'));
-                Assert.False(card.Ui(() => card.Get<GroupBox>("groupBoxPriAncPacketFiltering").Visible));
-                Assert.False(card.Ui(() => card.Get<GroupBox>("groupBoxSecAncPacketFiltering").Visible));
+                Assert.False(card.Visible("groupBoxPriAncPacketFiltering"));
+                Assert.False(card.Visible("groupBoxSecAncPacketFiltering"));
             }
         }
 

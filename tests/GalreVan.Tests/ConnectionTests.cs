@@ -15,7 +15,7 @@ namespace GalreVan.Tests
                 string[] ports = card.Ui(() => card.Get<ComboBox>("cBoxComPort").Items.Cast<string>().ToArray());
                 Assert.Equal("--Select COM port--", ports[0]);
                 Assert.Contains(ports, port => port.StartsWith(card.PortName + " - "));
-                Assert.False(card.Ui(() => card.Get<TreeView>("treeViewDevice").Visible));
+                Assert.False(card.Visible("treeViewDevice"));
             }
         }
 

@@ -280,7 +280,7 @@ namespace GalreVan.Tests
             for (int i = 0; i < 11; i++)
                 card.Ui(() => card.Call("ConnectionStatTxt_MouseClick", card.Get<Label>("ConnectionStatTxt"), new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
             card.Select("treeNodeAdvanced");
-            Assert.True(card.Ui(() => card.Get<GroupBox>("groupBox3").Visible));
+            Assert.True(card.Visible("groupBox3"));
         }
 
         /// <summary>Clicks a Load button, then types the path into the open-file dialog and presses Open.</summary>

@@ -29,7 +29,7 @@ namespace GalreVan.Tests
             using (CardFixture card = new CardFixture())
             {
                 // Connect shows SFP 1; both seeded modules answer, so both buttons are green.
-                Assert.True(card.Ui(() => card.Get<GroupBox>("groupBoxSFPinfo").Visible));
+                Assert.True(card.Visible("groupBoxSFPinfo"));
                 Assert.Equal("ACME OPTICS", card.Text("labelSfpManufacturer").Trim());
                 Assert.Equal("VSFP-12G-BIDI", card.Text("labelSfpManufacturerType").Trim());
                 Assert.Equal("1310 nm", card.Text("labelSfpWavelengthCh1"));

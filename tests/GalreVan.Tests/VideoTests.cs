@@ -93,7 +93,7 @@ namespace GalreVan.Tests
                 Assert.Equal("Frame Buffer: ", card.Text("cBoxFrameBuffer"));
                 Assert.False(card.Checked("cBoxFrameBuffer"));
                 Assert.True(card.Checked("bitRateInteger"));
-                Assert.False(card.Ui(() => card.Get<GroupBox>("groupBoxJPEGXS").Visible));
+                Assert.False(card.Visible("groupBoxJPEGXS"));
 
                 ShowSecondary(card, true);
                 Assert.Equal("CH2-VID-SEC", Flow(card, "txtBoxSecVidFlowName"));
@@ -112,10 +112,10 @@ namespace GalreVan.Tests
                 Assert.Equal("239.10.16.1", card.Text("txtBoxSecVidDstIP"));
                 Assert.Equal("512", card.Text("labelSecPacketCount"));
                 Assert.Equal("Tx Packet Count:", card.Text("labelSecTxRxPacketCount"));
-                Assert.False(card.Ui(() => card.Get<GroupBox>("groupBoxSecVidPacketFiltering").Visible));
-                Assert.False(card.Ui(() => card.Get<ComboBox>("cBoxSecCompositeDisposition").Visible));
+                Assert.False(card.Visible("groupBoxSecVidPacketFiltering"));
+                Assert.False(card.Visible("cBoxSecCompositeDisposition"));
                 Assert.False(card.Ui(() => card.Get<ComboBox>("cBoxSecVidFrameRate").Enabled));
-                Assert.False(card.Ui(() => card.Get<GroupBox>("groupBoxPriVidSDIParams").Visible));
+                Assert.False(card.Visible("groupBoxPriVidSDIParams"));
 
                 ShowSecondary(card, false);
                 Assert.Equal("CH1-VID-PRI", Flow(card, "txtBoxPriVidFlowName"));
@@ -251,10 +251,10 @@ namespace GalreVan.Tests
                 Assert.Equal("200000", card.Text("textBoxRequestedBitRate"));
                 Assert.Equal("200000", card.Text("labelAppliedBitRate"));
                 Assert.NotEqual("0", card.Text("labelBitrateMax"));
-                Assert.False(card.Ui(() => card.Get<PictureBox>("pictureBoxJpegxsError").Visible));
+                Assert.False(card.Visible("pictureBoxJpegxsError"));
 
                 card.Type("textBoxRequestedBitRate", "5");
-                Assert.True(card.Ui(() => card.Get<PictureBox>("pictureBoxJpegxsError").Visible));
+                Assert.True(card.Visible("pictureBoxJpegxsError"));
                 card.Type("textBoxRequestedBitRate", "");
                 Assert.Equal(new[] { "Commit changes?", "Requested bit rate is out of bound" }, Set(card));
                 card.Type("textBoxRequestedBitRate", "300000");
@@ -265,8 +265,8 @@ namespace GalreVan.Tests
 
                 // Decap channel 2 offers the SDP overwrite instead; its own bank takes the change.
                 card.Select("treeNodeCh2Vid");
-                Assert.True(card.Ui(() => card.Get<CheckBox>("checkBoxSDPoverwrite").Visible));
-                Assert.False(card.Ui(() => card.Get<GroupBox>("groupBoxJPEGXSEncap").Visible));
+                Assert.True(card.Visible("checkBoxSDPoverwrite"));
+                Assert.False(card.Visible("groupBoxJPEGXSEncap"));
                 Tick(card, "checkBoxSDPoverwrite");
                 Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
                 Assert.Equal(new byte[] { 0x01 }, card.Device.ReadBank(soc, JpegXsPage, 1, 7, 1));
