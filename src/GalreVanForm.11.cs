@@ -20,8 +20,7 @@ namespace GalreVan
             if (serialPort1.IsOpen == true)
             {
                 // The response holds the running program index at byte 1. Each program's version
-                // is two ASCII characters: bytes 8/9, 32/33 and 44/45. Example: '1','3' shows
-                // "v1.3".
+                // is two numbers: bytes 8/9, 32/33 and 44/45. Example: 1, 3 shows "v1.3".
                 byte[] incomingBytes = readFromPIC(MEM_SOC, SoC_deviceFirmware, 0, 55);
 
                 // Only 0 to 2 are handled. Any other value leaves the group box titles and colours
@@ -53,9 +52,9 @@ namespace GalreVan
                         groupBoxProgram3.Text = "Program 3 (running)";
                         break;
                 }
-                labelProg1Version.Text = string.Format("v{0}.{1}", (char)incomingBytes[8], (char)incomingBytes[9]);
-                labelProg2Version.Text = string.Format("v{0}.{1}", (char)incomingBytes[32], (char)incomingBytes[33]);
-                labelProg3Version.Text = string.Format("v{0}.{1}", (char)incomingBytes[44], (char)incomingBytes[45]);
+                labelProg1Version.Text = string.Format("v{0}.{1}", incomingBytes[8], incomingBytes[9]);
+                labelProg2Version.Text = string.Format("v{0}.{1}", incomingBytes[32], incomingBytes[33]);
+                labelProg3Version.Text = string.Format("v{0}.{1}", incomingBytes[44], incomingBytes[45]);
             }
         }
         #endregion

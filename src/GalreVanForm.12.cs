@@ -1065,7 +1065,7 @@ namespace GalreVan
             });
 
             // flashFailed is set from the event and read after the await. Any single failed stage
-            // suppresses the final "Complete".
+            // suppresses the final OK.
             _flashService.OnStageResult += (success, stage) =>
             {
                 if (!success)
@@ -1080,7 +1080,7 @@ namespace GalreVan
 
                 // If flash succeeded (no stage failures), show final OK
                 if (!flashFailed)
-                    ShowStageResult(true, "Complete");
+                    ShowFlashStatus(true, "Firmware update successful.");
             }
             catch (Exception ex)
             {

@@ -1087,9 +1087,8 @@ namespace GalreVan
                                 goto ERROR;
                             }
                         }
-                        // Active takes priority. When both radio flags are set, only 0x01 is
-                        // written.
-                        if (rBtnJpegXsActiveChanged)
+                        // A switch sets both radio flags; the checked button decides what is written.
+                        if (rBtnJpegXsActiveChanged && rBtnJpegXsActive.Checked)
                         {
                             dataByteArray[0] = 0x01;
                             writeToPIC(MEM_SOC, SoC_JpegXSPage, 0x02, 1, dataByteArray);

@@ -302,8 +302,8 @@ namespace GalreVan
 
 
                 // grpNum 0-3 belongs to channel 1, 4-7 to channel 2, and so on. The channel's
-                // encapsulation flag decides whether the filtering boxes are shown and the payload
-                // boxes disabled, or the encapsulation map is addressed instead.
+                // encapsulation flag decides whether the filtering and payload boxes are shown, or
+                // the encapsulation map is addressed and the payload boxes disabled instead.
                 if( ( ( grpNum >= 0 && grpNum <= 3) && ( ch1IsEncap == false ) ) || 
                     ( ( grpNum >= 4 && grpNum <= 7) && ( ch2IsEncap == false ) ) ||
                     ( ( grpNum >= 8 && grpNum <= 11) && ( ch3IsEncap == false ) ) ||
@@ -364,8 +364,8 @@ namespace GalreVan
                     if ((temp2 & 0x01) != 0x00)
                         checkedListBoxSecAudPacketFiltering.SetItemChecked(0, true);
 
-                    textBoxPriRTP_Payload.Enabled = false;
-                    textBoxSecRTP_Payload.Enabled = false;
+                    textBoxPriRTP_Payload.Enabled = true;
+                    textBoxSecRTP_Payload.Enabled = true;
                 }
                 else
                 {
@@ -406,8 +406,8 @@ namespace GalreVan
                     groupBoxSecAudPacketFiltering.Hide();
                     groupBoxPriAudPacketFiltering.Hide();
 
-                    textBoxPriRTP_Payload.Enabled = true;
-                    textBoxSecRTP_Payload.Enabled = true;
+                    textBoxPriRTP_Payload.Enabled = false;
+                    textBoxSecRTP_Payload.Enabled = false;
 
                 }
         

@@ -218,13 +218,13 @@ namespace GalreVan
                                             if (cBoxPTP_ModeChanged || cBoxPTP_MasterChanged || cBoxPTP_SourceSelectionChanged)
                                             {
                                                 // Byte 5 is rebuilt from scratch: bit 2 Unicast, bit
-                                                // 0 Manual, and bit 5 on every write. Bits not named
-                                                // here are written as 0. Unicast with Manual gives
-                                                // 4|1|32 = 37. CheckedItems.Contains compares
-                                                // against these exact strings.
+                                                // 0 Manual, and bit 5 Source 2. Bits not named
+                                                // here are written as 0. Unicast with Manual and
+                                                // Source 2 gives 4|1|32 = 37. CheckedItems.Contains
+                                                // compares against these exact strings.
                                                 if (cBoxPTP_Mode.CheckedItems.Contains("Unicast")){ val |= 4; }
                                                 if (cBoxPTP_Master.CheckedItems.Contains("Manual")){ val |= 1; }
-                                                val |= 32;
+                                                if (cBoxPTP_SourceSelection.CheckedItems.Contains("Source 2")){ val |= 32; }
                                                 ptpsoc[0] = val;
                                                 writeToPIC(MEM_SOC, SoC_priClockPage, 5, 1, ptpsoc);
                                                 writeClockSettings = true;

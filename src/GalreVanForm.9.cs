@@ -538,7 +538,8 @@ namespace GalreVan
             fileTabPanel.Height = TAB_CLOSED;
      
             About newForm = new About();
-            newForm.Show();
+            if (!newForm.IsDisposed)
+                newForm.Show();
         }
 
         private void btnConnect2_Click(object sender, EventArgs e)

@@ -60,6 +60,7 @@ namespace GalreVan.Tests
                 Assert.Equal("CH1-AUD2", card.Text("txtBoxPriAudFlowName").TrimEnd('\0'));
                 Assert.Equal("CH1-AUD2-SEC", card.Text("txtBoxSecAudFlowName").TrimEnd('\0'));
                 Assert.False(card.Visible("groupBoxPriAudPacketFiltering") || card.Visible("groupBoxSecAudPacketFiltering"));
+                Assert.False(card.Ui(() => card.Get<TextBox>("textBoxPriRTP_Payload").Enabled));
                 Assert.Empty(card.TakeBoxes());
             }
         }
@@ -73,8 +74,10 @@ namespace GalreVan.Tests
                 card.Select("treeNodeCh2Aud1"); // slot 4, decap
                 // Changed on the card after the read: an unedited field must not be written back.
                 card.Device.SetBank(soc, PriPage, 4, 14, 239, 1, 2, 3);
+                Assert.True(card.Ui(() => card.Get<TextBox>("textBoxPriRTP_Payload").Enabled));
                 card.Ui(() =>
                 {
+                    card.Get<TextBox>("textBoxPriRTP_Payload").Text = "98";
                     card.Get<TextBox>("txtBoxPriAudFlowName").Text = "Studio-A";
                     card.Get<TextBox>("txtBoxPriAudSrcIP").Text = "10.1.2.3";
                     card.Get<ComboBox>("comboBoxPriPacketTime").SelectedItem = "125 \u00b5s";
@@ -91,6 +94,7 @@ namespace GalreVan.Tests
                 Assert.Equal(Encoding.ASCII.GetBytes("Studio-A").Concat(new byte[8]), Slot(card, PriPage, 4, 101, 16));
                 Assert.Equal(new byte[] { 10, 1, 2, 3, 239, 1, 2, 3 }, Slot(card, PriPage, 4, 10, 8));
                 Assert.Equal(0x01, Slot(card, PriPage, 4, 35, 1)[0]);
+                Assert.Equal(98, Slot(card, PriPage, 4, 42, 1)[0]);
                 Assert.Equal(0x59, Slot(card, PriPage, 4, 61, 1)[0]);
                 Assert.Equal(new byte[] { 0x17, 0x70 }, Slot(card, SecPage, 4, 20, 2));
                 Assert.Equal(0x00, Slot(card, SecPage, 4, 44, 1)[0]);
@@ -103,6 +107,7 @@ namespace GalreVan.Tests
                 Assert.Equal("10.1.2.3", card.Text("txtBoxPriAudSrcIP"));
                 Assert.Equal("239.1.2.3", card.Text("txtBoxPriAudDstIP"));
                 Assert.Equal("125 \u00b5s", card.Text("comboBoxPriPacketTime"));
+                Assert.Equal("98", card.Text("textBoxPriRTP_Payload"));
                 Assert.Equal(new[] { "Source IP", "Destination IP", "Destination UDP Port", "VLAN" }, card.Ticked("checkedListBoxPriAudPacketFiltering"));
                 Assert.Equal("6000", card.Text("txtBoxSecAudDstPort"));
                 Assert.Equal("Compressed", card.Text("comboBoxSecFormat"));
@@ -115,8 +120,8 @@ namespace GalreVan.Tests
         {
             using (CardFixture card = new CardFixture())
             {
-                card.Select("treeNodeCh1Aud1"); // slot 0, encap: the payload boxes are open
-                byte[] pri = Slot(card, PriPage, 0, 0, 120), sec = Slot(card, SecPage, 0, 0, 120);
+                card.Select("treeNodeCh2Aud1"); // slot 4, decap: the payload boxes are open
+                byte[] pri = Slot(card, PriPage, 4, 0, 120), sec = Slot(card, SecPage, 4, 0, 120);
                 var cases = new[]
                 {
                     new[] { "txtBoxPriAudFlowName", "Seventeen-chars-X", "Primary Flow Name is too long (Max 16 characters)" },
@@ -143,8 +148,8 @@ namespace GalreVan.Tests
                     card.Click("btnSetAudParams");
                     Assert.Equal(new[] { "Commit changes?", c[2] }, card.TakeBoxes());
                 }
-                Assert.Equal(pri, Slot(card, PriPage, 0, 0, 120));
-                Assert.Equal(sec, Slot(card, SecPage, 0, 0, 120));
+                Assert.Equal(pri, Slot(card, PriPage, 4, 0, 120));
+                Assert.Equal(sec, Slot(card, SecPage, 4, 0, 120));
             }
         }
 

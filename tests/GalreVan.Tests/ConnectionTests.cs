@@ -77,6 +77,7 @@ namespace GalreVan.Tests
                 card.Click("btnHelp");
                 Assert.Equal(new[] { 22, 44 }, card.Ui(() => new[] { card.Get<Panel>("fileTabPanel").Height, card.Get<Panel>("aboutTabPanel").Height }));
                 card.Click("btnAbout2");
+                card.Click("btnAbout2");
                 Form about = card.Ui(() => Application.OpenForms.OfType<About>().Single());
                 Assert.Equal(22, card.Ui(() => card.Get<Panel>("aboutTabPanel").Height));
                 card.Ui(() => about.Close());

@@ -84,7 +84,7 @@ namespace GalreVan.Tests
                 Assert.EndsWith("Firmware update complete. Device restarting...", log.Last());
                 Assert.Equal("3 / 3 blocks", card.Text("lblProgress"));
                 Assert.Equal(3, card.Ui(() => card.Get<ProgressBar>("firmwareProgress").Value));
-                Assert.DoesNotContain("Failed", card.Text("lblFlashStatus"));
+                Assert.Equal("Firmware update successful.", card.Text("lblFlashStatus"));
                 Assert.Empty(card.TakeBoxes());
                 Assert.Equal(Image(data), card.Device.ReadFlash(0x3000, 0x10000));
                 Assert.False(card.Device.InBootMode);

@@ -70,6 +70,7 @@ namespace GalreVan.Tests
                 {
                     card.Get<CheckedListBox>("cBoxPTP_Mode").SelectedIndex = 1;
                     card.Get<CheckedListBox>("cBoxPTP_Master").SelectedIndex = 1;
+                    card.Get<CheckedListBox>("cBoxPTP_SourceSelection").SelectedIndex = 0;
                     card.Get<TextBox>("labelPriPTPdomain").Text = "5";
                     card.Get<TextBox>("labelPriPTPvlan").Text = "300";
                     card.Get<TextBox>("labelPriPTPdscp").Text = "63";
@@ -83,8 +84,8 @@ namespace GalreVan.Tests
                 byte soc = card.Device.SocAddress;
                 byte[] pri = card.Device.Read(soc, PriClock, 0, 70);
                 byte[] sec = card.Device.Read(soc, SecClock, 0, 70);
-                // State 3 (running) again, byte 5 = unicast | manual | source bit.
-                Assert.Equal(new byte[] { 3, 0x25, 5, 63 }, new[] { pri[0], pri[5], pri[6], pri[7] });
+                // State 3 (running) again, byte 5 = unicast | manual, source 1.
+                Assert.Equal(new byte[] { 3, 0x05, 5, 63 }, new[] { pri[0], pri[5], pri[6], pri[7] });
                 Assert.Equal(new byte[] { 0x01, 0x2C }, pri.Skip(28).Take(2));
                 Assert.Equal(new byte[] { 3, 5, 0 }, new[] { sec[0], sec[6], sec[7] });
                 Assert.Equal(new byte[] { 0x0F, 0xFE }, sec.Skip(28).Take(2));
@@ -92,6 +93,7 @@ namespace GalreVan.Tests
                 Assert.Equal(new[] { 1 }, card.CheckedIndices("cBoxPTP_Mode"));
                 Assert.Equal(new[] { 1 }, card.CheckedIndices("cBoxPTP_Master"));
                 Assert.True(card.Ui(() => card.Get<CheckedListBox>("cBoxPTP_SourceSelection").Enabled));
+                Assert.Equal(new[] { 0 }, card.CheckedIndices("cBoxPTP_SourceSelection"));
                 Assert.Equal(new[] { "5", "300", "63", "5", "4094", "0" },
                     new[] { "labelPriPTPdomain", "labelPriPTPvlan", "labelPriPTPdscp", "labelSecPTPdomain", "labelSecPTPvlan", "labelSecPTPdscp" }
                         .Select(card.Text).ToArray());

@@ -59,8 +59,8 @@ namespace GalreVan.Tests
                 Assert.Equal(new[] { "Program 1", "Program 2 (running)", "Program 3" },
                     new[] { "groupBoxProgram1", "groupBoxProgram2", "groupBoxProgram3" }.Select(card.Text).ToArray());
                 Assert.Equal(Color.Green, card.Ui(() => card.Get<GroupBox>("groupBoxProgram2").ForeColor));
-                byte[] firmware = card.Device.Read(card.Device.SocAddress, 122, 0, 55);
-                Assert.Equal(string.Format("v{0}.{1}", (char)firmware[32], (char)firmware[33]), card.Text("labelProg2Version"));
+                Assert.Equal(new[] { "v4.8", "v4.7", "v3.0" },
+                    new[] { "labelProg1Version", "labelProg2Version", "labelProg3Version" }.Select(card.Text).ToArray());
             }
         }
     }

@@ -262,6 +262,10 @@ namespace GalreVan.Tests
                 Assert.Equal(new byte[] { 0x00, 0x04, 0x93, 0xE0 }, card.Device.ReadBank(soc, JpegXsPage, 0, 3, 4));
                 Assert.Equal("300000", card.Text("textBoxRequestedBitRate"));
                 Assert.Equal("300000", card.Text("labelAppliedBitRate"));
+                Tick(card, "rBtnJpegXsRaw");
+                Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
+                Assert.Equal(new byte[] { 0x00 }, card.Device.ReadBank(soc, JpegXsPage, 0, 2, 1));
+                Assert.True(card.Checked("rBtnJpegXsRaw"));
 
                 // Decap channel 2 offers the SDP overwrite instead; its own bank takes the change.
                 card.Select("treeNodeCh2Vid");
