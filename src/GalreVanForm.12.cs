@@ -817,13 +817,13 @@ namespace GalreVan
             }
             int index = MEM_TYP - MEM_EQCD1;
 
-            // The same registers updatePrbsSettings reads: 0x14 CSI Control (bit 0 generator),
+            // The registers updatePrbsSettings uses: 0x49 data source (4 while the generator runs),
             // 0x87 PRBS Status (detected input rate), 0x8a PRBSChkSt and 0x89 PRBSChkErrCntVal.
-            byte[] csiControl = readFromPIC(MEM_TYP, 0, 20, 2);
+            byte[] dataSource = readFromPIC(MEM_TYP, 0, 73, 2);
             byte[] prbsStatus = readFromPIC(MEM_TYP, 0, 135, 2);
             byte[] checkerStatus = readFromPIC(MEM_TYP, 0, 138, 2);
             PICreaddata = readFromPIC(MEM_TYP, 0, 137, 2);
-            if (csiControl.Length < 2 || prbsStatus.Length < 2 || checkerStatus.Length < 2 || PICreaddata.Length < 2)
+            if (dataSource.Length < 2 || prbsStatus.Length < 2 || checkerStatus.Length < 2 || PICreaddata.Length < 2)
             {
                 MessageBox.Show("Error: read insufficient data.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -839,7 +839,7 @@ namespace GalreVan
                 labelPrbsStatus[index].Text = $"{rate} PRBS Check Passed, Error Count = " + picValue.ToString();
             else if (status == 0x03)
                 labelPrbsStatus[index].Text = $"{rate} PRBS Check Failed, Error Count = " + picValue.ToString();
-            else if ((csiControl[1] & 0x01) != 0)
+            else if (dataSource[1] == 0x04)
                 labelPrbsStatus[index].Text = $"PRBS Generator set, input {rate}";
             else
                 labelPrbsStatus[index].Text = $"PRBS Checker stopped, input {rate}, Error Count = " + picValue.ToString();

@@ -1100,6 +1100,7 @@ namespace GalreVan
             this.textBoxTabCover.BackColor = System.Drawing.SystemColors.Control;
             this.textBoxTabCover.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBoxTabCover.Location = new System.Drawing.Point(240, 92);
+            this.textBoxTabCover.Multiline = true;
             this.textBoxTabCover.Name = "textBoxTabCover";
             this.textBoxTabCover.ReadOnly = true;
             this.textBoxTabCover.Size = new System.Drawing.Size(1048, 22);
@@ -6491,7 +6492,7 @@ namespace GalreVan
             // rBtnPrbsCheckCh1
             // 
             this.rBtnPrbsCheckCh1.AutoSize = true;
-            this.rBtnPrbsCheckCh1.Location = new System.Drawing.Point(100, 8);
+            this.rBtnPrbsCheckCh1.Location = new System.Drawing.Point(120, 8);
             this.rBtnPrbsCheckCh1.Name = "rBtnPrbsCheckCh1";
             this.rBtnPrbsCheckCh1.TabIndex = 1;
             this.rBtnPrbsCheckCh1.Text = "Check";
@@ -6616,7 +6617,7 @@ namespace GalreVan
             // rBtnPrbsCheckCh2
             // 
             this.rBtnPrbsCheckCh2.AutoSize = true;
-            this.rBtnPrbsCheckCh2.Location = new System.Drawing.Point(100, 8);
+            this.rBtnPrbsCheckCh2.Location = new System.Drawing.Point(120, 8);
             this.rBtnPrbsCheckCh2.Name = "rBtnPrbsCheckCh2";
             this.rBtnPrbsCheckCh2.TabIndex = 1;
             this.rBtnPrbsCheckCh2.Text = "Check";
@@ -6741,7 +6742,7 @@ namespace GalreVan
             // rBtnPrbsCheckCh3
             // 
             this.rBtnPrbsCheckCh3.AutoSize = true;
-            this.rBtnPrbsCheckCh3.Location = new System.Drawing.Point(100, 8);
+            this.rBtnPrbsCheckCh3.Location = new System.Drawing.Point(120, 8);
             this.rBtnPrbsCheckCh3.Name = "rBtnPrbsCheckCh3";
             this.rBtnPrbsCheckCh3.TabIndex = 1;
             this.rBtnPrbsCheckCh3.Text = "Check";
@@ -6866,7 +6867,7 @@ namespace GalreVan
             // rBtnPrbsCheckCh4
             // 
             this.rBtnPrbsCheckCh4.AutoSize = true;
-            this.rBtnPrbsCheckCh4.Location = new System.Drawing.Point(100, 8);
+            this.rBtnPrbsCheckCh4.Location = new System.Drawing.Point(120, 8);
             this.rBtnPrbsCheckCh4.Name = "rBtnPrbsCheckCh4";
             this.rBtnPrbsCheckCh4.TabIndex = 1;
             this.rBtnPrbsCheckCh4.Text = "Check";

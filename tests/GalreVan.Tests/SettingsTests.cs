@@ -272,6 +272,8 @@ namespace GalreVan.Tests
                 card.Click("btnPRBS_ch1_run");
                 Assert.Equal("PRBS Generator stopped", card.Text("labelPrbsStatusCh1"));
                 Assert.Equal("Run", card.Text("btnPRBS_ch1_run"));
+                card.Click("btnPRBS_ch1_Refresh");
+                Assert.StartsWith("PRBS Checker stopped, input HD", card.Text("labelPrbsStatusCh1"));
 
                 card.Ui(() => card.Get<TabControl>("tabControlPRBS").SelectedIndex = 1);
                 card.Ui(() => card.Get<RadioButton>("rBtnPrbsCheckCh2").Checked = true);
