@@ -684,7 +684,7 @@ namespace GalreVan
                         cBoxPRBS_ch4_checkMode.SelectedItem.ToString()
                     };
                     btnRunStatus = btnRunStatuses[index];
-                    if (checkerMode[index] == "Timed")
+                    if (btnRunStatus == "Timed")
                         timedCheck = true;
                     // Check PRBS strobe status, 
                     // Register: 0x8a PRBSChkSt

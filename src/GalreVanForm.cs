@@ -1824,7 +1824,6 @@ namespace GalreVan
             // txtBoxHostName
             // 
             this.txtBoxHostName.Location = new System.Drawing.Point(120, 22);
-            this.txtBoxHostName.MaxLength = 16;
             this.txtBoxHostName.Name = "txtBoxHostName";
             this.txtBoxHostName.Size = new System.Drawing.Size(190, 20);
             this.txtBoxHostName.TabIndex = 1;
@@ -2074,7 +2073,6 @@ namespace GalreVan
             // txtBoxPriIPAddr
             // 
             this.txtBoxPriIPAddr.Location = new System.Drawing.Point(110, 52);
-            this.txtBoxPriIPAddr.MaxLength = 15;
             this.txtBoxPriIPAddr.Name = "txtBoxPriIPAddr";
             this.txtBoxPriIPAddr.Size = new System.Drawing.Size(120, 20);
             this.txtBoxPriIPAddr.TabIndex = 3;
@@ -2092,7 +2090,6 @@ namespace GalreVan
             // txtBoxPriSubnetMask
             // 
             this.txtBoxPriSubnetMask.Location = new System.Drawing.Point(110, 80);
-            this.txtBoxPriSubnetMask.MaxLength = 15;
             this.txtBoxPriSubnetMask.Name = "txtBoxPriSubnetMask";
             this.txtBoxPriSubnetMask.Size = new System.Drawing.Size(120, 20);
             this.txtBoxPriSubnetMask.TabIndex = 5;
@@ -2110,7 +2107,6 @@ namespace GalreVan
             // txtBoxPriGateway
             // 
             this.txtBoxPriGateway.Location = new System.Drawing.Point(110, 108);
-            this.txtBoxPriGateway.MaxLength = 15;
             this.txtBoxPriGateway.Name = "txtBoxPriGateway";
             this.txtBoxPriGateway.Size = new System.Drawing.Size(120, 20);
             this.txtBoxPriGateway.TabIndex = 7;
@@ -2306,7 +2302,6 @@ namespace GalreVan
             // txtBoxSecIPAddr
             // 
             this.txtBoxSecIPAddr.Location = new System.Drawing.Point(110, 52);
-            this.txtBoxSecIPAddr.MaxLength = 15;
             this.txtBoxSecIPAddr.Name = "txtBoxSecIPAddr";
             this.txtBoxSecIPAddr.Size = new System.Drawing.Size(120, 20);
             this.txtBoxSecIPAddr.TabIndex = 3;
@@ -2324,7 +2319,6 @@ namespace GalreVan
             // txtBoxSecSubnetMask
             // 
             this.txtBoxSecSubnetMask.Location = new System.Drawing.Point(110, 80);
-            this.txtBoxSecSubnetMask.MaxLength = 15;
             this.txtBoxSecSubnetMask.Name = "txtBoxSecSubnetMask";
             this.txtBoxSecSubnetMask.Size = new System.Drawing.Size(120, 20);
             this.txtBoxSecSubnetMask.TabIndex = 5;
@@ -2342,7 +2336,6 @@ namespace GalreVan
             // txtBoxSecGateway
             // 
             this.txtBoxSecGateway.Location = new System.Drawing.Point(110, 108);
-            this.txtBoxSecGateway.MaxLength = 15;
             this.txtBoxSecGateway.Name = "txtBoxSecGateway";
             this.txtBoxSecGateway.Size = new System.Drawing.Size(120, 20);
             this.txtBoxSecGateway.TabIndex = 7;
@@ -2538,7 +2531,6 @@ namespace GalreVan
             // txtBoxOOBIPAddr
             // 
             this.txtBoxOOBIPAddr.Location = new System.Drawing.Point(110, 47);
-            this.txtBoxOOBIPAddr.MaxLength = 15;
             this.txtBoxOOBIPAddr.Name = "txtBoxOOBIPAddr";
             this.txtBoxOOBIPAddr.Size = new System.Drawing.Size(120, 20);
             this.txtBoxOOBIPAddr.TabIndex = 3;
@@ -2556,7 +2548,6 @@ namespace GalreVan
             // txtBoxOOBSubnetMask
             // 
             this.txtBoxOOBSubnetMask.Location = new System.Drawing.Point(110, 75);
-            this.txtBoxOOBSubnetMask.MaxLength = 15;
             this.txtBoxOOBSubnetMask.Name = "txtBoxOOBSubnetMask";
             this.txtBoxOOBSubnetMask.Size = new System.Drawing.Size(120, 20);
             this.txtBoxOOBSubnetMask.TabIndex = 5;
@@ -2574,7 +2565,6 @@ namespace GalreVan
             // txtBoxOOBGateway
             // 
             this.txtBoxOOBGateway.Location = new System.Drawing.Point(110, 103);
-            this.txtBoxOOBGateway.MaxLength = 15;
             this.txtBoxOOBGateway.Name = "txtBoxOOBGateway";
             this.txtBoxOOBGateway.Size = new System.Drawing.Size(120, 20);
             this.txtBoxOOBGateway.TabIndex = 7;

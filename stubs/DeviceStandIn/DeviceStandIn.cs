@@ -14,8 +14,6 @@ namespace GalreVan.Stubs
         public const byte SysCommandAddress = 200;
         public const byte SysCommand2Address = 201;
         public const byte PicRamDevice = 0x0D;
-        public const byte LicencePage = 6;
-        public const byte LicenceAddress = 30;
 
         private const byte PageManagement = 4;
         private const byte PageLicence = 6;
@@ -123,7 +121,7 @@ namespace GalreVan.Stubs
             Stop();
         }
 
-        // ---------------------------------------------------------------- direct access for tests
+        #region Direct access for tests
 
         /// <summary>Reads stored bytes as the card holds them, using the current selectors (banks).</summary>
         public byte[] Read(byte dev, byte page, byte addr, int len)
@@ -181,8 +179,9 @@ namespace GalreVan.Stubs
                 return image;
             }
         }
+        #endregion
 
-        // ---------------------------------------------------------------- seed
+        #region Seed
 
         private void LoadSeed(string path)
         {
@@ -262,8 +261,9 @@ namespace GalreVan.Stubs
         {
             return EqcdAddresses != null && Array.IndexOf(EqcdAddresses, dev) >= 0;
         }
+        #endregion
 
-        // ---------------------------------------------------------------- register file with banks
+        #region Register file with banks
 
         private byte Selector(byte page, int addr)
         {
@@ -357,8 +357,9 @@ namespace GalreVan.Stubs
             for (int i = 0; i + 1 < data.Length; i += 2)
                 memory.PutRegister(dev, (page << 8) + addr + i / 2, (ushort)((data[i] << 8) | data[i + 1]));
         }
+        #endregion
 
-        // ---------------------------------------------------------------- serving
+        #region Serving
 
         private void Say(string message)
         {
@@ -492,9 +493,7 @@ namespace GalreVan.Stubs
                 for (int i = 0; i < len; i++)
                 {
                     int a = addr + i;
-                    if (dev == SysDevice && page == 0 && (a == SysCommandAddress || a == SysCommand2Address))
-                        data[i] = 0;
-                    else if (dev == SocAddress && page == PageManagement && a == 126)
+                    if (dev == SocAddress && page == PageManagement && a == 126)
                         data[i] = PageManagement; // SoC ready
                     else if (dev == SocAddress && page == PageHost && a == 0)
                         data[i] = HostStatus();
@@ -550,8 +549,6 @@ namespace GalreVan.Stubs
         {
             switch (value)
             {
-                case 0x01:
-                    return InitStatusText;
                 case 0x02:
                     return DiagnosticsText;
                 case 0x81:
@@ -626,23 +623,14 @@ namespace GalreVan.Stubs
             Say("host interface " + bank + " committed");
         }
 
-        /// <summary>Bit 3 = staged IP/subnet/gateway of the selected interface are acceptable.</summary>
+        /// <summary>Bit 3 = staged IP and subnet mask of the selected interface are acceptable.</summary>
         private byte HostStatus()
         {
             int bank = Selector(PageHost, 3);
-            if (bank >= 2 && (memory.Get(SocAddress, PageLicence, CardMemory.Unbanked, LicenceAddress) & 0x40) == 0)
-                return 0x00; // OOB interface without its licence, with or without DHCP
             if ((memory.Get(SocAddress, PageHost, bank, 81) & 1) != 0)
                 return 0x08; // DHCP
-            uint ip = HostIp(bank, 69), mask = HostIp(bank, 73), gw = HostIp(bank, 77);
-            bool ok = ip != 0 && mask != 0 && ((~mask & (~mask + 1)) == 0) && (gw == 0 || (gw & mask) == (ip & mask));
-            if (bank < 2)
-            {
-                int other = 1 - bank;
-                uint common = mask & HostIp(other, 61);
-                if (common != 0 && (ip & common) == (HostIp(other, 57) & common))
-                    ok = false;
-            }
+            uint ip = HostIp(bank, 69), mask = HostIp(bank, 73);
+            bool ok = ip != 0 && mask != 0 && ((~mask & (~mask + 1)) == 0);
             return ok ? (byte)0x08 : (byte)0x00;
         }
 
@@ -665,8 +653,9 @@ namespace GalreVan.Stubs
             checker.Started = DateTime.UtcNow;
             memory.PutRegister(dev, 0x8A, (ushort)(checker.Running ? 0x0001 : 0x0000));
         }
+        #endregion
 
-        // ---------------------------------------------------------------- boot mode
+        #region Boot mode
 
         private bool TakeBootFrame()
         {
@@ -736,5 +725,7 @@ namespace GalreVan.Stubs
         {
             return BitConverter.ToString(bytes).Replace('-', ' ');
         }
+
+        #endregion
     }
 }

@@ -122,7 +122,7 @@ namespace GalreVan.Tests
             {
                 card.Select("treeNodeCh2Aud1"); // slot 4, decap: the payload boxes are open
                 byte[] pri = Slot(card, PriPage, 4, 0, 120), sec = Slot(card, SecPage, 4, 0, 120);
-                var cases = new[]
+                string[][] cases = new[]
                 {
                     new[] { "txtBoxPriAudFlowName", "Seventeen-chars-X", "Primary Flow Name is too long (Max 16 characters)" },
                     new[] { "txtBoxSecAudFlowName", "Seventeen-chars-X", "Secondary Flow name too long (Max 16 characters)" },

@@ -20,6 +20,9 @@ namespace GalreVan.Tests
     /// </summary>
     public class CardFixture : IDisposable
     {
+        /// <summary>The literal btnPasswordUnlock_Click compares with.</summary>
+        public const string FullPassword = "P@ssw0rd!";
+
         static readonly Control uiThread = StartUiThread();
         static int lastPort = 40;
 
@@ -27,6 +30,8 @@ namespace GalreVan.Tests
         public GalreVanForm Form { get; private set; }
         public string PortName { get; }
         public List<string> Boxes { get; } = new List<string>();
+        /// <summary>What the stand-in card reported, such as "host interface 0 committed".</summary>
+        public List<string> DeviceLog { get; } = new List<string>();
         System.Windows.Forms.Timer boxAnswerer;
 
         public CardFixture() : this(true)
@@ -37,6 +42,13 @@ namespace GalreVan.Tests
         {
             PortName = "COM" + Interlocked.Increment(ref lastPort);
             Device = new DeviceStandIn(PortName, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "card.seed"));
+            Device.Log += message =>
+            {
+                lock (DeviceLog)
+                {
+                    DeviceLog.Add(message);
+                }
+            };
             Device.Start();
             Ui(() =>
             {
@@ -142,6 +154,51 @@ namespace GalreVan.Tests
         {
             return typeof(GalreVanForm).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .Invoke(Form, args);
+        }
+
+        /// <summary>Calls a control's protected On... method, as the user's input does.</summary>
+        public void Raise(string control, string method, EventArgs args)
+        {
+            Ui(() => typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Get<Control>(control), new object[] { args }));
+        }
+
+        public void ClickStatusText(int times)
+        {
+            for (int i = 0; i < times; i++)
+            {
+                Raise("ConnectionStatTxt", "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            }
+        }
+
+        /// <summary>Settings tab, eleven clicks on the status text, the Advanced node, then the password and Enter.</summary>
+        public void OpenServicePage(string password = FullPassword)
+        {
+            Select("treeNodeSettings");
+            ClickStatusText(11);
+            Select("treeNodeAdvanced");
+            Type("txtPasswordBox", password);
+            Raise("txtPasswordBox", "OnKeyPress", new KeyPressEventArgs((char)Keys.Enter));
+        }
+
+        /// <summary>How many of the card's reports so far contain the text.</summary>
+        public int Logged(string text)
+        {
+            lock (DeviceLog)
+            {
+                return DeviceLog.Count(message => message.Contains(text));
+            }
+        }
+
+        /// <summary>Waits, up to a minute, until the condition holds.</summary>
+        public void WaitUntil(Func<bool> condition)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(60);
+            while (!condition())
+            {
+                Assert.True(DateTime.UtcNow < end, "timed out");
+                Thread.Sleep(50);
+            }
         }
 
         /// <summary>Selects a tree node by its Name, as a click on it does.</summary>

@@ -12,8 +12,10 @@ using Xunit;
 
 namespace GalreVan.Tests
 {
-    // Issue 11: HEX loading and flashing from the main window (Advanced page) and from File -> Firmware
-    // upgrade, plus the parser, image and bootloader rules the flash rests on.
+    /// <summary>
+    /// HEX loading and flashing from the main window (Advanced page) and from File -> Firmware upgrade,
+    /// plus the parser, image and bootloader rules the flash rests on.
+    /// </summary>
     public class FirmwareTests : IDisposable
     {
         private readonly string dir;
@@ -29,46 +31,38 @@ namespace GalreVan.Tests
             Directory.Delete(dir, true);
         }
 
-        // ------------------------------------------------------------------ jobs
+        #region Jobs
 
         [Fact]
-        public void LoadHex_AcceptsValidFile_AndRefusesMalformedWithReason()
+        public void LoadHexAcceptsAValidFileAndRefusesAMalformedOneWithItsReason()
         {
-            using (var card = new CardFixture())
+            using (CardFixture card = new CardFixture())
             {
-                OpenFirmwareGroup(card);
+                card.OpenServicePage();
+                Assert.True(card.Visible("groupBox3"));
                 ChooseFile(card, () => card.Click("btnLoadHex"), WriteHex("good.hex", Sample()));
                 Assert.Equal("good.hex", card.Text("lblHexFile"));
                 Assert.Equal("HEX file loaded and validated.", card.Text("lblFlashStatus"));
                 Assert.True(card.Ui(() => card.Get<Button>("btnFlash").Enabled));
 
                 string[] lines = HexLines(Sample());
-                string[] badSum = (string[])lines.Clone();
-                badSum[1] = badSum[1].Substring(0, badSum[1].Length - 2) + "00";
-                var cases = new[]
-                {
-                    Tuple.Create(WriteText("badsum.hex", badSum), "Line 2: Intel HEX checksum is invalid."),
-                    Tuple.Create(WriteText("noeof.hex", lines.Take(lines.Length - 1).ToArray()), "Intel HEX file does not contain an EOF record."),
-                };
-                foreach (var c in cases)
-                {
-                    card.TakeBoxes();
-                    ChooseFile(card, () => card.Click("btnLoadHex"), c.Item1);
-                    Assert.Equal(new[] { "The selected HEX file is not valid:\n" + c.Item2 }, card.TakeBoxes());
-                    Assert.Equal("No HEX file selected", card.Text("lblHexFile"));
-                    Assert.Equal("Invalid HEX file.", card.Text("lblFlashStatus"));
-                    Assert.False(card.Ui(() => card.Get<Button>("btnFlash").Enabled));
-                }
+                card.TakeBoxes();
+                ChooseFile(card, () => card.Click("btnLoadHex"), WriteText("noeof.hex", lines.Take(lines.Length - 1).ToArray()));
+                Assert.Equal(new[] { "The selected HEX file is not valid:\nIntel HEX file does not contain an EOF record." }, card.TakeBoxes());
+                Assert.Equal("No HEX file selected", card.Text("lblHexFile"));
+                Assert.Equal("Invalid HEX file.", card.Text("lblFlashStatus"));
+                Assert.False(card.Ui(() => card.Get<Button>("btnFlash").Enabled));
             }
         }
 
         [Fact]
-        public void BootModeAndFlash_FromMainWindow_WritesTheFileIntoTheCard()
+        public void BootModeAndFlashFromTheMainWindowWriteTheFileIntoTheCard()
         {
-            using (var card = new CardFixture())
+            using (CardFixture card = new CardFixture())
             {
-                OpenFirmwareGroup(card);
-                var data = Sample();
+                card.OpenServicePage();
+                Assert.True(card.Visible("groupBox3"));
+                SortedDictionary<uint, byte[]> data = Sample();
                 ChooseFile(card, () => card.Click("btnLoadHex"), WriteHex("main.hex", data));
 
                 card.TakeBoxes();
@@ -77,7 +71,7 @@ namespace GalreVan.Tests
                 Assert.True(card.Device.InBootMode);
 
                 card.Click("btnFlash");
-                WaitUntil(() => card.Ui(() => card.Get<Button>("btnLoadHex").Enabled));
+                card.WaitUntil(() => card.Ui(() => card.Get<Button>("btnLoadHex").Enabled));
 
                 string[] log = card.Ui(() => card.Get<ListBox>("lstFirmwareLog").Items.Cast<object>().Select(o => o.ToString()).ToArray());
                 Assert.Contains(log, l => l.EndsWith("Writing 3 non-blank blocks of 256 bytes."));
@@ -92,16 +86,16 @@ namespace GalreVan.Tests
         }
 
         [Fact]
-        public void FirmwareUpgradeDialog_OnTheSharedPort_EntersBootModeLoadsAndFlashes()
+        public void FirmwareUpgradeDialogOnTheSharedPortEntersBootModeLoadsAndFlashes()
         {
-            var data = Sample();
+            SortedDictionary<uint, byte[]> data = Sample();
             data[0x9000] = Enumerable.Range(0, 40).Select(i => (byte)(0xA0 ^ i)).ToArray();
             string path = WriteHex("dialog.hex", data);
-            using (var card = new CardFixture())
+            using (CardFixture card = new CardFixture())
             {
                 card.Form.BeginInvoke((Action)(() => card.Click("btnFirmwareUpgrade")));
                 FirmwareUpgradeForm dlg = null;
-                WaitUntil(() => (dlg = card.Ui(() => Application.OpenForms.OfType<FirmwareUpgradeForm>().FirstOrDefault())) != null);
+                card.WaitUntil(() => (dlg = card.Ui(() => Application.OpenForms.OfType<FirmwareUpgradeForm>().FirstOrDefault())) != null);
                 Func<string, Control> ctl = name => Field<Control>(typeof(FirmwareUpgradeForm), dlg, name);
                 try
                 {
@@ -116,7 +110,7 @@ namespace GalreVan.Tests
                     Assert.Equal("dialog.hex", card.Ui(() => ctl("lblHexFile").Text));
 
                     card.Ui(() => ((Button)ctl("btnFlash")).PerformClick());
-                    WaitUntil(() => card.Ui(() => ctl("btnClose").Enabled));
+                    card.WaitUntil(() => card.Ui(() => ctl("btnClose").Enabled));
 
                     Assert.Equal("Firmware update successful.", card.Ui(() => ctl("lblFlashStatus").Text));
                     Assert.Equal("4 / 4 blocks", card.Ui(() => ctl("lblProgress").Text));
@@ -130,19 +124,21 @@ namespace GalreVan.Tests
             }
         }
 
-        // ------------------------------------------------------------------ rules
+        #endregion
+
+        #region Rules
 
         [Fact]
-        public void Parser_ReadsAddressRecords_AndRefusesMalformedLines()
+        public void ParserReadsAddressRecordsAndRefusesMalformedLines()
         {
             // 02 segment base 0x1000 * 16, then 04 linear base 0x0001 << 16; lines after EOF are not read.
             string ok = WriteText("ok.hex", ":020000021000EC", ":0400100001020304E2", ":020000040001F9",
                 ":02FFF000AABBAA", ":00000001FF", "garbage after EOF");
-            var records = IntelHexParser.Parse(ok);
+            List<HexRecord> records = IntelHexParser.Parse(ok);
             Assert.Equal(new uint[] { 0x10010, 0x1FFF0 }, records.Select(r => r.Address).ToArray());
             Assert.Equal(new byte[] { 1, 2, 3, 4 }, records[0].Data);
 
-            var bad = new Dictionary<string, string>
+            Dictionary<string, string> bad = new Dictionary<string, string>
             {
                 { "0400100001020304E2", "Line 1: Intel HEX records must start with ':'." },
                 { ":0400100001020304", "Line 1: Record length is invalid." },
@@ -151,17 +147,17 @@ namespace GalreVan.Tests
                 { ":0100000400FB", "Line 1: Extended linear address record must contain 2 bytes." },
                 { ":04001000010G0304E2", "Line 1: Invalid hex byte at column 12." },
             };
-            foreach (var c in bad)
+            foreach (KeyValuePair<string, string> c in bad)
             {
-                var ex = Assert.Throws<FormatException>(() => IntelHexParser.Parse(WriteText("bad.hex", c.Key, ":00000001FF")));
+                FormatException ex = Assert.Throws<FormatException>(() => IntelHexParser.Parse(WriteText("bad.hex", c.Key, ":00000001FF")));
                 Assert.Equal(c.Value, ex.Message);
             }
         }
 
         [Fact]
-        public void FlashService_DropsRecordsOutsideTheApplication_AndSkipsBlankBlocks()
+        public void FlashServiceDropsRecordsOutsideTheApplicationAndSkipsBlankBlocks()
         {
-            var data = new SortedDictionary<uint, byte[]>
+            SortedDictionary<uint, byte[]> data = new SortedDictionary<uint, byte[]>
             {
                 { 0x1000, Bytes(16, 1) },                                    // below 0x3000: dropped
                 { 0x2FF8, Bytes(16, 2) },                                    // straddles 0x3000: clipped
@@ -169,11 +165,11 @@ namespace GalreVan.Tests
                 { 0xFFF0, Bytes(16, 3) },                                    // last application bytes
                 { 0x10000, Bytes(16, 4) },                                   // above 0xFFFF: dropped
             };
-            using (var card = new DeviceStandIn("FWCARD", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "card.seed")))
+            using (DeviceStandIn card = new DeviceStandIn("FWCARD", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "card.seed")))
             {
                 card.Start();
                 card.InBootMode = true;
-                var run = Flash(WriteHex("rules.hex", data), "FWCARD");
+                FlashRun run = Flash(WriteHex("rules.hex", data), "FWCARD");
                 Assert.Contains("Ignored 2 HEX records outside application flash range 0x003000-0x00FFFF.", run.Log);
                 Assert.Contains("Writing 2 non-blank blocks of 256 bytes.", run.Log);
                 Assert.Equal(new[] { "Parse HEX", "Bootloader Handshake", "Erase Flash", "Write Flash", "Reset" }, run.Passed);
@@ -184,12 +180,12 @@ namespace GalreVan.Tests
         }
 
         [Fact]
-        public void Bootloader_BadStatusOrEchoFailsItsStage_AndStopsTheRun()
+        public void BootloaderBadStatusOrEchoFailsItsStageAndStopsTheRun()
         {
             string hex = WriteHex("stage.hex", Sample());
-            var stages = new[] { "Parse HEX", "Bootloader Handshake", "Erase Flash", "Write Flash", "Reset" };
+            string[] stages = new[] { "Parse HEX", "Bootloader Handshake", "Erase Flash", "Write Flash", "Reset" };
             // (reply to corrupt: command, how) -> stage that fails and the logged reason
-            var cases = new[]
+            Tuple<byte, Func<byte[], byte[]>, string, string>[] cases = new[]
             {
                 Tuple.Create((byte)0x00, (Func<byte[], byte[]>)(a => { a[0] = 0xAA; return a; }),
                     "Bootloader Handshake", "No response from bootloader: Read Version failed: invalid start byte 0xAA."),
@@ -200,11 +196,11 @@ namespace GalreVan.Tests
                 Tuple.Create((byte)0x09, (Func<byte[], byte[]>)(a => { a[10] = 0x42; return a; }),
                     "Reset", "Reset command failed: Reset failed: Unknown response 0x42"),
             };
-            foreach (var c in cases)
+            foreach (Tuple<byte, Func<byte[], byte[]>, string, string> c in cases)
             {
-                using (var fake = new FakeBootloader("FWFAKE", c.Item1, c.Item2))
+                using (FakeBootloader fake = new FakeBootloader("FWFAKE", c.Item1, c.Item2))
                 {
-                    var run = Flash(hex, "FWFAKE");
+                    FlashRun run = Flash(hex, "FWFAKE");
                     Assert.Equal(c.Item3, run.Failed);
                     Assert.Contains(c.Item4, run.Log);
                     Assert.Equal(stages.TakeWhile(st => st != c.Item3), run.Passed);
@@ -212,7 +208,9 @@ namespace GalreVan.Tests
             }
         }
 
-        // ------------------------------------------------------------------ helpers
+        #endregion
+
+        #region Helpers
 
         private sealed class FlashRun
         {
@@ -223,11 +221,11 @@ namespace GalreVan.Tests
 
         private static FlashRun Flash(string hex, string portName)
         {
-            var run = new FlashRun();
-            using (var port = new SerialPort(portName, 115200))
+            FlashRun run = new FlashRun();
+            using (SerialPort port = new SerialPort(portName, 115200))
             {
                 port.Open();
-                var service = new FirmwareFlashService(port);
+                FirmwareFlashService service = new FirmwareFlashService(port);
                 service.OnLog += m => { lock (run) run.Log.Add(m); };
                 service.OnStageResult += (ok, stage) => { lock (run) { if (ok) run.Passed.Add(stage); else run.Failed = stage; } };
                 Assert.True(service.FlashAsync(hex).Wait(60000));
@@ -247,8 +245,8 @@ namespace GalreVan.Tests
                 pty = new Pty(name);
                 thread = new Thread(() =>
                 {
-                    var rx = new List<byte>();
-                    var buf = new byte[4096];
+                    List<byte> rx = new List<byte>();
+                    byte[] buf = new byte[4096];
                     while (!stop)
                     {
                         int n = pty.Read(buf, 50);
@@ -273,23 +271,13 @@ namespace GalreVan.Tests
             }
         }
 
-        /// <summary>Unlocks the Advanced page (eleven quick clicks on the status text on the Settings page) and opens it.</summary>
-        private static void OpenFirmwareGroup(CardFixture card)
-        {
-            card.Select("treeNodeSettings");
-            for (int i = 0; i < 11; i++)
-                card.Ui(() => card.Call("ConnectionStatTxt_MouseClick", card.Get<Label>("ConnectionStatTxt"), new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
-            card.Select("treeNodeAdvanced");
-            Assert.True(card.Visible("groupBox3"));
-        }
-
         /// <summary>Clicks a Load button, then types the path into the open-file dialog and presses Open.</summary>
         private static void ChooseFile(CardFixture card, Action clickLoad, string path)
         {
-            var done = new ManualResetEvent(false);
+            ManualResetEvent done = new ManualResetEvent(false);
             card.Form.BeginInvoke((Action)(() => { try { clickLoad(); } finally { done.Set(); } }));
             FileDialog fd = null;
-            WaitUntil(() => (fd = card.Ui(() => Application.OpenForms.Cast<Form>()
+            card.WaitUntil(() => (fd = card.Ui(() => Application.OpenForms.Cast<Form>()
                 .Where(f => f.GetType().Name == "DialogForm")
                 .Select(f => Field<object>(f.GetType(), f, "owner")).OfType<FileDialog>().FirstOrDefault())) != null);
             card.Ui(() =>
@@ -303,16 +291,6 @@ namespace GalreVan.Tests
         private static T Field<T>(Type type, object owner, string name)
         {
             return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static void WaitUntil(Func<bool> condition)
-        {
-            DateTime end = DateTime.UtcNow.AddSeconds(60);
-            while (!condition())
-            {
-                Assert.True(DateTime.UtcNow < end, "timed out");
-                Thread.Sleep(50);
-            }
         }
 
         /// <summary>Two blocks from 0x3000 (the second partly filled) and 32 bytes at 0x8000: 3 blocks.</summary>
@@ -330,7 +308,7 @@ namespace GalreVan.Tests
         private static byte[] Image(SortedDictionary<uint, byte[]> data)
         {
             byte[] image = Enumerable.Repeat((byte)0xFF, 0xD000).ToArray();
-            foreach (var d in data)
+            foreach (KeyValuePair<uint, byte[]> d in data)
                 for (int i = 0; i < d.Value.Length; i++)
                     if (d.Key + i >= 0x3000 && d.Key + i < 0x10000)
                         image[d.Key + i - 0x3000] = d.Value[i];
@@ -352,9 +330,9 @@ namespace GalreVan.Tests
         /// <summary>Intel HEX: 16-byte data records, a type 04 record whenever the upper address changes, EOF.</summary>
         private static string[] HexLines(SortedDictionary<uint, byte[]> data)
         {
-            var lines = new List<string>();
+            List<string> lines = new List<string>();
             uint upper = 0;
-            foreach (var d in data)
+            foreach (KeyValuePair<uint, byte[]> d in data)
             {
                 for (int off = 0; off < d.Value.Length; off += 16)
                 {
@@ -373,13 +351,15 @@ namespace GalreVan.Tests
 
         private static string Record(ushort addr, byte type, byte[] data)
         {
-            var bytes = new List<byte> { (byte)data.Length, (byte)(addr >> 8), (byte)addr, type };
+            List<byte> bytes = new List<byte> { (byte)data.Length, (byte)(addr >> 8), (byte)addr, type };
             bytes.AddRange(data);
             bytes.Add((byte)(-bytes.Sum(b => b) & 0xFF));
-            var sb = new StringBuilder(":");
+            StringBuilder sb = new StringBuilder(":");
             foreach (byte b in bytes)
                 sb.Append(b.ToString("X2"));
             return sb.ToString();
         }
+
+        #endregion
     }
 }

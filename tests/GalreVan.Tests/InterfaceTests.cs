@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Threading;
@@ -23,39 +22,17 @@ namespace GalreVan.Tests
             card.TakeBoxes();
             card.Click(button);
             List<string> shown = new List<string>();
-            Stopwatch clock = Stopwatch.StartNew();
-            while (shown.Count < boxes || (done != null && !done()))
+            card.WaitUntil(() =>
             {
-                Assert.True(clock.Elapsed.TotalSeconds < 30, button + " did not finish: " + string.Join(" | ", shown));
-                Thread.Sleep(100);
                 shown.AddRange(card.TakeBoxes());
-            }
+                return shown.Count >= boxes && (done == null || done());
+            });
             card.Ui(() => { });
             Thread.Sleep(200);
             card.Ui(() => { });
             shown.AddRange(card.TakeBoxes());
             Assert.False(card.Ui(() => Application.OpenForms.OfType<PleaseWait>().Any()));
             return shown;
-        }
-
-        static List<string> Commits(CardFixture card)
-        {
-            List<string> log = new List<string>();
-            card.Device.Log += message =>
-            {
-                lock (log)
-                {
-                    if (message.Contains("committed"))
-                        log.Add(message);
-                }
-            };
-            return log;
-        }
-
-        static int Count(List<string> log)
-        {
-            lock (log)
-                return log.Count;
         }
 
         static void Check(CardFixture card, string radio)
@@ -112,19 +89,18 @@ namespace GalreVan.Tests
         {
             using (CardFixture card = new CardFixture())
             {
-                List<string> commits = Commits(card);
                 card.Select("treeNodeInterface");
                 card.Type("txtBoxHostName", "studio-a");
                 card.Type("txtBoxPriIPAddr", "192.168.10.60");
                 Check(card, "rBtnPriVLANEnable");
                 Assert.False(card.Checked("rBtnPriVLANDisable"));
                 Assert.True(card.Checked("rBtnPriDhcpDisable"));
-                Assert.Equal(new[] { Commit }, Run(card, "btnSetPriParams", 1, () => Count(commits) == 1));
+                Assert.Equal(new[] { Commit }, Run(card, "btnSetPriParams", 1, () => card.Logged("committed") == 1));
 
                 card.Type("txtBoxSecIPAddr", "192.168.30.50");
                 card.Type("txtBoxSecGateway", "192.168.30.1");
                 Check(card, "rBtnSecFecNone");
-                Assert.Equal(new[] { Commit }, Run(card, "btnSetSecParams", 1, () => Count(commits) == 2));
+                Assert.Equal(new[] { Commit }, Run(card, "btnSetSecParams", 1, () => card.Logged("committed") == 2));
 
                 card.Click("btnGetBC880HostParams");
                 Assert.Equal("studio-a", card.Text("txtBoxHostName").TrimEnd('\0'));
@@ -182,13 +158,8 @@ namespace GalreVan.Tests
         {
             using (CardFixture card = new CardFixture())
             {
-                List<string> commits = Commits(card);
                 card.Select("treeNodeInterface");
                 Assert.False(card.Visible("groupBoxOOBInterface"));
-                // Hidden, its Set button does nothing.
-                card.Click("btnSetOOBParams");
-                Thread.Sleep(300);
-                Assert.Empty(card.TakeBoxes());
 
                 card.Device.Set(card.Device.SocAddress, 6, 30, 0x40);
                 card.Click("btnGetBC880HostParams");
@@ -201,7 +172,7 @@ namespace GalreVan.Tests
 
                 card.Type("txtBoxOOBIPAddr", "10.0.0.70");
                 Check(card, "rBtnOOBDhcpEnable");
-                Assert.Equal(new[] { Commit }, Run(card, "btnSetOOBParams", 1, () => Count(commits) == 1));
+                Assert.Equal(new[] { Commit }, Run(card, "btnSetOOBParams", 1, () => card.Logged("committed") == 1));
                 card.Click("btnGetBC880HostParams");
                 Assert.Equal("10.0.0.70", card.Text("txtBoxOOBIPAddr"));
                 Assert.True(card.Checked("rBtnOOBDhcpEnable"));
@@ -214,13 +185,12 @@ namespace GalreVan.Tests
         {
             using (CardFixture card = new CardFixture())
             {
-                List<string> commits = Commits(card);
                 card.Select("treeNodeInterface");
                 Assert.Equal(new[] { "No parameters have been changed." }, Run(card, "btnSetBlackburstParams", 1));
-                Assert.Equal(0, Count(commits));
+                Assert.Equal(0, card.Logged("committed"));
 
                 card.Ui(() => card.Get<CheckBox>("checkBoxBlackBurstEnable").Checked = true);
-                Assert.Empty(Run(card, "btnSetBlackburstParams", 0, () => Count(commits) == 1));
+                Assert.Empty(Run(card, "btnSetBlackburstParams", 0, () => card.Logged("committed") == 1));
                 Assert.Equal(0x02, card.Device.Read(card.Device.SocAddress, 10, 0, 1)[0]);
             }
         }

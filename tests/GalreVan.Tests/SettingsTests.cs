@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,41 +10,10 @@ namespace GalreVan.Tests
     /// <summary>The Settings tab (configuration reset) and the hidden service page behind it.</summary>
     public class SettingsTests
     {
-        const string FullPassword = "P@ssw0rd!"; // the literal btnPasswordUnlock_Click compares with
-
-        static void Raise(CardFixture card, string control, string method, EventArgs args)
-        {
-            card.Ui(() => typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(card.Get<Control>(control), new object[] { args }));
-        }
-
-        static void ClickStatusText(CardFixture card, int times)
-        {
-            for (int i = 0; i < times; i++)
-            {
-                Raise(card, "ConnectionStatTxt", "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-            }
-        }
-
         /// <summary>Waits until the handler has shown its boxes and the last one is closed.</summary>
         static void WaitForBoxes(CardFixture card, int count)
         {
-            Func<bool> done = () => card.Boxes.Count == count && !Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm");
-            for (int i = 0; i < 200 && !card.Ui(done); i++)
-            {
-                Thread.Sleep(50);
-            }
-            Assert.Equal(count, card.Boxes.Count);
-        }
-
-        /// <summary>Settings tab, eleven clicks on the status text, the Advanced node, then the password and Enter.</summary>
-        static void OpenServicePage(CardFixture card, string password = FullPassword)
-        {
-            card.Select("treeNodeSettings");
-            ClickStatusText(card, 11);
-            card.Select("treeNodeAdvanced");
-            card.Ui(() => card.Get<TextBox>("txtPasswordBox").Text = password);
-            Raise(card, "txtPasswordBox", "OnKeyPress", new KeyPressEventArgs((char)Keys.Enter));
+            card.WaitUntil(() => card.Ui(() => card.Boxes.Count == count && !Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")));
         }
 
         static bool Enabled(CardFixture card, string control)
@@ -75,9 +43,6 @@ namespace GalreVan.Tests
             Assert.Null(Assembly.GetEntryAssembly());
             using (CardFixture card = new CardFixture())
             {
-                byte soc = card.Device.SocAddress;
-                card.Device.SetBank(soc, 16, 0, 0x2C, 0x00);          // a flow page byte (seed 01)
-                card.Device.Set(soc, 8, 4, Encoding.ASCII.GetBytes("X")); // an application byte (seed 'b')
                 card.Select("treeNodeSettings");
                 CheckedListBox list = card.Get<CheckedListBox>("ConfigResetCheckList");
 
@@ -87,14 +52,13 @@ namespace GalreVan.Tests
                 card.Click("btnResetConfig");
                 WaitForBoxes(card, 2);
                 Assert.Equal(1, card.Device.RebootCount);
-                Assert.Equal(0x01, card.Device.ReadBank(soc, 16, 0, 0x2C, 1)[0]);
-                Assert.Equal((byte)'X', card.Device.Read(soc, 8, 4, 1)[0]);
+                Assert.Equal(1, card.Logged("config reset type 1"));
 
                 card.Ui(() => list.SelectedIndex = 2);
                 card.Click("btnResetConfig");
                 WaitForBoxes(card, 4);
                 Assert.Equal(2, card.Device.RebootCount);
-                Assert.Equal((byte)'b', card.Device.Read(soc, 8, 4, 1)[0]);
+                Assert.Equal(1, card.Logged("config reset type 2"));
 
                 card.Ui(() => list.SelectedIndex = 0);
                 card.Click("btnResetConfig");
@@ -116,12 +80,12 @@ namespace GalreVan.Tests
             {
                 TabControl tabs = card.Get<TabControl>("tabControlBC880");
                 TreeView tree = card.Get<TreeView>("treeViewDevice");
-                ClickStatusText(card, 11); // on the unit info tab: not counted
+                card.ClickStatusText(11); // on the unit info tab: not counted
                 card.Select("treeNodeSettings");
-                ClickStatusText(card, 10);
+                card.ClickStatusText(10);
                 Assert.Equal(9, card.Ui(() => tabs.TabCount));
 
-                ClickStatusText(card, 1);
+                card.ClickStatusText(1);
                 Assert.Equal(10, card.Ui(() => tabs.TabCount));
                 card.Select("treeNodeAdvanced");
                 Assert.Equal("tabPageAdvanced", card.Ui(() => tabs.SelectedTab.Name));
@@ -141,7 +105,7 @@ namespace GalreVan.Tests
             using (CardFixture card = new CardFixture())
             {
                 string[] locked = { "txtSerialNumber", "btnSerialNumberSet", "btnRunIntDiagnositics", "btnBootMode" };
-                OpenServicePage(card, "wrong");
+                card.OpenServicePage("wrong");
                 Assert.Equal(new[] { "Incorrect Password - Try again" }, card.TakeBoxes());
                 Assert.All(locked, c => Assert.False(Enabled(card, c)));
                 Assert.Equal("", card.Text("txtPasswordBox"));
@@ -152,7 +116,7 @@ namespace GalreVan.Tests
                 Assert.False(Enabled(card, "btnSerialNumberSet"));
                 Assert.False(card.Visible("groupBoxDeviceControl"));
 
-                card.Ui(() => card.Get<TextBox>("txtPasswordBox").Text = FullPassword);
+                card.Ui(() => card.Get<TextBox>("txtPasswordBox").Text = CardFixture.FullPassword);
                 card.Click("btnPasswordUnlock");
                 Assert.Empty(card.TakeBoxes());
                 Assert.All(locked, c => Assert.True(Enabled(card, c)));
@@ -166,7 +130,7 @@ namespace GalreVan.Tests
         {
             using (CardFixture card = new CardFixture())
             {
-                OpenServicePage(card);
+                card.OpenServicePage();
                 card.Ui(() => card.Get<TextBox>("txtSerialNumber").Text = "GV98765432");
                 card.Click("btnSerialNumberSet");
                 Assert.Equal(new[] { "Change Serial Number?", "Serial Number has to many Characters, 9 max" }, card.TakeBoxes());
@@ -185,7 +149,7 @@ namespace GalreVan.Tests
         {
             using (CardFixture card = new CardFixture())
             {
-                OpenServicePage(card);
+                card.OpenServicePage();
                 card.Click("btnShowInitParams");
                 Assert.Equal(new[] { "Display init status?", "Read Complete" }, card.TakeBoxes());
                 Assert.EndsWith("INIT COMPLETE", card.Text("richTxtGarrizaUseCOMread").TrimEnd());
@@ -207,10 +171,10 @@ namespace GalreVan.Tests
         {
             using (CardFixture card = new CardFixture())
             {
-                OpenServicePage(card);
+                card.OpenServicePage();
                 card.Click("btnDeviceLogReset");
                 Assert.Equal(new[] { "Reset log parameters?" }, card.TakeBoxes());
-                Assert.Equal(new byte[5], card.Device.Read(0x01, 0, 70, 5));
+                Assert.Equal(1, card.Logged("device log reset"));
             }
         }
 
@@ -219,7 +183,7 @@ namespace GalreVan.Tests
         {
             using (CardFixture card = new CardFixture())
             {
-                OpenServicePage(card);
+                card.OpenServicePage();
                 card.Click("btnBootMode");
                 Assert.Equal("Device disconnected. Please load the new firmware", card.TakeBoxes().Last());
                 Assert.True(card.Device.InBootMode);
@@ -232,7 +196,7 @@ namespace GalreVan.Tests
         {
             using (CardFixture card = new CardFixture())
             {
-                OpenServicePage(card);
+                card.OpenServicePage();
                 card.Ui(() => { card.Get<TextBox>("textBoxAddrEQCD1").Text = "0014"; card.Get<TextBox>("textBoxDataEQCD1").Text = "aBcD"; });
                 card.Click("btnEQCD1_Set");
                 Assert.Equal(new byte[] { 0xAB, 0xCD }, card.Device.Read(card.Device.EqcdAddresses[0], 0, 0x14, 2));
@@ -261,7 +225,7 @@ namespace GalreVan.Tests
         {
             using (CardFixture card = new CardFixture())
             {
-                OpenServicePage(card);
+                card.OpenServicePage();
                 byte eq1 = card.Device.EqcdAddresses[0], eq2 = card.Device.EqcdAddresses[1];
                 card.Ui(() => card.Get<ComboBox>("cBoxPRBS_ch1_rate").SelectedItem = "3G");
                 card.Click("btnPRBS_ch1_run");

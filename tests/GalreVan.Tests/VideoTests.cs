@@ -210,7 +210,7 @@ namespace GalreVan.Tests
                 byte soc = card.Device.SocAddress;
                 card.Select("treeNodeCh2Vid");
                 Assert.Equal(new[] { "Commit changes?", "No parameters have been changed." }, Set(card));
-                foreach (var bad in new[]
+                foreach (string[] bad in new[]
                 {
                     new[] { "txtBoxPriVidFlowName", "SEVENTEEN-CHARS-X", "Primary Flow Name is too long (Max 16 characters)" },
                     new[] { "txtBoxPriVidSrcIP", "192.168.10.256", "Primary Source IP is invalid" },
