@@ -725,7 +725,6 @@ namespace GalreVan.Stubs
         {
             return BitConverter.ToString(bytes).Replace('-', ' ');
         }
-
         #endregion
     }
 }

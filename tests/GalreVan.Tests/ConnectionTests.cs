@@ -67,19 +67,28 @@ namespace GalreVan.Tests
             }
         }
 
+        /// <summary>
+        /// Waits until the File and Help menu panels have these heights. Mono applies the window
+        /// system's notice of a resize later, so a panel can show its previous height for a moment.
+        /// </summary>
+        static void Panels(CardFixture card, int file, int about)
+        {
+            card.WaitUntil(() => card.Ui(() => card.Get<Panel>("fileTabPanel").Height == file && card.Get<Panel>("aboutTabPanel").Height == about));
+        }
+
         [Fact]
         public void MenusOpenOneAtATimeAndAboutOpens()
         {
             using (CardFixture card = new CardFixture(connect: false))
             {
                 card.Click("btnFile");
-                Assert.Equal(66, card.Ui(() => card.Get<Panel>("fileTabPanel").Height));
+                Panels(card, 66, 22);
                 card.Click("btnHelp");
-                Assert.Equal(new[] { 22, 44 }, card.Ui(() => new[] { card.Get<Panel>("fileTabPanel").Height, card.Get<Panel>("aboutTabPanel").Height }));
+                Panels(card, 22, 44);
                 card.Click("btnAbout2");
                 card.Click("btnAbout2");
                 Form about = card.Ui(() => Application.OpenForms.OfType<About>().Single());
-                Assert.Equal(22, card.Ui(() => card.Get<Panel>("aboutTabPanel").Height));
+                Panels(card, 22, 22);
                 card.Ui(() => about.Close());
             }
         }

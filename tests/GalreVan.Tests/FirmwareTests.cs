@@ -123,7 +123,6 @@ namespace GalreVan.Tests
                 }
             }
         }
-
         #endregion
 
         #region Rules
@@ -207,7 +206,6 @@ namespace GalreVan.Tests
                 }
             }
         }
-
         #endregion
 
         #region Helpers
@@ -359,7 +357,6 @@ namespace GalreVan.Tests
                 sb.Append(b.ToString("X2"));
             return sb.ToString();
         }
-
         #endregion
     }
 }
