@@ -25,19 +25,15 @@ namespace GalreVan.Tests
 
         static void Tick(CardFixture card, string button, bool on = true)
         {
-            card.Ui(() =>
+            ButtonBase b = card.Get<ButtonBase>(button);
+            if (b is RadioButton r)
             {
-                ButtonBase b = card.Get<ButtonBase>(button);
-                if (b is RadioButton r)
-                {
-                    r.Checked = on;
-                    // A person's click: the loss-of-SDI buttons listen to MouseClick.
-                    typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(r, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 4, 4, 0) });
-                }
-                else
-                    ((CheckBox)b).Checked = on;
-            });
+                card.Ui(() => r.Checked = on);
+                // A person's click: the loss-of-SDI buttons listen to MouseClick.
+                card.Raise(button, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 4, 4, 0));
+            }
+            else
+                card.Ui(() => ((CheckBox)b).Checked = on);
         }
 
         /// <summary>Clicks an item of a packet-filter list (CheckOnClick: selects and toggles it).</summary>
