@@ -159,6 +159,15 @@ namespace GalreVan
             this.Controls.Add(this.lstFirmwareLog);
             this.Controls.Add(this.btnClose);
             this.CancelButton = this.btnClose;
+            this.FormClosing += this.FirmwareUpgradeForm_FormClosing;
+        }
+
+        private void FirmwareUpgradeForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // The close box and Alt+F4 are refused while Close is disabled, so a flash is not
+            // left partway through a write.
+            if (e.CloseReason == CloseReason.UserClosing && !this.btnClose.Enabled)
+                e.Cancel = true;
         }
 
         private void btnRefreshPorts_Click(object sender, EventArgs e)

@@ -109,8 +109,10 @@ namespace GalreVan.Tests
                     ChooseFile(card, () => ((Button)ctl("btnLoadHex")).PerformClick(), path);
                     Assert.Equal("dialog.hex", card.Ui(() => ctl("lblHexFile").Text));
 
-                    card.Ui(() => ((Button)ctl("btnFlash")).PerformClick());
+                    // The close box is refused while the flash runs.
+                    card.Ui(() => { ((Button)ctl("btnFlash")).PerformClick(); dlg.Close(); });
                     card.WaitUntil(() => card.Ui(() => ctl("btnClose").Enabled));
+                    Assert.True(card.Ui(() => dlg.Visible));
 
                     Assert.Equal("Firmware update successful.", card.Ui(() => ctl("lblFlashStatus").Text));
                     Assert.Equal("4 / 4 blocks", card.Ui(() => ctl("lblProgress").Text));
