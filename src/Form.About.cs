@@ -40,9 +40,9 @@ namespace GalreVan
         void About_Load(object sender, EventArgs e)
         {
             // A fresh main form is built just to read its version text, so its constructor runs
-            // every time this box loads.
-            GalreVanForm connect = new GalreVanForm();
-            labelVersion.Text = connect.versionNumber;
+            // every time this box loads; it is disposed again at once.
+            using (GalreVanForm connect = new GalreVanForm())
+                labelVersion.Text = connect.versionNumber;
         }
 
         void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

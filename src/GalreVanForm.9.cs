@@ -496,7 +496,8 @@ namespace GalreVan
         private void btnAbout_Click(object sender, EventArgs e)
         {
             About newForm = new About();
-            newForm.Show();
+            if (!newForm.IsDisposed)
+                newForm.Show();
         }
 
         private void btnFile_Click(object sender, EventArgs e)
