@@ -571,7 +571,7 @@ namespace GalreVan
 
                 k++;
 
-                if (k > 12)
+                if (k >= txData.Length)
                 {
                     // full page 
                     break;
@@ -681,14 +681,17 @@ namespace GalreVan
             // Selector value 0 picks the primary interface. The secondary and out-of-band
             // interfaces use 1 and 2, the same indexes passed to SetInterfaceParams.
             txDataPacket[0] = 0x00;
-            writeToPIC(MEM_SOC, SoC_hostPage, 0x03, 1, txDataPacket);
+            if (!writeToPIC(MEM_SOC, SoC_hostPage, 0x03, 1, txDataPacket))
+                goto READ_FAILED;
 
             // Host (0x38) => Name (0x01)
             txtBoxHostName.Text = Encoding.UTF8.GetString(readFromPIC(MEM_SOC, SoC_hostPage, 0x04, 16));
 
             // Host (0x38) => Temperature (0x19)
 
-            sbyte temp = (sbyte)readFromPIC(MEM_SOC, SoC_hostPage, 0x18, 1)[0];
+            if (!TryReadFromPIC(MEM_SOC, SoC_hostPage, 0x18, 1, out deviceDetails))
+                goto READ_FAILED;
+            sbyte temp = (sbyte)deviceDetails[0];
 
             // Format with sign and absolute value
             labelTempVal.Text = $"{(temp >= 0 ? "+" : "-")}{Math.Abs(temp)} degC";
@@ -697,7 +700,8 @@ namespace GalreVan
 
             // Scheduler (0x36) # => Primary Interface (0x05)
 
-            deviceDetails = readFromPIC(MEM_SOC, SoC_hostPage, 0x32, 44);
+            if (!TryReadFromPIC(MEM_SOC, SoC_hostPage, 0x32, 44, out deviceDetails))
+                goto READ_FAILED;
             bool primaryLinkUp = (deviceDetails[0] & 0x01) != 0;
             bool primary25GMode = (deviceDetails[0] & 0x04) != 0;
 
@@ -761,9 +765,11 @@ namespace GalreVan
             // Selector 1 switches the 0x32 block to the secondary interface. deviceDetails is
             // overwritten here, so primary fields must be read before this line.
             txDataPacket[0] = 0x01;
-            writeToPIC(MEM_SOC, SoC_hostPage, 0x03, 1, txDataPacket);
+            if (!writeToPIC(MEM_SOC, SoC_hostPage, 0x03, 1, txDataPacket))
+                goto READ_FAILED;
 
-            deviceDetails = readFromPIC(MEM_SOC, SoC_hostPage, 0x32, 44);
+            if (!TryReadFromPIC(MEM_SOC, SoC_hostPage, 0x32, 44, out deviceDetails))
+                goto READ_FAILED;
             bool secondaryLinkUp = (deviceDetails[0] & 0x01) != 0;
             bool secondary25GMode = (deviceDetails[0] & 0x04) != 0;
   
@@ -850,7 +856,8 @@ namespace GalreVan
 
 
             // License (0x34)
-            deviceDetails = readFromPIC(MEM_SOC, SoC_licensePage, 30, 1);
+            if (!TryReadFromPIC(MEM_SOC, SoC_licensePage, 30, 1, out deviceDetails))
+                goto READ_FAILED;
             byte licenseFlags = deviceDetails[0];
 
 
@@ -891,9 +898,11 @@ namespace GalreVan
                 groupBoxOOBInterface.Visible = true;
                 // Selector 2 switches the 0x32 block to the out-of-band interface.
                 txDataPacket[0] = 0x02;
-                writeToPIC(MEM_SOC, SoC_hostPage, 0x03, 1, txDataPacket);
+                if (!writeToPIC(MEM_SOC, SoC_hostPage, 0x03, 1, txDataPacket))
+                    goto READ_FAILED;
 
-                deviceDetails = readFromPIC(MEM_SOC, SoC_hostPage, 0x32, 44);
+                if (!TryReadFromPIC(MEM_SOC, SoC_hostPage, 0x32, 44, out deviceDetails))
+                    goto READ_FAILED;
                 bool oobLinkUp = (deviceDetails[0] & 0x01) != 0;
 
                 labelOOBLinkStat.ForeColor = oobLinkUp ? Color.Green : Color.Red;
@@ -961,7 +970,8 @@ namespace GalreVan
 
 
             // System (0x01) => Max Temperature (19)
-            deviceDetails = readFromPIC(MEM_SYSTEM, 0, 70, 1);
+            if (!TryReadFromPIC(MEM_SYSTEM, 0, 70, 1, out deviceDetails))
+                goto READ_FAILED;
             sbyte temp2 = (sbyte)deviceDetails[0];
 
             // Format with sign and absolute value
@@ -971,7 +981,8 @@ namespace GalreVan
 
             // Four uptime bytes: bytes 0-1 hold the days, low byte first, then hours, then
             // minutes. For example, 02 01 05 1E shows as "258d 5h 30m".
-            deviceDetails = readFromPIC(MEM_SYSTEM, 0x00, 71, 4);
+            if (!TryReadFromPIC(MEM_SYSTEM, 0x00, 71, 4, out deviceDetails))
+                goto READ_FAILED;
 
             int totalRunningTimeInMinutes = deviceDetails[1] << 8 | deviceDetails[0];
             int Hours = deviceDetails[2];
@@ -1003,7 +1014,12 @@ namespace GalreVan
             txtBoxOOBGatewayChanged = false;
             rBtnOOBDhcpChanged = false;
             rBtnOOBVlanChanged = false;
+            return;
 
+            // A read that fails, or an interface selector the card does not take, ends the
+            // refresh here, as a failed first read does.
+        READ_FAILED:
+            MessageBox.Show("Failed to read parameters, try again", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
  
 
@@ -1038,6 +1054,8 @@ namespace GalreVan
             {
                 closeCOMport();
                 result = errorCode.serialComDisconnected;
+                ErrorHandler.ShowErrorMessage(result);
+                return;
             }
 
             if (checkBoxBlackBurstEnableChanged || textBoxBBVoffsetChanged || textBoxBBHoffsetChanged)

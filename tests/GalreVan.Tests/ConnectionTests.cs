@@ -57,6 +57,19 @@ namespace GalreVan.Tests
         }
 
         [Fact]
+        public void ConnectReadsAFullDeviceTable()
+        {
+            using (CardFixture card = new CardFixture(connect: false))
+            {
+                // All ten entries used: two more SFPs and no end mark.
+                card.Device.Set(0x01, 0, 100, 0x1A, 0x1B, 0x1B, 0x1B, 0x1B, 0x10, 0x10, 0x11, 0x10, 0x10);
+                card.Connect();
+                Assert.Empty(card.TakeBoxes());
+                Assert.True(card.Visible("buttonSFP4"));
+            }
+        }
+
+        [Fact]
         public void ConnectWithoutAPortAsksForOne()
         {
             using (CardFixture card = new CardFixture(connect: false))

@@ -192,6 +192,16 @@ namespace GalreVan.Tests
                 card.Ui(() => card.Get<CheckBox>("checkBoxBlackBurstEnable").Checked = true);
                 Assert.Empty(Run(card, "btnSetBlackburstParams", 0, () => card.Logged("committed") == 1));
                 Assert.Equal(0x02, card.Device.Read(card.Device.SocAddress, 10, 0, 1)[0]);
+
+                // The port lost before the click: the handler says so and sends nothing.
+                card.TakeBoxes();
+                card.Ui(() =>
+                {
+                    card.Get<System.IO.Ports.SerialPort>("serialPort1").Close();
+                    card.Get<Button>("btnSetBlackburstParams").PerformClick();
+                });
+                Assert.Equal(new[] { "Serial COM port is disconnected." }, card.TakeBoxes());
+                Assert.False(card.Visible("treeViewDevice"));
             }
         }
     }
