@@ -158,7 +158,7 @@ namespace GalreVan
         }
         private double GetFrameRateFromComboBox(ComboBox combo)
         {
-            if (double.TryParse(combo.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out double framerate))
+            if (double.TryParse(combo.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out double framerate))
             {
                 return framerate;
             }

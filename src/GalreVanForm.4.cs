@@ -412,7 +412,8 @@ namespace GalreVan
                     string lineOffsetText = cBoxPriVidVideoFormat.Text;
 
                     // 2160 is tested before 1080 and 720 because a format string holds both a
-                    // width and a height; for "1280x720" the 720 test gives 719 lines.
+                    // width and a height; the 720 test looks for "x720", so "1280x720" gives 719
+                    // lines while the width of "720x576" is not taken for a height.
                     if (lineOffsetText.Contains("2160"))
                     {
                         lineOffsetValue = 2159;
@@ -423,7 +424,7 @@ namespace GalreVan
                         lineOffsetValue = 1079;
                     }
 
-                    else if (lineOffsetText.Contains("720"))
+                    else if (lineOffsetText.Contains("x720"))
                     {
                         lineOffsetValue = 719;
                     }
@@ -610,7 +611,8 @@ namespace GalreVan
                     labelSecPacketCount.Text = BitConverter.ToUInt32(rcvMemData.Skip(26).Take(4).Reverse().ToArray(), 0).ToString();
 
                     // get SDI Settings
-                   
+                    sdiParams2 = rcvMemData[31];
+                    sdiParams3 = rcvMemData[32];
                     bool isValid = ((rcvMemData[31] & 0b10000000) == 0b10000000);
 
                     if (isValid)

@@ -144,10 +144,10 @@ namespace GalreVan
                             checkParams = errorCode.priSrcIpPortEmpty;
                             goto ERROR;
                         }
-                        // Each text is parsed twice. Text that is not an integer throws here
-                        // instead of returning an error code. The 0 to 65535 range matches the
-                        // ushort.Parse used when the port is written.
-                        if (int.Parse(txtBoxPriVidSrcPort.Text) < 0 || int.Parse(txtBoxPriVidSrcPort.Text) > 65535)
+                        // Text that is not an integer gives the same error code as a value out
+                        // of range. The 0 to 65535 range matches the ushort.Parse used when the
+                        // port is written.
+                        if (!int.TryParse(txtBoxPriVidSrcPort.Text, out int priSrcPort) || priSrcPort < 0 || priSrcPort > 65535)
                         {
                             checkParams = errorCode.priSrcIpPortInvalid;
                             goto ERROR;
@@ -157,7 +157,7 @@ namespace GalreVan
                             checkParams = errorCode.priDstIpPortEmpty;
                             goto ERROR;
                         }
-                        if (int.Parse(txtBoxPriVidDstPort.Text) < 0 || int.Parse(txtBoxPriVidDstPort.Text) > 65535)
+                        if (!int.TryParse(txtBoxPriVidDstPort.Text, out int priDstPort) || priDstPort < 0 || priDstPort > 65535)
                         {
                             checkParams = errorCode.priDstIpPortInvalid;
                             goto ERROR;
@@ -554,7 +554,7 @@ namespace GalreVan
                             checkParams = errorCode.secSrcIpPortEmpty;
                             goto ERROR;
                         }
-                        if (int.Parse(txtBoxSecVidSrcPort.Text) < 0 || int.Parse(txtBoxSecVidSrcPort.Text) > 65535)
+                        if (!int.TryParse(txtBoxSecVidSrcPort.Text, out int secSrcPort) || secSrcPort < 0 || secSrcPort > 65535)
                         {
                             checkParams = errorCode.secSrcIpPortInvalid;
                             goto ERROR;
@@ -564,7 +564,7 @@ namespace GalreVan
                             checkParams = errorCode.secDstIpPortEmpty;
                             goto ERROR;
                         }
-                        if (int.Parse(txtBoxSecVidDstPort.Text) < 0 || int.Parse(txtBoxSecVidDstPort.Text) > 65535)
+                        if (!int.TryParse(txtBoxSecVidDstPort.Text, out int secDstPort) || secDstPort < 0 || secDstPort > 65535)
                         {
                             checkParams = errorCode.secDstIpPortInvalid;
                             goto ERROR;
@@ -960,9 +960,13 @@ namespace GalreVan
                     }
                     if (txtBoxOffsetMicroSChanged)
                     {
-                        // int.Parse throws on empty or non-numeric text. A negative offset is sent
-                        // as its two's-complement bytes.
-                        int micro_s = int.Parse(txtBoxOffsetMicroS.Text);
+                        // Empty or non-numeric text stops the write with writeUnsuccessfull. A
+                        // negative offset is sent as its two's-complement bytes.
+                        if (!int.TryParse(txtBoxOffsetMicroS.Text, out int micro_s))
+                        {
+                            checkParams = errorCode.writeUnsuccessfull;
+                            goto ERROR;
+                        }
                         WriteInt32BigEndian(dataByteArray, 0, micro_s);
                         writeToPIC(MEM_SOC, Soc_SDIoutPage,
                             51, 4, dataByteArray);
@@ -971,9 +975,13 @@ namespace GalreVan
 
                     if (txtBoxOffsetLinesChanged)
                     {
-                        // short.Parse accepts only -32768 to 32767 and throws on anything outside
-                        // that range. The same holds for the pixel offset.
-                        short lines = short.Parse(txtBoxOffsetLines.Text);
+                        // Only -32768 to 32767 is taken; anything else stops the write with
+                        // writeUnsuccessfull. The same holds for the pixel offset.
+                        if (!short.TryParse(txtBoxOffsetLines.Text, out short lines))
+                        {
+                            checkParams = errorCode.writeUnsuccessfull;
+                            goto ERROR;
+                        }
                         WriteInt16BigEndian(dataByteArray, 0, lines);
                         writeToPIC(MEM_SOC, Soc_SDIoutPage,
                             55, 2, dataByteArray);
@@ -981,7 +989,11 @@ namespace GalreVan
                     }
                     if (txtBoxOffsetPixelsChanged)
                     {
-                        short pixels = short.Parse(txtBoxOffsetPixels.Text);
+                        if (!short.TryParse(txtBoxOffsetPixels.Text, out short pixels))
+                        {
+                            checkParams = errorCode.writeUnsuccessfull;
+                            goto ERROR;
+                        }
                         WriteInt16BigEndian(dataByteArray, 0, pixels);
                         writeToPIC(MEM_SOC, Soc_SDIoutPage,
                             57, 2, dataByteArray);

@@ -117,6 +117,13 @@ namespace GalreVan.Tests
                 Assert.Equal("CH1-VID-PRI", Flow(card, "txtBoxPriVidFlowName"));
                 Assert.Equal("Frame Sync:   ", card.Text("cBoxFrameBuffer"));
                 Assert.True(card.Checked("cBoxFrameBuffer"));
+
+                // A PAL input: the offset ranges follow its 576 lines and 720 pixels.
+                card.Device.SetBank(card.Device.SocAddress, PriFlowPage, 1, 32, 0x99);
+                card.Select("treeNodeCh2Vid");
+                Assert.Equal("720x576 (PAL)", card.Text("cBoxPriVidVideoFormat"));
+                Assert.Equal("Range: ±575 lines", card.Text("labelOffsetLinesMax"));
+                Assert.Equal("Range: ±719 Pixels", card.Text("labelOffsetPixelsMax"));
                 Assert.Empty(card.TakeBoxes());
             }
         }
@@ -213,12 +220,19 @@ namespace GalreVan.Tests
                     new[] { "txtBoxPriVidDstIP", "239.10.1", "Primary Destination IP is invalid" },
                     new[] { "txtBoxPriVidSrcPort", "", "Primary Source IP Port is empty" },
                     new[] { "txtBoxPriVidDstPort", "65536", "Primary Destination IP Port is out of bounds (1-65535)" },
+                    new[] { "txtBoxPriVidSrcPort", "5OO4", "Primary Source IP Port is out of bounds (1-65535)" },
+                    new[] { "txtBoxOffsetMicroS", "", "Write Unsuccessful, try agian!" },
                 })
                 {
                     card.Type(bad[0], bad[1]);
                     Assert.Equal(new[] { "Commit changes?", bad[2] }, Set(card));
                     card.Click("btnGetVidParams");
                 }
+                Tick(card, "rBtnOffsetLines");
+                card.Type("txtBoxOffsetLines", "40000");
+                Assert.Equal(new[] { "Commit changes?", "Write Unsuccessful, try agian!" }, Set(card));
+                Assert.Equal(new byte[] { 0, 0 }, card.Device.ReadBank(soc, SdiPage, 1, 55, 2));
+                card.Click("btnGetVidParams");
                 Assert.Equal("CH2-VID-PRI", System.Text.Encoding.ASCII.GetString(card.Device.ReadBank(soc, PriFlowPage, 1, 101, 16)).TrimEnd('\0'));
 
                 ShowSecondary(card, true);
@@ -227,6 +241,9 @@ namespace GalreVan.Tests
                 card.Click("btnGetVidParams");
                 card.Type("txtBoxSecVidSrcPort", "99999");
                 Assert.Equal(new[] { "Commit changes?", "Secondary Source IP Port is out of bounds (1-65535)" }, Set(card));
+                card.Click("btnGetVidParams");
+                card.Type("txtBoxSecVidDstPort", "port");
+                Assert.Equal(new[] { "Commit changes?", "Secondary Destination IP Port is out of bounds (1-65535)" }, Set(card));
                 Assert.Equal(new byte[] { 0x13, 0x8C }, card.Device.ReadBank(soc, SecFlowPage, 1, 18, 2));
             }
         }
@@ -248,6 +265,11 @@ namespace GalreVan.Tests
                 Assert.Equal("200000", card.Text("labelAppliedBitRate"));
                 Assert.NotEqual("0", card.Text("labelBitrateMax"));
                 Assert.False(card.Visible("pictureBoxJpegxsError"));
+                // The secondary flow of the same input has the same bounds.
+                string max = card.Text("labelBitrateMax");
+                ShowSecondary(card, true);
+                Assert.Equal(max, card.Text("labelBitrateMax"));
+                ShowSecondary(card, false);
 
                 card.Type("textBoxRequestedBitRate", "5");
                 Assert.True(card.Visible("pictureBoxJpegxsError"));
