@@ -15,7 +15,7 @@ namespace GalreVan
         /// <summary>
         /// Set the audio mute configuration based on the specified channel selection.
         /// </summary>
-        /// <param name="channelSelection">Specifies the channel to mute: 1, 2, 3, 4, 0 = All.</param>
+        /// <param name="channelSelection">Specifies the channel to mute: 1 to 16.</param>
         /// <param name="isAudMute">Set to 'true' to mute the audio; otherwise, 'false'</param>
         private void setAudioMuteStatus(byte channelSelection, bool isAudMute)
         {

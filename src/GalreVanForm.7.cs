@@ -262,7 +262,7 @@ namespace GalreVan
                     {
                         err = errorCode.priSrcIpPortEmpty;
                     }
-                    else if (int.Parse(txtBoxPriAncSrcPort.Text) < 0 || int.Parse(txtBoxPriAncSrcPort.Text) > 65535)
+                    else if (!int.TryParse(txtBoxPriAncSrcPort.Text, out int priSrcPort) || priSrcPort < 0 || priSrcPort > 65535)
                     {
                         err = errorCode.priSrcIpPortInvalid;
                     }
@@ -270,7 +270,7 @@ namespace GalreVan
                     {
                         err = errorCode.priDstIpPortEmpty;
                     }
-                    else if (int.Parse(txtBoxPriAncDstPort.Text) < 0 || int.Parse(txtBoxPriAncDstPort.Text) > 65535)
+                    else if (!int.TryParse(txtBoxPriAncDstPort.Text, out int priDstPort) || priDstPort < 0 || priDstPort > 65535)
                     {
                         err = errorCode.priDstIpPortInvalid;
                     }
@@ -290,7 +290,7 @@ namespace GalreVan
                     {
                         err = errorCode.secSrcIpPortEmpty;
                     }
-                    else if (int.Parse(txtBoxSecAncSrcPort.Text) < 0 || int.Parse(txtBoxSecAncSrcPort.Text) > 65535)
+                    else if (!int.TryParse(txtBoxSecAncSrcPort.Text, out int secSrcPort) || secSrcPort < 0 || secSrcPort > 65535)
                     {
                         err = errorCode.secSrcIpPortInvalid;
                     }
@@ -298,7 +298,7 @@ namespace GalreVan
                     {
                         err = errorCode.secDstIpPortEmpty;
                     }
-                    else if (int.Parse(txtBoxSecAncDstPort.Text) < 0 || int.Parse(txtBoxSecAncDstPort.Text) > 65535)
+                    else if (!int.TryParse(txtBoxSecAncDstPort.Text, out int secDstPort) || secDstPort < 0 || secDstPort > 65535)
                     {
                         err = errorCode.secDstIpPortInvalid;
                     }
@@ -696,7 +696,7 @@ namespace GalreVan
                     /////////////////////////////
                     if (!ValidateIPv4(textBoxNMOSResgistryAddress.Text)) err = 2;
                     else if (textBoxNMOSResgistryPort.Text.Length == 0) err = 3;
-                    else if (int.Parse(textBoxNMOSResgistryPort.Text) < 0 || int.Parse(textBoxNMOSResgistryPort.Text) > 65535) err = 4;
+                    else if (!int.TryParse(textBoxNMOSResgistryPort.Text, out int registryPort) || registryPort < 0 || registryPort > 65535) err = 4;
                     else if (!ValidateIPv4(textBoxNMOSMDNSServAddr.Text)) err = 5;
                     else
                     {

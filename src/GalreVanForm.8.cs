@@ -164,37 +164,31 @@ namespace GalreVan
                     string pattern = @"^(?:[0-9A-Fa-f]{2}-){7}[0-9A-Fa-f]{2}$";   // GM ID should be like '01-02-03-04-05-06-07-08'
 
                     // Every field is checked, edited or not, in this order. A bad value in an
-                    // untouched field still blocks the whole write. Only the first failure is
-                    // reported.
-                    int priDomain = int.Parse(labelPriPTPdomain.Text);
-                    if ((priDomain < 0) || (priDomain > 255))
+                    // untouched field still blocks the whole write, and so does empty or
+                    // non-numeric text. Only the first failure is reported.
+                    if (!int.TryParse(labelPriPTPdomain.Text, out int priDomain) || (priDomain < 0) || (priDomain > 255))
                     { errorMessageVal = 2; }
                     else
                     {
-                        int priVLAN = int.Parse(labelPriPTPvlan.Text);
                         // 4095 is rejected, so the accepted range is 0-4094.
-                        if ((priVLAN < 0) || (priVLAN > 4094))
+                        if (!int.TryParse(labelPriPTPvlan.Text, out int priVLAN) || (priVLAN < 0) || (priVLAN > 4094))
                         { errorMessageVal = 3; }
                         else
                         {
-                            int priDSCP = int.Parse(labelPriPTPdscp.Text);
                             // The limit of 63 matches the 6-bit DSCP field that the read extracts.
-                            if ((priDSCP < 0) || (priDSCP > 63))
+                            if (!int.TryParse(labelPriPTPdscp.Text, out int priDSCP) || (priDSCP < 0) || (priDSCP > 63))
                             { errorMessageVal = 4; }
                             else
                             {
-                                int secDomain = int.Parse(labelSecPTPdomain.Text);
-                                if ((secDomain < 0) || (secDomain > 255))
+                                if (!int.TryParse(labelSecPTPdomain.Text, out int secDomain) || (secDomain < 0) || (secDomain > 255))
                                 { errorMessageVal = 5; }
                                 else
                                 {
-                                    int secVLAN = int.Parse(labelSecPTPvlan.Text);
-                                    if ((secVLAN < 0) || (secVLAN > 4094))
+                                    if (!int.TryParse(labelSecPTPvlan.Text, out int secVLAN) || (secVLAN < 0) || (secVLAN > 4094))
                                     { errorMessageVal = 6; }
                                     else
                                     {
-                                        int secDSCP = int.Parse(labelSecPTPdscp.Text);
-                                        if ((secDSCP < 0) || (secDSCP > 63))
+                                        if (!int.TryParse(labelSecPTPdscp.Text, out int secDSCP) || (secDSCP < 0) || (secDSCP > 63))
                                         { errorMessageVal = 7; }
                                         else if (!Regex.IsMatch(labelPriPTPGrandMasterID.Text, pattern))
                                         { errorMessageVal = 8; }
@@ -205,9 +199,11 @@ namespace GalreVan
                                             // Pause Primary Timer
                                             ptpsoc[0] = 2;
                                             // Offset 0 holds the clock state. 2 is written before
-                                            // any field change, and 3 is written only after at
-                                            // least one field was written.
-                                            writeToPIC(MEM_SOC, SoC_priClockPage, 0, 1, ptpsoc);
+                                            // the field changes and 3 after them, only when a
+                                            // field of this page changed.
+                                            if (cBoxPTP_ModeChanged || cBoxPTP_MasterChanged || cBoxPTP_SourceSelectionChanged
+                                                || labelPriPTPdomainChanged || labelPriPTPvlanChanged || labelPriPTPdscpChanged)
+                                                writeToPIC(MEM_SOC, SoC_priClockPage, 0, 1, ptpsoc);
                                             // Each state write is followed by a 20 ms wait on the
                                             // UI thread, so the form stops responding for that
                                             // time.
@@ -275,7 +271,8 @@ namespace GalreVan
 
                                             // Pause Secondary Timer
                                             ptpsoc[0] = 2;
-                                            writeToPIC(MEM_SOC, SoC_secClockPage, 0, 1, ptpsoc);
+                                            if (labelSecPTPdomainChanged || labelSecPTPvlanChanged || labelSecPTPdscpChanged)
+                                                writeToPIC(MEM_SOC, SoC_secClockPage, 0, 1, ptpsoc);
                                             Thread.Sleep(20);
 
                                             if (labelSecPTPdomainChanged)

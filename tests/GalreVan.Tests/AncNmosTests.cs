@@ -94,6 +94,7 @@ namespace GalreVan.Tests
                     new { Box = "txtBoxPriAncFlowName", Text = "SEVENTEEN-LETTERS", Message = "Primary Flow Name is too long (Max 16 characters)" },
                     new { Box = "txtBoxPriAncSrcIP", Text = "192.168.300.1", Message = "Primary Source IP is invalid" },
                     new { Box = "txtBoxPriAncDstPort", Text = "65536", Message = "Primary Destination IP Port is out of bounds (1-65535)" },
+                    new { Box = "txtBoxPriAncSrcPort", Text = "50O4", Message = "Primary Source IP Port is out of bounds (1-65535)" },
                     new { Box = "txtBoxSecAncDstIP", Text = "239.1.2", Message = "Secondary Destination IP is invalid" },
                     new { Box = "txtBoxSecAncSrcPort", Text = "", Message = "Secondary Source IP Port is empty" },
                     new { Box = (string)null, Text = "", Message = "No parameters have been changed." },
@@ -168,6 +169,7 @@ namespace GalreVan.Tests
                     new { Box = "textBoxNMOSResgistryAddress", Text = "192.168.10", Message = "IP is invalid" },
                     new { Box = "textBoxNMOSResgistryPort", Text = "", Message = "IP Port is empty" },
                     new { Box = "textBoxNMOSResgistryPort", Text = "65536", Message = "IP Port is out of bounds (1-65535)" },
+                    new { Box = "textBoxNMOSResgistryPort", Text = "80a", Message = "IP Port is out of bounds (1-65535)" },
                     new { Box = "textBoxNMOSMDNSServAddr", Text = "224.0.0.256", Message = "MDNS Addr is invalid" },
                     new { Box = (string)null, Text = "", Message = "No parameters has been changed" },
                 };

@@ -97,6 +97,16 @@ namespace GalreVan.Tests
                 Assert.Equal(new[] { "5", "300", "63", "5", "4094", "0" },
                     new[] { "labelPriPTPdomain", "labelPriPTPvlan", "labelPriPTPdscp", "labelSecPTPdomain", "labelSecPTPvlan", "labelSecPTPdscp" }
                         .Select(card.Text).ToArray());
+
+                // A change to one clock pauses and restarts that clock alone.
+                foreach (string box in new[] { "labelSecPTPvlan", "labelPriPTPvlan" })
+                {
+                    card.Ui(() => card.Get<TextBox>(box).Text = "7");
+                    card.TakeBoxes();
+                    card.Click("btnSetPTP");
+                    Assert.Equal(new[] { "Commit changes?", "Write successful!" }, card.TakeBoxes());
+                    Assert.Equal(new byte[] { 3, 3 }, new[] { card.Device.Read(soc, PriClock, 0, 1)[0], card.Device.Read(soc, SecClock, 0, 1)[0] });
+                }
             }
         }
 
@@ -116,6 +126,7 @@ namespace GalreVan.Tests
                     new { Box = "labelPriPTPdscp", Value = "64", Message = "Source 1 DSCP invalid, 0-63" },
                     new { Box = "labelSecPTPvlan", Value = "65535", Message = "Source 2 Vlan ID invalid, 0-4094" },
                     new { Box = "labelSecPTPdscp", Value = "64", Message = "Source 2 DSCP invalid, 0-63" },
+                    new { Box = "labelSecPTPvlan", Value = "", Message = "Source 2 Vlan ID invalid, 0-4094" },
                 };
                 foreach (var bad in cases)
                 {
