@@ -1,7 +1,5 @@
 using System;
-using System.IO.Ports;
 using System.Linq;
-using System.Management;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;

@@ -1,21 +1,14 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using System.Threading;
 using System.IO.Ports;
 using System.Management;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection.Emit;
-using System.Data.Common;
 using System.Linq;
-using System.Diagnostics.PerformanceData;
-using Microsoft.Win32;
 
 
 namespace GalreVan

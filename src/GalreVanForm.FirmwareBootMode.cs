@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.IO;
-using System.IO.Pipes;
-using System.IO.Ports;
 
 
 namespace GalreVan

@@ -1,12 +1,9 @@
 namespace GalreVan
 {
     using System;
-    using System.IO.Ports;
     using System.Threading.Tasks;
     using System.Windows.Forms;
-    using System.Linq;
     using System.Text;
-    using System.Timers;
     using System.Globalization;
 
     #region Class GalreVanForm

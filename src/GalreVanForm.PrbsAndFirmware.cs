@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.IO;
-using System.IO.Ports;
 using System.Linq;
-using System.Management;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace GalreVan

@@ -1,11 +1,9 @@
 using System;
 
 using System.Windows.Forms;
-using System.IO.Ports;
 using System.Text;
 using System.Threading;
 using System.Linq;
-using System.Management;
 using System.Net;
 using System.Threading.Tasks;
 

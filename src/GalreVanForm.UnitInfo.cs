@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO.Ports;
-using System.Management;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
 using System.Text;
-using System.Linq;
-using System.Text.RegularExpressions;
 
 namespace GalreVan
 {

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Linq;
-using System.IO.Ports;
 using System.Threading;
-using Microsoft.Win32;
 using System.Windows.Forms;
-using System.Threading;
 
 namespace GalreVan
 {

@@ -1,8 +1,5 @@
 using System;
-using System.Linq;
-using System.Management;
 using System.Net;
-using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
 

@@ -1,9 +1,5 @@
 using System;
-using System.Collections.Concurrent;
 using System.Windows.Forms;
-using System.Threading;
-using System.ComponentModel;
-using System.Management;
 
 namespace GalreVan
 {
