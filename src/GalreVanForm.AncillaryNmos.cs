@@ -18,7 +18,7 @@ namespace GalreVan
             byte[] cmd;
             // The two filter bytes are kept here because cmd is replaced by the secondary read
             // before the filter check boxes are set.
-            byte chNum = (byte)0, fltr=0, fltrPri=0;
+            byte chNum = 0, fltr=0, fltrPri=0;
             byte[] payload = new byte[2];
 
             // Nothing is read unless the serial port is open. Otherwise the port is closed and an
@@ -30,19 +30,19 @@ namespace GalreVan
                 {
                     // If the parent node matches none of these names, chNum stays 0. Channel 1's
                     // pages are then read and the group title is left unchanged.
-                    chNum = (byte)0; groupBoxAnc.Text = "Channel 1";
+                    chNum = 0; groupBoxAnc.Text = "Channel 1";
                 }
                 else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh2")
                 {
-                    chNum = (byte)1; groupBoxAnc.Text = "Channel 2";
+                    chNum = 1; groupBoxAnc.Text = "Channel 2";
                 }
                 else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh3")
                 {
-                    chNum = (byte)2; groupBoxAnc.Text = "Channel 3";
+                    chNum = 2; groupBoxAnc.Text = "Channel 3";
                 }
                 else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh4")
                 {
-                    chNum = (byte)3; groupBoxAnc.Text = "Channel 4";
+                    chNum = 3; groupBoxAnc.Text = "Channel 4";
                 }
 
                 //////////////////////////////////////////////////////////////
@@ -146,12 +146,12 @@ namespace GalreVan
                     // Bit-to-item map: bit 0→0, 1→1, 3→2, 4→3, 5→4, 6→5. Bit 2 has no item. For
                     // example, 0x19 (bits 0, 3, 4) checks items 0, 2 and 3. This relies on the
                     // list order matching the item texts the setter switches on.
-                    if ((fltrPri & ((byte)(1 << 6)))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(5, true);
-                    if ((fltrPri & ((byte)(1 << 5)))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(4, true);
-                    if ((fltrPri & ((byte)(1 << 4)))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(3, true);
-                    if ((fltrPri & ((byte)(1 << 3)))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(2, true);
-                    if ((fltrPri & ((byte)(1 << 1)))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(1, true);
-                    if ((fltrPri & ((byte)(1 << 0)))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(0, true);
+                    if ((fltrPri & (1 << 6))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(5, true);
+                    if ((fltrPri & (1 << 5))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(4, true);
+                    if ((fltrPri & (1 << 4))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(3, true);
+                    if ((fltrPri & (1 << 3))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(2, true);
+                    if ((fltrPri & (1 << 1))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(1, true);
+                    if ((fltrPri & (1 << 0))!=0) checkedListBoxPriAncPacketFiltering.SetItemChecked(0, true);
 
                     //////////////////////////////////////
                     ////// SECONDARY ANC STREAM
@@ -165,12 +165,12 @@ namespace GalreVan
                         checkedListBoxSecAncPacketFiltering.SetItemCheckState(x, CheckState.Unchecked);
                     }
 
-                    if ((fltr & ((byte)(1 << 6)))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(5, true);
-                    if ((fltr & ((byte)(1 << 5)))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(4, true);
-                    if ((fltr & ((byte)(1 << 4)))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(3, true);
-                    if ((fltr & ((byte)(1 << 3)))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(2, true);
-                    if ((fltr & ((byte)(1 << 1)))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(1, true);
-                    if ((fltr & ((byte)(1 << 0)))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(0, true);
+                    if ((fltr & (1 << 6))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(5, true);
+                    if ((fltr & (1 << 5))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(4, true);
+                    if ((fltr & (1 << 4))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(3, true);
+                    if ((fltr & (1 << 3))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(2, true);
+                    if ((fltr & (1 << 1))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(1, true);
+                    if ((fltr & (1 << 0))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(0, true);
                 }
                 else
                 {
@@ -228,10 +228,10 @@ namespace GalreVan
                 else if (dialogResult == DialogResult.Yes)
                 {
                     // Set channel number
-                    if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh1") chNum = (byte)0;
-                    else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh2") chNum = (byte)1;
-                    else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh3") chNum = (byte)2;
-                    else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh4") chNum = (byte)3;
+                    if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh1") chNum = 0;
+                    else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh2") chNum = 1;
+                    else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh3") chNum = 2;
+                    else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh4") chNum = 3;
 
                     //////////////////////////////////////////////////////////////
                     ///// PRIMARY ANC STREAM

@@ -87,7 +87,7 @@ namespace GalreVan
                     if ((videoRateSelection == "24") || (videoRateSelection == "25") || (videoRateSelection == "30") || (videoRateSelection == "48") || (videoRateSelection == "50") || (videoRateSelection == "60"))
                     {
                         pictureBoxVidWarning.Visible = true;
-                        pictureBoxVidWarning.Image = (Image)SystemIcons.Warning.ToBitmap();
+                        pictureBoxVidWarning.Image = SystemIcons.Warning.ToBitmap();
                     }
                     else
                     {
@@ -99,7 +99,7 @@ namespace GalreVan
                     if ((videoRateSelection == "23.98") || (videoRateSelection == "29.97") || (videoRateSelection == "47.95") || (videoRateSelection == "59.94"))
                     {
                         pictureBoxVidWarning.Visible = true;
-                        pictureBoxVidWarning.Image = (Image)SystemIcons.Warning.ToBitmap();
+                        pictureBoxVidWarning.Image = SystemIcons.Warning.ToBitmap();
                     }
                     else
                     {

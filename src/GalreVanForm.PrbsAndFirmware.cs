@@ -26,21 +26,21 @@ namespace GalreVan
 
             // Convert the MappingResult.groupBoxAudMapping to a decimal
             if (groupBoxAudMapping.Text.Contains("1"))
-                groupId = (byte)0;
+                groupId = 0;
             else if (groupBoxAudMapping.Text.Contains("2"))
-                groupId = (byte)1;
+                groupId = 1;
             else if (groupBoxAudMapping.Text.Contains("3"))
-                groupId = (byte)2;
+                groupId = 2;
             else if (groupBoxAudMapping.Text.Contains("4"))
-                groupId = (byte)3;
+                groupId = 3;
 
             // Is channel mapping set to Encap (1) or SDI (0)?
             if (groupBoxAudMapEncap.Text.Contains("Encap"))
             {
                 if (isAudMute)
-                    pWRbuf[0] = (byte)0;
+                    pWRbuf[0] = 0;
                 else
-                    pWRbuf[0] = (byte)1;
+                    pWRbuf[0] = 1;
                 // Each channel owns three bytes in the encap audio map page, starting at offset 6:
                 // channel 1 maps to 6, 2 to 9, 3 to 12 and 4 to 15. The byte written is 0 to mute
                 // and 1 to unmute.
@@ -61,9 +61,9 @@ namespace GalreVan
             else
             {
                 if (isAudMute)
-                    pWRbuf[0] = (byte)0;
+                    pWRbuf[0] = 0;
                 else
-                    pWRbuf[0] = (byte)1;
+                    pWRbuf[0] = 1;
                 // The SDI output page uses the same three-byte stride but starts at offset 4:
                 // channel 1 maps to 4, 2 to 7, 3 to 10 and 4 to 13.
                 MEM_ADR = (byte)(4 + (channelSelection - 1) * 3);
@@ -452,7 +452,7 @@ namespace GalreVan
                         picValue = (UInt16)(PICreaddata[0] << 8 | PICreaddata[1]);
                         // In checker mode only bit 1 is set, while the generator bit and the
                         // 1024-resolution bit are cleared. For example, 0x0403 becomes 0x0002.
-                        picValue |= (UInt16)checkEnable;
+                        picValue |= checkEnable;
                         picValue &= (UInt16)~(genEnable | prbsResolution);
                         // Convert Uint16 back to 2 bytes
                         PICreaddata[0] = (byte)(picValue >> 8);

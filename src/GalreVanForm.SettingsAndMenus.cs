@@ -293,7 +293,7 @@ namespace GalreVan
                             sData = serialPort1.ReadExisting();
 
                             // Invoke on the main thread to update RichTextBox text
-                            richTxtGarrizaUseCOMread.Invoke((Action)(() =>
+                            richTxtGarrizaUseCOMread.Invoke(() =>
                             {
                                 // Append new data to the RichTextBox
                                 richTxtGarrizaUseCOMread.AppendText(sData);
@@ -304,7 +304,7 @@ namespace GalreVan
                                 // Ensure the latest text is always visible by scrolling to the bottom
                                 richTxtGarrizaUseCOMread.SelectionStart = richTxtGarrizaUseCOMread.TextLength;
                                 richTxtGarrizaUseCOMread.ScrollToCaret();
-                            }));
+                            });
 
                             // Reset the read time to prolong the loop
                             lastReadTime = DateTime.Now;
@@ -374,7 +374,7 @@ namespace GalreVan
                             sData = serialPort1.ReadExisting();
 
                             // Invoke on the main thread to update RichTextBox text
-                            richTxtGarrizaUseCOMread.Invoke((Action)(() =>
+                            richTxtGarrizaUseCOMread.Invoke(() =>
                             {
                                  // Append new data to the RichTextBox
                                 richTxtGarrizaUseCOMread.AppendText(sData);
@@ -385,7 +385,7 @@ namespace GalreVan
                                 // Ensure the latest text is always visible by scrolling to the bottom
                                 richTxtGarrizaUseCOMread.SelectionStart = richTxtGarrizaUseCOMread.TextLength;
                                 richTxtGarrizaUseCOMread.ScrollToCaret();
-                            }));
+                            });
 
                             // Reset the read time to prolong the loop
                             lastReadTime = DateTime.Now;

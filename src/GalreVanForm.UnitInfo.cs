@@ -636,7 +636,7 @@ namespace GalreVan
             }
             else
             {
-                opticalPowerdBm_Ch1 = 10.0 * Math.Log10((double)operationalWavelength / 1000.0);
+                opticalPowerdBm_Ch1 = 10.0 * Math.Log10(operationalWavelength / 1000.0);
                 labelSfpOpticPwrCh1.Text = (opticalPowerdBm_Ch1 >= 0.0 ? "+" : "") + opticalPowerdBm_Ch1.ToString("F1") + " dBm (" + operationalWavelength + " µW)";
             }
 
@@ -650,7 +650,7 @@ namespace GalreVan
                 }
                 else
                 {
-                    opticalPowerdBm_Ch2 = 10.0 * Math.Log10((double)operationalWavelength / 1000.0);
+                    opticalPowerdBm_Ch2 = 10.0 * Math.Log10(operationalWavelength / 1000.0);
                     labelSfpOpticPwrCh2.Text = (opticalPowerdBm_Ch2 >= 0.0 ? "+" : "") + opticalPowerdBm_Ch2.ToString("F1") + " dBm (" + operationalWavelength + " µW)";
                 }
             }
@@ -846,7 +846,7 @@ namespace GalreVan
                 }
                 else
                 {
-                    opticalPowerdBm_Ch2 = 10.0 * Math.Log10((double)operationalWavelength / 1000.0);
+                    opticalPowerdBm_Ch2 = 10.0 * Math.Log10(operationalWavelength / 1000.0);
                     labelSfpOpticPwrCh2.Text = (opticalPowerdBm_Ch2 >= 0.0 ? "+" : "") + opticalPowerdBm_Ch2.ToString("F1") + " dBm (" + operationalWavelength + " µW)";
                 }
 
