@@ -931,9 +931,9 @@ namespace GalreVan
                 label.Visible = true;
             }
         }
-        #endregion Req 2.1 UI Changed
+        #endregion
 
-        #region Req 2.6 UI Changed
+        #region Video offset
         private void rBtnOffsetMicroS_CheckedChanged(object sender, EventArgs e)
         {
             rBtnOffsetMicroSChanged = true;
@@ -965,7 +965,7 @@ namespace GalreVan
             txtBoxOffsetPixelsChanged = true;
         }
 
-        #endregion Req 2.6 UI Changed
+        #endregion
 
         private void cBoxFrameBuffer_CheckedChanged(object sender, EventArgs e)
         {
