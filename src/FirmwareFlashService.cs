@@ -75,7 +75,7 @@ namespace GalreVan
                 image = BuildApplicationImage(records, out int ignoredRecords);
                 if (ignoredRecords > 0)
                 {
-                    Log($"Ignored {ignoredRecords} HEX records outside application flash range 0x{0x3000u:X6}-0x{0xFFFFu:X6}.");
+                    Log($"Ignored {ignoredRecords} HEX records outside application flash range 0x{Pic18Bootloader.APP_START_ADDRESS:X6}-0x{0xFFFFu:X6}.");
                 }
             }
             catch (Exception ex)
@@ -161,7 +161,7 @@ namespace GalreVan
         {
             // Covers 0x3000 up to 0x10000, which is 0xD000 bytes, with image index 0 at device
             // address 0x3000.
-            byte[] image = new byte[0xD000];
+            byte[] image = new byte[Pic18Bootloader.APP_SIZE_BYTES];
             // Unwritten bytes stay 0xFF, the erased flash value, so gaps count as blank and are
             // skipped when writing.
             for (int i = 0; i < image.Length; i++) image[i] = 0xFF;
@@ -174,11 +174,10 @@ namespace GalreVan
 
                 uint recordStart = r.Address;
                 uint recordEnd = recordStart + (uint)r.Data.Length;
-                uint appEnd = 0x10000u;
 
                 // Records lying wholly outside the window are counted and dropped, while records
                 // that straddle an edge are clipped below.
-                if (recordEnd <= 0x3000u || recordStart >= appEnd)
+                if (recordEnd <= Pic18Bootloader.APP_START_ADDRESS || recordStart >= Pic18Bootloader.APP_END_ADDRESS)
                 {
                     ignoredRecords++;
                     continue;
@@ -186,10 +185,10 @@ namespace GalreVan
 
                 // For example a record at 0x2FF0 holding 0x20 bytes copies source offset 0x10 to
                 // image offset 0, 0x10 bytes long.
-                uint copyStart = Math.Max(recordStart, 0x3000u);
-                uint copyEnd = Math.Min(recordEnd, appEnd);
+                uint copyStart = Math.Max(recordStart, Pic18Bootloader.APP_START_ADDRESS);
+                uint copyEnd = Math.Min(recordEnd, Pic18Bootloader.APP_END_ADDRESS);
                 int sourceOffset = (int)(copyStart - recordStart);
-                int destinationOffset = (int)(copyStart - 0x3000u);
+                int destinationOffset = (int)(copyStart - Pic18Bootloader.APP_START_ADDRESS);
                 int copyLength = (int)(copyEnd - copyStart);
 
                 Array.Copy(r.Data, sourceOffset, image, destinationOffset, copyLength);
@@ -200,7 +199,7 @@ namespace GalreVan
 
         private void WriteApplication(Pic18Bootloader bootloader, byte[] image)
         {
-            int blockSize = 256;
+            int blockSize = Pic18Bootloader.WRITE_BLOCK_SIZE_BYTES;
             // 0xD000 divided by 256 gives exactly 208 blocks, so no partial block is left over.
             int totalBlocks = image.Length / blockSize;
             // Counted up front so progress has a fixed total; for example 40 non-blank blocks
@@ -221,7 +220,7 @@ namespace GalreVan
                     continue;
 
                 // Block addresses are 256-byte aligned, starting at 0x3000 and going up to 0xFF00.
-                uint blockAddr = (uint)(0x3000 + offset);
+                uint blockAddr = Pic18Bootloader.APP_START_ADDRESS + (uint)offset;
                 byte[] blockData = new byte[blockSize];
                 Array.Copy(image, offset, blockData, 0, blockSize);
 
@@ -240,8 +239,8 @@ namespace GalreVan
             int count = 0;
             for (int blk = 0; blk < totalBlocks; blk++)
             {
-                int offset = blk * 256;
-                if (!IsBlank(image, offset, 256))
+                int offset = blk * Pic18Bootloader.WRITE_BLOCK_SIZE_BYTES;
+                if (!IsBlank(image, offset, Pic18Bootloader.WRITE_BLOCK_SIZE_BYTES))
                     count++;
             }
 

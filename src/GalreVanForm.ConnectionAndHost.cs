@@ -88,8 +88,8 @@ namespace GalreVan
         private void GarrizaDevices_Load(object sender, EventArgs e)
         {
 
-            aboutTabPanel.Height = 22;
-            fileTabPanel.Height = 22;
+            aboutTabPanel.Height = TAB_CLOSED;
+            fileTabPanel.Height = TAB_CLOSED;
 
             btnConnect.Enabled = true;
             btnConnect.Text = "Connect";

@@ -95,7 +95,7 @@ namespace GalreVan
 					// sent; the device receives 0xFE followed by 0x00.
 					data[0] = 0xFE;
 					// Send command to device to go to boot-mode
-					writeToPIC(MEM_SYSTEM, 0x0000, 200, 1, data);
+					writeToPIC(MEM_SYSTEM, 0, DEV_DIAG_CMD1, 1, data);
 
 					MessageBox.Show(
 						"Device is in boot-mode. Please load the new firmware or reboot the device",

@@ -160,7 +160,7 @@ namespace GalreVan
                             if (sItem == "Device reboot")
                             {
                                 tempArray[0] = 255;
-                                writeToPIC(MEM_SYSTEM, 0, 200, 1, tempArray); //reboot command
+                                writeToPIC(MEM_SYSTEM, 0, DEV_DIAG_CMD1, 1, tempArray); //reboot command
                                 MessageBox.Show("Write successful!\n\rPlease wait 15 seconds for device to reboot", "Message Sent", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 Application.Restart();
                                 return;
@@ -346,7 +346,7 @@ namespace GalreVan
                 else if (result == DialogResult.Yes)
                 {
                     TempArray[0] = 2;
-                    writeToPIC(MEM_SYSTEM, 0, 200, 1, TempArray);
+                    writeToPIC(MEM_SYSTEM, 0, DEV_DIAG_CMD1, 1, TempArray);
                     // Clears any pending output before reading the test results.
                     serialPort1.DiscardOutBuffer();
 

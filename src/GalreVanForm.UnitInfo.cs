@@ -210,7 +210,7 @@ namespace GalreVan
                 labelCardFunction.Text = Encoding.UTF8.GetString(memoryReadback, 16, 32);                          // Read card function
                 labelCardHW.Text = Encoding.UTF8.GetString(memoryReadback, 48, 4);                                 // Read card hardware
                 labelCardFW.Text = Encoding.UTF8.GetString(memoryReadback, 52, 8);                                 // Read card firmware
-                labelCardSerial.Text = Encoding.UTF8.GetString(memoryReadback, 60, 9);                             // Read card serial
+                labelCardSerial.Text = Encoding.UTF8.GetString(memoryReadback, DEVICE_SERIAL_NUMBER, 9);                             // Read card serial
 
                 // Contains is used instead of equality, so padding after the type name does not
                 // stop a match.

@@ -1032,32 +1032,32 @@ namespace GalreVan
                             1, dataByteArray);
                     }
 
-                    // Page 10 is written with 2 at offset 0, then the clock choice at offset 1,
+                    // The system page (10) is written with 2 at offset 0, then the clock choice at offset 1,
                     // then 1 at offset 0, always in that order. This page takes no channel number,
                     // so the choice applies to every channel. The final else sends 2 whenever
                     // neither fractional nor integer is checked.
                     if (bitRateSelectionChanged)
                     {
                         dataByteArray[0] = 2;
-                        writeToPIC(MEM_SOC, 10, 0x00, 1, dataByteArray);
+                        writeToPIC(MEM_SOC, SoC_system, 0x00, 1, dataByteArray);
                         //clock selection
                         if (bitRateFractional.Checked)
                         {
                             dataByteArray[0] = 0;//fractional
-                            writeToPIC(MEM_SOC, 10, 0x01, 1, dataByteArray);
+                            writeToPIC(MEM_SOC, SoC_system, 0x01, 1, dataByteArray);
                         }
                         else if (bitRateInteger.Checked)
                         {
                             dataByteArray[0] = 1;//integer
-                            writeToPIC(MEM_SOC, 10, 0x01, 1, dataByteArray);
+                            writeToPIC(MEM_SOC, SoC_system, 0x01, 1, dataByteArray);
                         }
                         else
                         {
                             dataByteArray[0] = 2;//arb
-                            writeToPIC(MEM_SOC, 10, 0x01, 1, dataByteArray);
+                            writeToPIC(MEM_SOC, SoC_system, 0x01, 1, dataByteArray);
                         }
                         dataByteArray[0] = 1;
-                        writeToPIC(MEM_SOC, 10, 0x00, 1, dataByteArray);
+                        writeToPIC(MEM_SOC, SoC_system, 0x00, 1, dataByteArray);
 
                         anythingWritten = true;
                     }
