@@ -589,10 +589,10 @@ namespace GalreVan
                 else if (cmd[0x01] == 0x02) labelNMOSStat.Text = "CONNECTED";
 
                 // Get connection to registry
-                textBoxNMOSResgistryAddress.Text = cmd[0x02].ToString() + "." + cmd[0x03].ToString() + "." + cmd[0x04].ToString() + "." + cmd[0x05].ToString();
+                textBoxNMOSRegistryAddress.Text = cmd[0x02].ToString() + "." + cmd[0x03].ToString() + "." + cmd[0x04].ToString() + "." + cmd[0x05].ToString();
                 // Big-endian, like the stream ports.
                 UInt16 port = (UInt16)(cmd[0x06] << 8 | cmd[0x07]);
-                textBoxNMOSResgistryPort.Text = port.ToString();
+                textBoxNMOSRegistryPort.Text = port.ToString();
 
                 // Connection info, used for debug
                 int cursec = (cmd[0x08] << 24 | cmd[0x09] << 16 | cmd[0x0A] << 8 | cmd[0x0B]);
@@ -609,15 +609,15 @@ namespace GalreVan
                     // for "Manual" and 0 otherwise.
                     checkedListBoxNMOSRegistryMode.SetItemChecked(0, true);
                     textBoxNMOSMDNSServAddr.Enabled = false;
-                    textBoxNMOSResgistryAddress.Enabled = false;
-                    textBoxNMOSResgistryPort.Enabled = false;
+                    textBoxNMOSRegistryAddress.Enabled = false;
+                    textBoxNMOSRegistryPort.Enabled = false;
                 }
                 else if (cmd[0x10] == 1)
                 {
                     checkedListBoxNMOSRegistryMode.SetItemChecked(1, true);
                     textBoxNMOSMDNSServAddr.Enabled = true;
-                    textBoxNMOSResgistryAddress.Enabled = true;
-                    textBoxNMOSResgistryPort.Enabled = true;
+                    textBoxNMOSRegistryAddress.Enabled = true;
+                    textBoxNMOSRegistryPort.Enabled = true;
                 }
 
                 // MDNS status
@@ -656,8 +656,8 @@ namespace GalreVan
                 textBoxNMOSDNSRegService.Text += Encoding.UTF8.GetString(cmd);
 
                 // Cleared so the setter sends only later edits.
-                textBoxNMOSResgistryAddressChanged = false;
-                textBoxNMOSResgistryPortChanged = false;
+                textBoxNMOSRegistryAddressChanged = false;
+                textBoxNMOSRegistryPortChanged = false;
                 textBoxNMOSDNSRegServiceChanged = false;
                 textBoxNMOSDNSServAddrChanged = false;
                 textBoxNMOSMDNSServAddrChanged = false;
@@ -692,9 +692,9 @@ namespace GalreVan
                     /////////////////////////////
                     /// VERIFY ENTRIES HERE
                     /////////////////////////////
-                    if (!ValidateIPv4(textBoxNMOSResgistryAddress.Text)) err = 2;
-                    else if (textBoxNMOSResgistryPort.Text.Length == 0) err = 3;
-                    else if (!int.TryParse(textBoxNMOSResgistryPort.Text, out int registryPort) || registryPort < 0 || registryPort > 65535) err = 4;
+                    if (!ValidateIPv4(textBoxNMOSRegistryAddress.Text)) err = 2;
+                    else if (textBoxNMOSRegistryPort.Text.Length == 0) err = 3;
+                    else if (!int.TryParse(textBoxNMOSRegistryPort.Text, out int registryPort) || registryPort < 0 || registryPort > 65535) err = 4;
                     else if (!ValidateIPv4(textBoxNMOSMDNSServAddr.Text)) err = 5;
                     else
                     {
@@ -704,16 +704,16 @@ namespace GalreVan
                         // nothing has changed and no closing 3 follows.
                         writeToPIC(MEM_SOC, SoC_NMOSPage, 0x00, 0x01, payload);
 
-                        if (textBoxNMOSResgistryAddressChanged)
+                        if (textBoxNMOSRegistryAddressChanged)
                         {
-                            cmd = IPAddress.Parse(textBoxNMOSResgistryAddress.Text).GetAddressBytes();
+                            cmd = IPAddress.Parse(textBoxNMOSRegistryAddress.Text).GetAddressBytes();
                             writeToPIC(MEM_SOC, SoC_NMOSPage, 0x02, 4, cmd);
                             send = true;
                         }
 
-                        if (textBoxNMOSResgistryPortChanged)
+                        if (textBoxNMOSRegistryPortChanged)
                         {
-                            cmd = BitConverter.GetBytes(UInt16.Parse(textBoxNMOSResgistryPort.Text));
+                            cmd = BitConverter.GetBytes(UInt16.Parse(textBoxNMOSRegistryPort.Text));
                             Array.Reverse(cmd);
                             writeToPIC(MEM_SOC, SoC_NMOSPage, 0x06, 2, cmd);
                             send = true;

@@ -54,7 +54,7 @@ namespace GalreVan
         bool ch4IsEncap = true;
 
 
-        bool cardParamsFistTime = true;
+        bool cardParamsFirstTime = true;
         byte btnSelectEncapFlowCurrent = 1;
         byte btnSelectEncapChannelCurrent = 1;
         byte btnSelectNbrOfChannels = 1;

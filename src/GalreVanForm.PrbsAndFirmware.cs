@@ -793,7 +793,7 @@ namespace GalreVan
         /// Refreshes the PRBS values from the hardware for the specified tab control.
         /// </summary>
         /// <param name="MEM_TYP">The memory type to refresh.</param>
-        private void refershPrbsValues(byte MEM_TYP)
+        private void refreshPrbsValues(byte MEM_TYP)
         {
             byte[] PICreaddata;
             UInt16 picValue;
@@ -846,28 +846,28 @@ namespace GalreVan
         /// </summary>
         private void btnPRBS_ch1_Refresh_Click(object sender, EventArgs e)
         {
-            refershPrbsValues(MEM_EQCD1);
+            refreshPrbsValues(MEM_EQCD1);
         }
         /// <summary>
         /// Handles the refresh button click event.
         /// </summary>
         private void btnPRBS_ch2_Refresh_Click(object sender, EventArgs e)
         {
-            refershPrbsValues(MEM_EQCD2);
+            refreshPrbsValues(MEM_EQCD2);
         }
         /// <summary>
         /// Handles the refresh button click event.
         /// </summary>
         private void btnPRBS_ch3_Refresh_Click(object sender, EventArgs e)
         {
-            refershPrbsValues(MEM_EQCD3);
+            refreshPrbsValues(MEM_EQCD3);
         }
         /// <summary>
         /// Handles the refresh button click event.
         /// </summary>
         private void btnPRBS_ch4_Refresh_Click(object sender, EventArgs e)
         {
-            refershPrbsValues(MEM_EQCD4);
+            refreshPrbsValues(MEM_EQCD4);
         }
 
         /// <summary>
@@ -944,7 +944,7 @@ namespace GalreVan
 
         private void rBtnOffsetLines_CheckedChanged(object sender, EventArgs e)
         {
-            rBtnOffsetLineschanged = true;
+            rBtnOffsetLinesChanged = true;
             txtBoxOffsetMicroS.Enabled = false;
             txtBoxOffsetLines.Enabled = true;
             txtBoxOffsetPixels.Enabled = true;
@@ -967,9 +967,9 @@ namespace GalreVan
 
         #endregion
 
-        private void cBoxFrameBuffer_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxFrameBuffer_CheckedChanged(object sender, EventArgs e)
         {
-            cBoxFrameBufferChanged = true;
+            checkBoxFrameBufferChanged = true;
         }
 
         private void btnLoadHex_Click(object sender, EventArgs e)

@@ -23,41 +23,41 @@ namespace GalreVan
                 byte[] ptpsoc = readFromPIC(MEM_SOC, SoC_priClockPage, 0, 70);
 
                 // Unselect Everything
-                foreach (int index in cBoxPTP_Mode.CheckedIndices.Cast<int>().ToArray())
-                    cBoxPTP_Mode.SetItemCheckState(index, CheckState.Unchecked);
+                foreach (int index in checkedListBoxPTP_Mode.CheckedIndices.Cast<int>().ToArray())
+                    checkedListBoxPTP_Mode.SetItemCheckState(index, CheckState.Unchecked);
 
                 // The lists are cleared first because SetItemChecked below only checks one index
                 // and leaves the other items as they were. Index 1 stands for a set bit. The Set
                 // button finds items by the texts "Unicast" and "Manual", so index 1 of each list
                 // must hold those texts for a read followed by a write to keep the same bits.
-                foreach (int index in cBoxPTP_Master.CheckedIndices.Cast<int>().ToArray())
-                    cBoxPTP_Master.SetItemCheckState(index, CheckState.Unchecked);
+                foreach (int index in checkedListBoxPTP_Master.CheckedIndices.Cast<int>().ToArray())
+                    checkedListBoxPTP_Master.SetItemCheckState(index, CheckState.Unchecked);
 
-                foreach (int index in cBoxPTP_SourceSelection.CheckedIndices.Cast<int>().ToArray())
-                    cBoxPTP_SourceSelection.SetItemCheckState(index, CheckState.Unchecked);
+                foreach (int index in checkedListBoxPTP_SourceSelection.CheckedIndices.Cast<int>().ToArray())
+                    checkedListBoxPTP_SourceSelection.SetItemCheckState(index, CheckState.Unchecked);
 
                 // Select From Data
 
                 // Mode
-                if ((ptpsoc[5] & (1 << 2)) != 0) { cBoxPTP_Mode.SetItemChecked(1, true); }
-                else { cBoxPTP_Mode.SetItemChecked(0, true); }
+                if ((ptpsoc[5] & (1 << 2)) != 0) { checkedListBoxPTP_Mode.SetItemChecked(1, true); }
+                else { checkedListBoxPTP_Mode.SetItemChecked(0, true); }
 
                 // Master
                 if ((ptpsoc[5] & (1 << 0)) != 0)
                 {
                     // The source list is enabled only when master bit 0 is set.
-                    cBoxPTP_Master.SetItemChecked(1, true);
-                    cBoxPTP_SourceSelection.Enabled = true;
+                    checkedListBoxPTP_Master.SetItemChecked(1, true);
+                    checkedListBoxPTP_SourceSelection.Enabled = true;
                 }
                 else
                 {
-                    cBoxPTP_SourceSelection.Enabled = false;
-                    cBoxPTP_Master.SetItemChecked(0, true);
+                    checkedListBoxPTP_SourceSelection.Enabled = false;
+                    checkedListBoxPTP_Master.SetItemChecked(0, true);
                 }
 
                 // Source
-                if ((ptpsoc[5] & (1 << 5)) != 0){ cBoxPTP_SourceSelection.SetItemChecked(1, true); }
-                else{ cBoxPTP_SourceSelection.SetItemChecked(0, true); }
+                if ((ptpsoc[5] & (1 << 5)) != 0){ checkedListBoxPTP_SourceSelection.SetItemChecked(1, true); }
+                else{ checkedListBoxPTP_SourceSelection.SetItemChecked(0, true); }
 
 
                 // Primary Labels
@@ -70,20 +70,20 @@ namespace GalreVan
 
                 // Assigning these texts raises their TextChanged handlers, which set the change
                 // flags. The domain handler also copies the value into the other domain field.
-                labelPriPTPdomain.Text = ptpsoc[6].ToString();
+                txtBoxPriPTPdomain.Text = ptpsoc[6].ToString();
 
                 // Primary VLAN
                 ushort vlan = (ushort)((ptpsoc[28] << 8) | ptpsoc[29]);
                 // Big-endian. Bytes 0x01, 0x2C give 300.
-                labelPriPTPvlan.Text = vlan.ToString();
+                txtBoxPriPTPvlan.Text = vlan.ToString();
 
                 // Primart DSCP 
                 byte dscp = (byte)(ptpsoc[7] & 0x3F);
                 // The top two bits of byte 7 are dropped. 0xB8 shows as 56.
-                labelPriPTPdscp.Text = dscp.ToString();
+                txtBoxPriPTPdscp.Text = dscp.ToString();
 
                 // Primary Grand Master ID
-                labelPriPTPGrandMasterID.Text = string.Join("-", ptpsoc.Skip(8).Take(8).Reverse().Select(b => b.ToString("X2")));
+                txtBoxPriPTPGrandMasterID.Text = string.Join("-", ptpsoc.Skip(8).Take(8).Reverse().Select(b => b.ToString("X2")));
 
                 // Primary Clock ID
                 labelPriPTPClockID.Text = string.Join("-", ptpsoc.Skip(61).Take(8).Reverse().Select(b => b.ToString("X2")));
@@ -100,18 +100,18 @@ namespace GalreVan
 
                 // The domain fields mirror each other, so this value also lands in the primary
                 // domain field.
-                labelSecPTPdomain.Text = ptpsoc[6].ToString();
+                txtBoxSecPTPdomain.Text = ptpsoc[6].ToString();
 
                 // Secondary VLAN
                 vlan = (ushort)((ptpsoc[28] << 8) | ptpsoc[29]);
-                labelSecPTPvlan.Text = vlan.ToString();
+                txtBoxSecPTPvlan.Text = vlan.ToString();
 
                 // Secondary DSCP
                 dscp = (byte)(ptpsoc[7] & 0x3F);
-                labelSecPTPdscp.Text = dscp.ToString();
+                txtBoxSecPTPdscp.Text = dscp.ToString();
 
                 // Secondary Grand Master ID
-                labelSecPTPGrandMasterID.Text = string.Join("-", ptpsoc.Skip(8).Take(8).Reverse().Select(b => b.ToString("X2")));
+                txtBoxSecPTPGrandMasterID.Text = string.Join("-", ptpsoc.Skip(8).Take(8).Reverse().Select(b => b.ToString("X2")));
 
                 // Secondary Clock ID
                 labelSecPTPClockID.Text = string.Join("-", ptpsoc.Skip(61).Take(8).Reverse().Select(b => b.ToString("X2")));
@@ -119,17 +119,17 @@ namespace GalreVan
 
                 // The texts assigned above have set these flags through TextChanged. Clearing them
                 // last means a later Set writes only the fields the user edits after this read.
-                cBoxPTP_ModeChanged = false;
-                cBoxPTP_MasterChanged = false;
-                cBoxPTP_SourceSelectionChanged = false;
-                labelPriPTPdomainChanged = false;
-                labelPriPTPvlanChanged = false;
-                labelPriPTPdscpChanged = false;
-                labelSecPTPdomainChanged = false;
-                labelSecPTPvlanChanged = false;
-                labelSecPTPdscpChanged = false;
-                labelPriPTPGrandMasterIDChanged = false;
-                labelSecPTPGrandMasterIDChanged = false;
+                checkedListBoxPTP_ModeChanged = false;
+                checkedListBoxPTP_MasterChanged = false;
+                checkedListBoxPTP_SourceSelectionChanged = false;
+                txtBoxPriPTPdomainChanged = false;
+                txtBoxPriPTPvlanChanged = false;
+                txtBoxPriPTPdscpChanged = false;
+                txtBoxSecPTPdomainChanged = false;
+                txtBoxSecPTPvlanChanged = false;
+                txtBoxSecPTPdscpChanged = false;
+                txtBoxPriPTPGrandMasterIDChanged = false;
+                txtBoxSecPTPGrandMasterIDChanged = false;
             }
             else
             {
@@ -166,33 +166,33 @@ namespace GalreVan
                     // Every field is checked, edited or not, in this order. A bad value in an
                     // untouched field still blocks the whole write, and so does empty or
                     // non-numeric text. Only the first failure is reported.
-                    if (!int.TryParse(labelPriPTPdomain.Text, out int priDomain) || (priDomain < 0) || (priDomain > 255))
+                    if (!int.TryParse(txtBoxPriPTPdomain.Text, out int priDomain) || (priDomain < 0) || (priDomain > 255))
                     { errorMessageVal = 2; }
                     else
                     {
                         // 4095 is rejected, so the accepted range is 0-4094.
-                        if (!int.TryParse(labelPriPTPvlan.Text, out int priVLAN) || (priVLAN < 0) || (priVLAN > 4094))
+                        if (!int.TryParse(txtBoxPriPTPvlan.Text, out int priVLAN) || (priVLAN < 0) || (priVLAN > 4094))
                         { errorMessageVal = 3; }
                         else
                         {
                             // The limit of 63 matches the 6-bit DSCP field that the read extracts.
-                            if (!int.TryParse(labelPriPTPdscp.Text, out int priDSCP) || (priDSCP < 0) || (priDSCP > 63))
+                            if (!int.TryParse(txtBoxPriPTPdscp.Text, out int priDSCP) || (priDSCP < 0) || (priDSCP > 63))
                             { errorMessageVal = 4; }
                             else
                             {
-                                if (!int.TryParse(labelSecPTPdomain.Text, out int secDomain) || (secDomain < 0) || (secDomain > 255))
+                                if (!int.TryParse(txtBoxSecPTPdomain.Text, out int secDomain) || (secDomain < 0) || (secDomain > 255))
                                 { errorMessageVal = 5; }
                                 else
                                 {
-                                    if (!int.TryParse(labelSecPTPvlan.Text, out int secVLAN) || (secVLAN < 0) || (secVLAN > 4094))
+                                    if (!int.TryParse(txtBoxSecPTPvlan.Text, out int secVLAN) || (secVLAN < 0) || (secVLAN > 4094))
                                     { errorMessageVal = 6; }
                                     else
                                     {
-                                        if (!int.TryParse(labelSecPTPdscp.Text, out int secDSCP) || (secDSCP < 0) || (secDSCP > 63))
+                                        if (!int.TryParse(txtBoxSecPTPdscp.Text, out int secDSCP) || (secDSCP < 0) || (secDSCP > 63))
                                         { errorMessageVal = 7; }
-                                        else if (!Regex.IsMatch(labelPriPTPGrandMasterID.Text, pattern))
+                                        else if (!Regex.IsMatch(txtBoxPriPTPGrandMasterID.Text, pattern))
                                         { errorMessageVal = 8; }
-                                        else if (!Regex.IsMatch(labelSecPTPGrandMasterID.Text, pattern))
+                                        else if (!Regex.IsMatch(txtBoxSecPTPGrandMasterID.Text, pattern))
                                         { errorMessageVal = 9; }
                                         else
                                         {
@@ -201,8 +201,8 @@ namespace GalreVan
                                             // Offset 0 holds the clock state. 2 is written before
                                             // the field changes and 3 after them, only when a
                                             // field of this page changed.
-                                            if (cBoxPTP_ModeChanged || cBoxPTP_MasterChanged || cBoxPTP_SourceSelectionChanged
-                                                || labelPriPTPdomainChanged || labelPriPTPvlanChanged || labelPriPTPdscpChanged)
+                                            if (checkedListBoxPTP_ModeChanged || checkedListBoxPTP_MasterChanged || checkedListBoxPTP_SourceSelectionChanged
+                                                || txtBoxPriPTPdomainChanged || txtBoxPriPTPvlanChanged || txtBoxPriPTPdscpChanged)
                                                 writeToPIC(MEM_SOC, SoC_priClockPage, 0, 1, ptpsoc);
                                             // Each state write is followed by a 20 ms wait on the
                                             // UI thread, so the form stops responding for that
@@ -211,33 +211,33 @@ namespace GalreVan
 
                                             // Mode, master and source go only to the primary page.
                                             // Byte 5 of the secondary page is never written here.
-                                            if (cBoxPTP_ModeChanged || cBoxPTP_MasterChanged || cBoxPTP_SourceSelectionChanged)
+                                            if (checkedListBoxPTP_ModeChanged || checkedListBoxPTP_MasterChanged || checkedListBoxPTP_SourceSelectionChanged)
                                             {
                                                 // Byte 5 is rebuilt from scratch: bit 2 Unicast, bit
                                                 // 0 Manual, and bit 5 Source 2. Bits not named
                                                 // here are written as 0. Unicast with Manual and
                                                 // Source 2 gives 4|1|32 = 37. CheckedItems.Contains
                                                 // compares against these exact strings.
-                                                if (cBoxPTP_Mode.CheckedItems.Contains("Unicast")){ val |= 4; }
-                                                if (cBoxPTP_Master.CheckedItems.Contains("Manual")){ val |= 1; }
-                                                if (cBoxPTP_SourceSelection.CheckedItems.Contains("Source 2")){ val |= 32; }
+                                                if (checkedListBoxPTP_Mode.CheckedItems.Contains("Unicast")){ val |= 4; }
+                                                if (checkedListBoxPTP_Master.CheckedItems.Contains("Manual")){ val |= 1; }
+                                                if (checkedListBoxPTP_SourceSelection.CheckedItems.Contains("Source 2")){ val |= 32; }
                                                 ptpsoc[0] = val;
                                                 writeToPIC(MEM_SOC, SoC_priClockPage, 5, 1, ptpsoc);
                                                 writeClockSettings = true;
                                             }
 
-                                            if (labelPriPTPdomainChanged)
+                                            if (txtBoxPriPTPdomainChanged)
                                             {
                                                 // byte.Parse cannot overflow here because the range
                                                 // was checked above.
-                                                ptpsoc[0] = byte.Parse(labelPriPTPdomain.Text);
+                                                ptpsoc[0] = byte.Parse(txtBoxPriPTPdomain.Text);
                                                 writeToPIC(MEM_SOC, SoC_priClockPage, 6, 1, ptpsoc);
                                                 writeClockSettings = true;
                                             }
 
-                                            if (labelPriPTPvlanChanged)
+                                            if (txtBoxPriPTPvlanChanged)
                                             {
-                                                ushort vlan = ushort.Parse(labelPriPTPvlan.Text);
+                                                ushort vlan = ushort.Parse(txtBoxPriPTPvlan.Text);
                                                 // High byte first to offset 28, matching the read.
                                                 // 300 is sent as 0x01, 0x2C.
                                                 ptpsoc[0] = (byte)(vlan >> 8);
@@ -246,11 +246,11 @@ namespace GalreVan
                                                 writeClockSettings = true;
                                             }
 
-                                            if (labelPriPTPdscpChanged)
+                                            if (txtBoxPriPTPdscpChanged)
                                             {
                                                 // A value of 63 or less leaves the top two bits of
                                                 // byte 7 at 0.
-                                                ptpsoc[0] = byte.Parse(labelPriPTPdscp.Text);
+                                                ptpsoc[0] = byte.Parse(txtBoxPriPTPdscp.Text);
                                                 writeToPIC(MEM_SOC, SoC_priClockPage, 7, 1, ptpsoc);
                                                 writeClockSettings = true;
                                             }
@@ -271,29 +271,29 @@ namespace GalreVan
 
                                             // Pause Secondary Timer
                                             ptpsoc[0] = 2;
-                                            if (labelSecPTPdomainChanged || labelSecPTPvlanChanged || labelSecPTPdscpChanged)
+                                            if (txtBoxSecPTPdomainChanged || txtBoxSecPTPvlanChanged || txtBoxSecPTPdscpChanged)
                                                 writeToPIC(MEM_SOC, SoC_secClockPage, 0, 1, ptpsoc);
                                             Thread.Sleep(20);
 
-                                            if (labelSecPTPdomainChanged)
+                                            if (txtBoxSecPTPdomainChanged)
                                             {
-                                                ptpsoc[0] = byte.Parse(labelSecPTPdomain.Text);
+                                                ptpsoc[0] = byte.Parse(txtBoxSecPTPdomain.Text);
                                                 writeToPIC(MEM_SOC, SoC_secClockPage, 6, 1, ptpsoc);
                                                 writeClockSettings = true;
                                             }
 
-                                            if (labelSecPTPvlanChanged)
+                                            if (txtBoxSecPTPvlanChanged)
                                             {
-                                                ushort vlan = ushort.Parse(labelSecPTPvlan.Text);
+                                                ushort vlan = ushort.Parse(txtBoxSecPTPvlan.Text);
                                                 ptpsoc[0] = (byte)(vlan >> 8);
                                                 ptpsoc[1] = (byte)vlan;
                                                 writeToPIC(MEM_SOC, SoC_secClockPage, 28, 2, ptpsoc);
                                                 writeClockSettings = true;
                                             }
 
-                                            if (labelSecPTPdscpChanged)
+                                            if (txtBoxSecPTPdscpChanged)
                                             {
-                                                ptpsoc[0] = byte.Parse(labelSecPTPdscp.Text);
+                                                ptpsoc[0] = byte.Parse(txtBoxSecPTPdscp.Text);
                                                 writeToPIC(MEM_SOC, SoC_secClockPage, 7, 1, ptpsoc);
                                                 writeClockSettings = true;
                                             }
@@ -386,9 +386,9 @@ namespace GalreVan
         /// as changed. The upper-cased copy is used only for the check: a lowercase a-f is inserted
         /// as typed, which the validation pattern also accepts. 8 is Backspace.
         /// </summary>
-        private void labelPTPGrandMasterID_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtBoxPTPGrandMasterID_KeyPress(object sender, KeyPressEventArgs e)
         {
-            labelPriPTPGrandMasterIDChanged = true;
+            txtBoxPriPTPGrandMasterIDChanged = true;
 
             var validchars = "0123456789ABCDEF-";
             var c = char.ToUpper(e.KeyChar);
@@ -479,7 +479,7 @@ namespace GalreVan
         /// MouseClick fires only for mouse input, so a change made with the keyboard does not set
         /// this flag.
         /// </summary>
-        private void rBtnLossOfSdiInputChanged_MouseClick(object sender, MouseEventArgs e){rBtnLossOfSdiInputChanged = true;}
+        private void rBtnLossOfSdiInput_MouseClick(object sender, MouseEventArgs e){rBtnLossOfSdiInputChanged = true;}
         private void checkedListBoxPriVidPacketFiltering_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Switching to None and back drops the highlighted row, so only the check marks remain
@@ -550,8 +550,8 @@ namespace GalreVan
             checkedListBoxSecAncPacketFiltering.SelectionMode = SelectionMode.One;
             checkedListBoxSecAncPacketFilteringChanged = true;
         }
-        private void textBoxNMOSResgistryAddress_TextChanged(object sender, EventArgs e){textBoxNMOSResgistryAddressChanged = true;}
-        private void textBoxNMOSResgistryPort_TextChanged(object sender, EventArgs e){textBoxNMOSResgistryPortChanged = true;}
+        private void textBoxNMOSRegistryAddress_TextChanged(object sender, EventArgs e){textBoxNMOSRegistryAddressChanged = true;}
+        private void textBoxNMOSRegistryPort_TextChanged(object sender, EventArgs e){textBoxNMOSRegistryPortChanged = true;}
         private void textBoxNMOSDNSRegService_TextChanged(object sender, EventArgs e){textBoxNMOSDNSRegServiceChanged = true;}
         private void textBoxNMOSDNSServAddr_TextChanged(object sender, EventArgs e){textBoxNMOSDNSServAddrChanged = true;}
         private void textBoxNMOSMDNSServAddr_TextChanged(object sender, EventArgs e){textBoxNMOSMDNSServAddrChanged = true;}
@@ -576,14 +576,14 @@ namespace GalreVan
             if (checkedListBoxNMOSRegistryMode.GetItemChecked(0))
             {
                 textBoxNMOSMDNSServAddr.Enabled = false;
-                textBoxNMOSResgistryAddress.Enabled = false;
-                textBoxNMOSResgistryPort.Enabled = false;
+                textBoxNMOSRegistryAddress.Enabled = false;
+                textBoxNMOSRegistryPort.Enabled = false;
             }
             else
             {
                 textBoxNMOSMDNSServAddr.Enabled = true;
-                textBoxNMOSResgistryAddress.Enabled = true;
-                textBoxNMOSResgistryPort.Enabled = true;
+                textBoxNMOSRegistryAddress.Enabled = true;
+                textBoxNMOSRegistryPort.Enabled = true;
             }
             checkedListBoxNMOSRegistryModeChanged = true;
         }
@@ -592,41 +592,41 @@ namespace GalreVan
         /// Domains are kept equal across primary and secondary. Assigning text a field already
         /// holds raises no TextChanged, so the two handlers stop after one round trip.
         /// </summary>
-        private void labelPriPTPdomain_TextChanged(object sender, EventArgs e)
+        private void txtBoxPriPTPdomain_TextChanged(object sender, EventArgs e)
         {
-            labelPriPTPdomainChanged = true;
-            labelSecPTPdomain.Text = labelPriPTPdomain.Text;
+            txtBoxPriPTPdomainChanged = true;
+            txtBoxSecPTPdomain.Text = txtBoxPriPTPdomain.Text;
         }
 
-        private void labelPriPTPvlan_TextChanged(object sender, EventArgs e){labelPriPTPvlanChanged = true;}
-        private void labelPriPTPdscp_TextChanged(object sender, EventArgs e){labelPriPTPdscpChanged = true;}
+        private void txtBoxPriPTPvlan_TextChanged(object sender, EventArgs e){txtBoxPriPTPvlanChanged = true;}
+        private void txtBoxPriPTPdscp_TextChanged(object sender, EventArgs e){txtBoxPriPTPdscpChanged = true;}
 
-        private void labelSecPTPdomain_TextChanged(object sender, EventArgs e)
+        private void txtBoxSecPTPdomain_TextChanged(object sender, EventArgs e)
         {
-            labelSecPTPdomainChanged = true;
-            labelPriPTPdomain.Text = labelSecPTPdomain.Text;
+            txtBoxSecPTPdomainChanged = true;
+            txtBoxPriPTPdomain.Text = txtBoxSecPTPdomain.Text;
         }
 
-        private void labelSecPTPvlan_TextChanged(object sender, EventArgs e){labelSecPTPvlanChanged = true;}
-        private void labelSecPTPdscp_TextChanged(object sender, EventArgs e){labelSecPTPdscpChanged = true;}
+        private void txtBoxSecPTPvlan_TextChanged(object sender, EventArgs e){txtBoxSecPTPvlanChanged = true;}
+        private void txtBoxSecPTPdscp_TextChanged(object sender, EventArgs e){txtBoxSecPTPdscpChanged = true;}
         
         /// <summary>
         /// Same single-choice rule as the registry mode list. The index is captured before
         /// ClearSelected resets it.
         /// </summary>
-        private void cBoxPTP_Mode_SelectedIndexChanged(object sender, EventArgs e)
+        private void checkedListBoxPTP_Mode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int selectedIndex = cBoxPTP_Mode.SelectedIndex;
-            int count = cBoxPTP_Mode.Items.Count;
+            int selectedIndex = checkedListBoxPTP_Mode.SelectedIndex;
+            int count = checkedListBoxPTP_Mode.Items.Count;
 
-            cBoxPTP_Mode.ClearSelected();
+            checkedListBoxPTP_Mode.ClearSelected();
 
             for (int i = 0; i < count; i++)
             {
-                if (selectedIndex != i) { cBoxPTP_Mode.SetItemCheckState(i, CheckState.Unchecked); }
-                else { cBoxPTP_Mode.SetItemCheckState(i, CheckState.Checked); }
+                if (selectedIndex != i) { checkedListBoxPTP_Mode.SetItemCheckState(i, CheckState.Unchecked); }
+                else { checkedListBoxPTP_Mode.SetItemCheckState(i, CheckState.Checked); }
             }
-            cBoxPTP_ModeChanged = true;
+            checkedListBoxPTP_ModeChanged = true;
         }
     }
 }

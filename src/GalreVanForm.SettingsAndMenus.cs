@@ -11,13 +11,13 @@ namespace GalreVan
 {
     public partial class GalreVanForm : Form
     {
-        private void cBoxPTP_Master_SelectedIndexChanged(object sender, EventArgs e)
+        private void checkedListBoxPTP_Master_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The index is captured first, because ClearSelected resets SelectedIndex to -1.
-            int selectedIndex = cBoxPTP_Master.SelectedIndex;
-            int itemCount = cBoxPTP_Master.Items.Count;
+            int selectedIndex = checkedListBoxPTP_Master.SelectedIndex;
+            int itemCount = checkedListBoxPTP_Master.Items.Count;
 
-            cBoxPTP_Master.ClearSelected(); // Clear the default selection
+            checkedListBoxPTP_Master.ClearSelected(); // Clear the default selection
 
             // This makes the checked list behave like radio buttons: only the clicked item stays
             // checked.
@@ -25,52 +25,52 @@ namespace GalreVan
             {
                 if (selectedIndex != i)
                 {
-                    cBoxPTP_Master.SetItemCheckState(i, CheckState.Unchecked); // Uncheck other items
+                    checkedListBoxPTP_Master.SetItemCheckState(i, CheckState.Unchecked); // Uncheck other items
                 }
                 else
                 {
-                    cBoxPTP_Master.SetItemCheckState(i, CheckState.Checked); // Check the selected item
+                    checkedListBoxPTP_Master.SetItemCheckState(i, CheckState.Checked); // Check the selected item
                 }
             }
 
             // When item 0 is checked, source selection is disabled. Both grandmaster ID boxes stay
             // read-only in either case.
-            if (cBoxPTP_Master.GetItemCheckState(0) == CheckState.Checked)
+            if (checkedListBoxPTP_Master.GetItemCheckState(0) == CheckState.Checked)
             {
-                cBoxPTP_SourceSelection.Enabled = false;
-                labelPriPTPGrandMasterID.ReadOnly = true;
-                labelSecPTPGrandMasterID.ReadOnly = true;
+                checkedListBoxPTP_SourceSelection.Enabled = false;
+                txtBoxPriPTPGrandMasterID.ReadOnly = true;
+                txtBoxSecPTPGrandMasterID.ReadOnly = true;
             }
             else
             {
-                cBoxPTP_SourceSelection.Enabled = true;
-                labelPriPTPGrandMasterID.ReadOnly = true;
-                labelSecPTPGrandMasterID.ReadOnly = true;
+                checkedListBoxPTP_SourceSelection.Enabled = true;
+                txtBoxPriPTPGrandMasterID.ReadOnly = true;
+                txtBoxSecPTPGrandMasterID.ReadOnly = true;
             }
             // The flag records a user edit so the change can be picked up later.
-            cBoxPTP_MasterChanged = true;
+            checkedListBoxPTP_MasterChanged = true;
         }
 
-        private void cBoxPTP_SourceSelection_SelectedIndexChanged(object sender, EventArgs e)
+        private void checkedListBoxPTP_SourceSelection_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int selectedIndex = cBoxPTP_SourceSelection.SelectedIndex;
-            int itemCount = cBoxPTP_SourceSelection.Items.Count;
+            int selectedIndex = checkedListBoxPTP_SourceSelection.SelectedIndex;
+            int itemCount = checkedListBoxPTP_SourceSelection.Items.Count;
 
-            cBoxPTP_SourceSelection.ClearSelected(); // Clear the default selection
+            checkedListBoxPTP_SourceSelection.ClearSelected(); // Clear the default selection
 
             for (int i = 0; i < itemCount; i++)
             {
                 if (selectedIndex != i)
                 {
-                    cBoxPTP_SourceSelection.SetItemCheckState(i, CheckState.Unchecked); // Uncheck other items
+                    checkedListBoxPTP_SourceSelection.SetItemCheckState(i, CheckState.Unchecked); // Uncheck other items
                 }
                 else
                 {
-                    cBoxPTP_SourceSelection.SetItemCheckState(i, CheckState.Checked); // Check the selected item
+                    checkedListBoxPTP_SourceSelection.SetItemCheckState(i, CheckState.Checked); // Check the selected item
                 }
             }
             // The flag records a user edit of the source selection.
-            cBoxPTP_SourceSelectionChanged = true;
+            checkedListBoxPTP_SourceSelectionChanged = true;
         }
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace GalreVan
             }
 
         }
-        private void btnRunIntDiagnositics_Click(object sender, EventArgs e)
+        private void btnRunIntDiagnostics_Click(object sender, EventArgs e)
         {
             string sData;
             Byte[] TempArray = new Byte[2];
@@ -936,7 +936,7 @@ namespace GalreVan
             {
                 txtSerialNumber.Enabled = true;
                 btnSerialNumberSet.Enabled = true;
-                btnRunIntDiagnositics.Enabled = true;
+                btnRunIntDiagnostics.Enabled = true;
                 btnBootMode.Enabled = true;
                 groupBoxDeviceControl.Visible = true;
                 groupBoxEQCD1.Visible = true;
@@ -950,7 +950,7 @@ namespace GalreVan
             {
                 txtSerialNumber.Enabled = false;
                 btnSerialNumberSet.Enabled = false;
-                btnRunIntDiagnositics.Enabled = false;
+                btnRunIntDiagnostics.Enabled = false;
                 // The equaliser groups are not changed here, so they stay as they were.
                 btnBootMode.Enabled = true;
                 groupBoxDeviceControl.Visible = false;
@@ -961,7 +961,7 @@ namespace GalreVan
                 btnBootMode.Enabled = false;
                 txtSerialNumber.Enabled = false;
                 btnSerialNumberSet.Enabled = false;
-                btnRunIntDiagnositics.Enabled = false;
+                btnRunIntDiagnostics.Enabled = false;
                 txtPasswordBox.Clear();
                 groupBoxDeviceControl.Visible = false;
                 MessageBox.Show("Incorrect Password - Try again", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -188,9 +188,9 @@ namespace GalreVan
             sfpSelection = 1;
 
             // The flag is cleared here, so only the first call skips the read.
-            if (cardParamsFistTime)
+            if (cardParamsFirstTime)
             {
-                cardParamsFistTime = false;
+                cardParamsFirstTime = false;
                 return;
             }
             getCardParams();

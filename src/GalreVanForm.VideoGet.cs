@@ -174,7 +174,7 @@ namespace GalreVan
                     this.txtBoxOffsetMicroS.TextChanged -= new System.EventHandler(txtBoxOffsetMicroS_TextChanged);
                     this.txtBoxOffsetLines.TextChanged -= new System.EventHandler(txtBoxOffsetLines_TextChanged);
                     this.txtBoxOffsetPixels.TextChanged -= new System.EventHandler(txtBoxOffsetPixels_TextChanged);
-                    this.cBoxFrameBuffer.CheckedChanged -= new System.EventHandler(cBoxFrameBuffer_CheckedChanged);
+                    this.checkBoxFrameBuffer.CheckedChanged -= new System.EventHandler(checkBoxFrameBuffer_CheckedChanged);
                     this.rBtnOffsetMicroS.CheckedChanged -= new System.EventHandler(rBtnOffsetMicroS_CheckedChanged);
                     this.rBtnOffsetLines.CheckedChanged -= new System.EventHandler(rBtnOffsetLines_CheckedChanged);
 
@@ -498,20 +498,20 @@ namespace GalreVan
                     if (videoFlow)
                     {
                         if ((rcvMemData[27] & 0x01) == 1)
-                            cBoxFrameBuffer.Checked = true;
+                            checkBoxFrameBuffer.Checked = true;
                         else
-                            cBoxFrameBuffer.Checked = false;
+                            checkBoxFrameBuffer.Checked = false;
 
-                        cBoxFrameBuffer.Text = "Frame Sync:   ";
+                        checkBoxFrameBuffer.Text = "Frame Sync:   ";
                     }
                     else
                     {
                         if ((rcvMemData[26] & 0x01) == 1)
-                            cBoxFrameBuffer.Checked = true;
+                            checkBoxFrameBuffer.Checked = true;
                         else
-                            cBoxFrameBuffer.Checked = false;
+                            checkBoxFrameBuffer.Checked = false;
 
-                        cBoxFrameBuffer.Text = "Frame Buffer: ";
+                        checkBoxFrameBuffer.Text = "Frame Buffer: ";
                     }
 
                     // re-register the event handler now that the check box has been programmatically updated   
@@ -534,7 +534,7 @@ namespace GalreVan
                     this.txtBoxOffsetMicroS.TextChanged += new System.EventHandler(txtBoxOffsetMicroS_TextChanged);
                     this.txtBoxOffsetLines.TextChanged += new System.EventHandler(txtBoxOffsetLines_TextChanged);
                     this.txtBoxOffsetPixels.TextChanged += new System.EventHandler(txtBoxOffsetPixels_TextChanged);
-                    this.cBoxFrameBuffer.CheckedChanged += new System.EventHandler(cBoxFrameBuffer_CheckedChanged);
+                    this.checkBoxFrameBuffer.CheckedChanged += new System.EventHandler(checkBoxFrameBuffer_CheckedChanged);
                     this.rBtnOffsetMicroS.CheckedChanged += new System.EventHandler(rBtnOffsetMicroS_CheckedChanged);
                     this.rBtnOffsetLines.CheckedChanged += new System.EventHandler(rBtnOffsetLines_CheckedChanged);
                 }
@@ -1203,11 +1203,11 @@ namespace GalreVan
                 rBtnJpegXsActiveChanged = false;
                 checkBoxSDPoverwriteChanged = false;
                 rBtnOffsetMicroSChanged = false;
-                rBtnOffsetLineschanged = false;
+                rBtnOffsetLinesChanged = false;
                 txtBoxOffsetMicroSChanged = false;
                 txtBoxOffsetLinesChanged = false;
                 txtBoxOffsetPixelsChanged = false;
-                cBoxFrameBufferChanged = false;
+                checkBoxFrameBufferChanged = false;
             }
             else
             {

@@ -907,9 +907,9 @@ namespace GalreVan
                     writeFlag = false;
                     // The SDI output page needs the channel number at offset 1 before any of its
                     // fields are written. This block sends it once if any SDI-related flag is set.
-                    if (rBtnLossOfSdiInputChanged || rBtnOffsetMicroSChanged || rBtnOffsetLineschanged
+                    if (rBtnLossOfSdiInputChanged || rBtnOffsetMicroSChanged || rBtnOffsetLinesChanged
                         || txtBoxOffsetMicroSChanged || txtBoxOffsetLinesChanged || txtBoxOffsetPixelsChanged
-                        || cBoxFrameBufferChanged)
+                        || checkBoxFrameBufferChanged)
                     {
                         varIndex = 1;
                         dataByteArray[0] = chanIndex;
@@ -941,7 +941,7 @@ namespace GalreVan
 
                         writeFlag = true;
                     }
-                    if (rBtnOffsetMicroSChanged || rBtnOffsetLineschanged)
+                    if (rBtnOffsetMicroSChanged || rBtnOffsetLinesChanged)
                     {
                         if (rBtnOffsetMicroS.Checked)
                         {
@@ -997,9 +997,9 @@ namespace GalreVan
                         writeFlag = true;
                     }
 
-                    if (cBoxFrameBufferChanged)
+                    if (checkBoxFrameBufferChanged)
                     {
-                        if (cBoxFrameBuffer.Checked)
+                        if (checkBoxFrameBuffer.Checked)
                         {
                             dataByteArray[0] = 1;
                         }

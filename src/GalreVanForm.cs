@@ -131,19 +131,11 @@ namespace GalreVan
         /// </summary>
         bool bitRateSelectionChanged = false;
         bool rBtnOffsetMicroSChanged = false;
-        /// <summary>
-        /// This name ends in a lowercase "changed", unlike the flags around it. C# is
-        /// case-sensitive, so every reference must spell it exactly this way.
-        /// </summary>
-        bool rBtnOffsetLineschanged = false; 
+        bool rBtnOffsetLinesChanged = false; 
         bool txtBoxOffsetMicroSChanged = false;
         bool txtBoxOffsetLinesChanged = false;
         bool txtBoxOffsetPixelsChanged = false;
-        /// <summary>
-        /// Despite its cBox prefix, cBoxFrameBuffer is declared as a CheckBox. Its value is
-        /// Checked, not a selected item.
-        /// </summary>
-        bool cBoxFrameBufferChanged = false;
+        bool checkBoxFrameBufferChanged = false;
         bool textBoxRequestedBitRateChanged = false;
         bool rBtnJpegXsRawChanged = false;
         bool rBtnJpegXsActiveChanged = false;
@@ -186,39 +178,29 @@ namespace GalreVan
         bool textBoxSecRTP_PayloadChanged = false;
         bool checkedListBoxPriAncPacketFilteringChanged = false;
         bool checkedListBoxSecAncPacketFilteringChanged = false;
-        /// <summary>
-        /// These flag names keep the spelling "Resgistry" used by the text boxes they match.
-        /// References must use that exact spelling.
-        /// </summary>
-        bool textBoxNMOSResgistryAddressChanged = false;
-        bool textBoxNMOSResgistryPortChanged = false;
+        bool textBoxNMOSRegistryAddressChanged = false;
+        bool textBoxNMOSRegistryPortChanged = false;
         bool textBoxNMOSDNSRegServiceChanged = false;
         bool textBoxNMOSDNSServAddrChanged = false;
         bool textBoxNMOSMDNSServAddrChanged = false;
         bool checkedListBoxNMOSRegistryModeChanged = false;
         bool checkBoxNMOSMDNSChanged = false;
         /// <summary>
-        /// cBoxPTP_Mode, cBoxPTP_Master and cBoxPTP_SourceSelection are CheckedListBox controls,
-        /// even though they carry the cBox prefix. A CheckedListBox lets more than one item be
-        /// checked at the same time unless code unchecks the others. Code that expects a single
-        /// choice cannot count on the control to enforce it.
+        /// checkedListBoxPTP_Mode, checkedListBoxPTP_Master and checkedListBoxPTP_SourceSelection let
+        /// more than one item be checked at the same time unless code unchecks the others. Code that
+        /// expects a single choice cannot count on the control to enforce it.
         /// </summary>
-        bool cBoxPTP_ModeChanged = false;
-        bool cBoxPTP_MasterChanged = false;
-        bool cBoxPTP_SourceSelectionChanged = false;
-        /// <summary>
-        /// The labelPriPTP… and labelSecPTP… fields these flags follow are declared as TextBox, not
-        /// Label. So they are editable and raise TextChanged like any other input box, despite
-        /// their names.
-        /// </summary>
-        bool labelPriPTPdomainChanged = false;
-        bool labelPriPTPvlanChanged = false;
-        bool labelPriPTPdscpChanged = false;
-        bool labelSecPTPdomainChanged = false;
-        bool labelSecPTPvlanChanged = false;
-        bool labelSecPTPdscpChanged = false;
-        bool labelPriPTPGrandMasterIDChanged = false;
-        bool labelSecPTPGrandMasterIDChanged = false;        
+        bool checkedListBoxPTP_ModeChanged = false;
+        bool checkedListBoxPTP_MasterChanged = false;
+        bool checkedListBoxPTP_SourceSelectionChanged = false;
+        bool txtBoxPriPTPdomainChanged = false;
+        bool txtBoxPriPTPvlanChanged = false;
+        bool txtBoxPriPTPdscpChanged = false;
+        bool txtBoxSecPTPdomainChanged = false;
+        bool txtBoxSecPTPvlanChanged = false;
+        bool txtBoxSecPTPdscpChanged = false;
+        bool txtBoxPriPTPGrandMasterIDChanged = false;
+        bool txtBoxSecPTPGrandMasterIDChanged = false;        
         bool SoC_present = false;
         /// <summary>
         /// ConfigResetCheckList is a CheckedListBox. Its CheckedItems can hold zero, one or several
@@ -589,7 +571,7 @@ namespace GalreVan
             this.label13 = new System.Windows.Forms.Label();
             this.txtBoxOffsetPixels = new System.Windows.Forms.TextBox();
             this.labelOffsetPixelsMax = new System.Windows.Forms.Label();
-            this.cBoxFrameBuffer = new System.Windows.Forms.CheckBox();
+            this.checkBoxFrameBuffer = new System.Windows.Forms.CheckBox();
             this.groupBoxJPEGXS = new System.Windows.Forms.GroupBox();
             this.rBtnJpegXsRaw = new System.Windows.Forms.RadioButton();
             this.rBtnJpegXsActive = new System.Windows.Forms.RadioButton();
@@ -774,9 +756,9 @@ namespace GalreVan
             this.label49 = new System.Windows.Forms.Label();
             this.checkedListBoxNMOSRegistryMode = new System.Windows.Forms.CheckedListBox();
             this.label56 = new System.Windows.Forms.Label();
-            this.textBoxNMOSResgistryAddress = new System.Windows.Forms.TextBox();
+            this.textBoxNMOSRegistryAddress = new System.Windows.Forms.TextBox();
             this.label54 = new System.Windows.Forms.Label();
-            this.textBoxNMOSResgistryPort = new System.Windows.Forms.TextBox();
+            this.textBoxNMOSRegistryPort = new System.Windows.Forms.TextBox();
             this.checkBoxNMOSMDNS = new System.Windows.Forms.CheckBox();
             this.label53 = new System.Windows.Forms.Label();
             this.textBoxNMOSDNSServAddr = new System.Windows.Forms.TextBox();
@@ -793,24 +775,24 @@ namespace GalreVan
             this.tabPagePTP = new System.Windows.Forms.TabPage();
             this.groupBox15 = new System.Windows.Forms.GroupBox();
             this.label123 = new System.Windows.Forms.Label();
-            this.cBoxPTP_Mode = new System.Windows.Forms.CheckedListBox();
+            this.checkedListBoxPTP_Mode = new System.Windows.Forms.CheckedListBox();
             this.label125 = new System.Windows.Forms.Label();
-            this.cBoxPTP_Master = new System.Windows.Forms.CheckedListBox();
+            this.checkedListBoxPTP_Master = new System.Windows.Forms.CheckedListBox();
             this.labelSourceSelection = new System.Windows.Forms.Label();
-            this.cBoxPTP_SourceSelection = new System.Windows.Forms.CheckedListBox();
+            this.checkedListBoxPTP_SourceSelection = new System.Windows.Forms.CheckedListBox();
             this.groupBox28 = new System.Windows.Forms.GroupBox();
             this.label111 = new System.Windows.Forms.Label();
             this.labelPriPTPversion = new System.Windows.Forms.Label();
             this.label106 = new System.Windows.Forms.Label();
             this.labelPriPTPpresent = new System.Windows.Forms.Label();
             this.label132 = new System.Windows.Forms.Label();
-            this.labelPriPTPdomain = new System.Windows.Forms.TextBox();
+            this.txtBoxPriPTPdomain = new System.Windows.Forms.TextBox();
             this.label138 = new System.Windows.Forms.Label();
-            this.labelPriPTPvlan = new System.Windows.Forms.TextBox();
+            this.txtBoxPriPTPvlan = new System.Windows.Forms.TextBox();
             this.label141 = new System.Windows.Forms.Label();
-            this.labelPriPTPdscp = new System.Windows.Forms.TextBox();
+            this.txtBoxPriPTPdscp = new System.Windows.Forms.TextBox();
             this.label139 = new System.Windows.Forms.Label();
-            this.labelPriPTPGrandMasterID = new System.Windows.Forms.TextBox();
+            this.txtBoxPriPTPGrandMasterID = new System.Windows.Forms.TextBox();
             this.label140 = new System.Windows.Forms.Label();
             this.labelPriPTPClockID = new System.Windows.Forms.Label();
             this.groupBox26 = new System.Windows.Forms.GroupBox();
@@ -819,13 +801,13 @@ namespace GalreVan
             this.label116 = new System.Windows.Forms.Label();
             this.labelSecPTPpresent = new System.Windows.Forms.Label();
             this.label117 = new System.Windows.Forms.Label();
-            this.labelSecPTPdomain = new System.Windows.Forms.TextBox();
+            this.txtBoxSecPTPdomain = new System.Windows.Forms.TextBox();
             this.label119 = new System.Windows.Forms.Label();
-            this.labelSecPTPvlan = new System.Windows.Forms.TextBox();
+            this.txtBoxSecPTPvlan = new System.Windows.Forms.TextBox();
             this.label120 = new System.Windows.Forms.Label();
-            this.labelSecPTPdscp = new System.Windows.Forms.TextBox();
+            this.txtBoxSecPTPdscp = new System.Windows.Forms.TextBox();
             this.label121 = new System.Windows.Forms.Label();
-            this.labelSecPTPGrandMasterID = new System.Windows.Forms.TextBox();
+            this.txtBoxSecPTPGrandMasterID = new System.Windows.Forms.TextBox();
             this.label122 = new System.Windows.Forms.Label();
             this.labelSecPTPClockID = new System.Windows.Forms.Label();
             this.btnGetPTP = new System.Windows.Forms.Button();
@@ -842,7 +824,7 @@ namespace GalreVan
             this.btnPasswordUnlock = new System.Windows.Forms.Button();
             this.label45 = new System.Windows.Forms.Label();
             this.btnShowInitParams = new System.Windows.Forms.Button();
-            this.btnRunIntDiagnositics = new System.Windows.Forms.Button();
+            this.btnRunIntDiagnostics = new System.Windows.Forms.Button();
             this.btnDeviceLogReset = new System.Windows.Forms.Button();
             this.richTxtGarrizaUseCOMread = new System.Windows.Forms.RichTextBox();
             this.btnClearTextBox = new System.Windows.Forms.Button();
@@ -3657,7 +3639,7 @@ namespace GalreVan
             this.rBtnPriSdiFreeze.TabIndex = 0;
             this.rBtnPriSdiFreeze.Text = "Freeze";
             this.rBtnPriSdiFreeze.UseVisualStyleBackColor = true;
-            this.rBtnPriSdiFreeze.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInputChanged_MouseClick);
+            this.rBtnPriSdiFreeze.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInput_MouseClick);
             // 
             // rBtnPriSdiBlack
             // 
@@ -3667,7 +3649,7 @@ namespace GalreVan
             this.rBtnPriSdiBlack.TabIndex = 1;
             this.rBtnPriSdiBlack.Text = "Black";
             this.rBtnPriSdiBlack.UseVisualStyleBackColor = true;
-            this.rBtnPriSdiBlack.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInputChanged_MouseClick);
+            this.rBtnPriSdiBlack.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInput_MouseClick);
             // 
             // rBtnPriSdiBlue
             // 
@@ -3677,7 +3659,7 @@ namespace GalreVan
             this.rBtnPriSdiBlue.TabIndex = 2;
             this.rBtnPriSdiBlue.Text = "Blue";
             this.rBtnPriSdiBlue.UseVisualStyleBackColor = true;
-            this.rBtnPriSdiBlue.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInputChanged_MouseClick);
+            this.rBtnPriSdiBlue.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInput_MouseClick);
             // 
             // rBtnPriSdiNoSignal
             // 
@@ -3687,7 +3669,7 @@ namespace GalreVan
             this.rBtnPriSdiNoSignal.TabIndex = 3;
             this.rBtnPriSdiNoSignal.Text = "No signal";
             this.rBtnPriSdiNoSignal.UseVisualStyleBackColor = true;
-            this.rBtnPriSdiNoSignal.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInputChanged_MouseClick);
+            this.rBtnPriSdiNoSignal.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInput_MouseClick);
             // 
             // rBtnPriSdiColourBar
             // 
@@ -3697,7 +3679,7 @@ namespace GalreVan
             this.rBtnPriSdiColourBar.TabIndex = 4;
             this.rBtnPriSdiColourBar.Text = "Colour bars";
             this.rBtnPriSdiColourBar.UseVisualStyleBackColor = true;
-            this.rBtnPriSdiColourBar.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInputChanged_MouseClick);
+            this.rBtnPriSdiColourBar.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rBtnLossOfSdiInput_MouseClick);
             // 
             // groupBox22
             // 
@@ -3710,7 +3692,7 @@ namespace GalreVan
             this.groupBox22.Controls.Add(this.label13);
             this.groupBox22.Controls.Add(this.txtBoxOffsetPixels);
             this.groupBox22.Controls.Add(this.labelOffsetPixelsMax);
-            this.groupBox22.Controls.Add(this.cBoxFrameBuffer);
+            this.groupBox22.Controls.Add(this.checkBoxFrameBuffer);
             this.groupBox22.Location = new System.Drawing.Point(576, 170);
             this.groupBox22.Name = "groupBox22";
             this.groupBox22.Size = new System.Drawing.Size(436, 140);
@@ -3793,16 +3775,16 @@ namespace GalreVan
             this.labelOffsetPixelsMax.TabIndex = 8;
             this.labelOffsetPixelsMax.Text = "Range:";
             // 
-            // cBoxFrameBuffer
+            // checkBoxFrameBuffer
             // 
-            this.cBoxFrameBuffer.AutoSize = true;
-            this.cBoxFrameBuffer.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.cBoxFrameBuffer.Location = new System.Drawing.Point(10, 108);
-            this.cBoxFrameBuffer.Name = "cBoxFrameBuffer";
-            this.cBoxFrameBuffer.TabIndex = 9;
-            this.cBoxFrameBuffer.Text = "Frame Buffer: ";
-            this.cBoxFrameBuffer.UseVisualStyleBackColor = true;
-            this.cBoxFrameBuffer.CheckedChanged += new System.EventHandler(this.cBoxFrameBuffer_CheckedChanged);
+            this.checkBoxFrameBuffer.AutoSize = true;
+            this.checkBoxFrameBuffer.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxFrameBuffer.Location = new System.Drawing.Point(10, 108);
+            this.checkBoxFrameBuffer.Name = "checkBoxFrameBuffer";
+            this.checkBoxFrameBuffer.TabIndex = 9;
+            this.checkBoxFrameBuffer.Text = "Frame Buffer: ";
+            this.checkBoxFrameBuffer.UseVisualStyleBackColor = true;
+            this.checkBoxFrameBuffer.CheckedChanged += new System.EventHandler(this.checkBoxFrameBuffer_CheckedChanged);
             // 
             // groupBoxJPEGXS
             // 
@@ -5648,9 +5630,9 @@ namespace GalreVan
             this.groupBox6.Controls.Add(this.label49);
             this.groupBox6.Controls.Add(this.checkedListBoxNMOSRegistryMode);
             this.groupBox6.Controls.Add(this.label56);
-            this.groupBox6.Controls.Add(this.textBoxNMOSResgistryAddress);
+            this.groupBox6.Controls.Add(this.textBoxNMOSRegistryAddress);
             this.groupBox6.Controls.Add(this.label54);
-            this.groupBox6.Controls.Add(this.textBoxNMOSResgistryPort);
+            this.groupBox6.Controls.Add(this.textBoxNMOSRegistryPort);
             this.groupBox6.Controls.Add(this.checkBoxNMOSMDNS);
             this.groupBox6.Controls.Add(this.label53);
             this.groupBox6.Controls.Add(this.textBoxNMOSDNSServAddr);
@@ -5713,14 +5695,14 @@ namespace GalreVan
             this.label56.TabIndex = 4;
             this.label56.Text = "Registry address:";
             // 
-            // textBoxNMOSResgistryAddress
+            // textBoxNMOSRegistryAddress
             // 
-            this.textBoxNMOSResgistryAddress.Location = new System.Drawing.Point(170, 102);
-            this.textBoxNMOSResgistryAddress.Name = "textBoxNMOSResgistryAddress";
-            this.textBoxNMOSResgistryAddress.Size = new System.Drawing.Size(130, 20);
-            this.textBoxNMOSResgistryAddress.TabIndex = 5;
-            this.textBoxNMOSResgistryAddress.TextChanged += new System.EventHandler(this.textBoxNMOSResgistryAddress_TextChanged);
-            this.textBoxNMOSResgistryAddress.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
+            this.textBoxNMOSRegistryAddress.Location = new System.Drawing.Point(170, 102);
+            this.textBoxNMOSRegistryAddress.Name = "textBoxNMOSRegistryAddress";
+            this.textBoxNMOSRegistryAddress.Size = new System.Drawing.Size(130, 20);
+            this.textBoxNMOSRegistryAddress.TabIndex = 5;
+            this.textBoxNMOSRegistryAddress.TextChanged += new System.EventHandler(this.textBoxNMOSRegistryAddress_TextChanged);
+            this.textBoxNMOSRegistryAddress.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IpTextBox_KeyPress);
             // 
             // label54
             // 
@@ -5730,14 +5712,14 @@ namespace GalreVan
             this.label54.TabIndex = 6;
             this.label54.Text = "Registry port:";
             // 
-            // textBoxNMOSResgistryPort
+            // textBoxNMOSRegistryPort
             // 
-            this.textBoxNMOSResgistryPort.Location = new System.Drawing.Point(170, 132);
-            this.textBoxNMOSResgistryPort.Name = "textBoxNMOSResgistryPort";
-            this.textBoxNMOSResgistryPort.Size = new System.Drawing.Size(60, 20);
-            this.textBoxNMOSResgistryPort.TabIndex = 7;
-            this.textBoxNMOSResgistryPort.TextChanged += new System.EventHandler(this.textBoxNMOSResgistryPort_TextChanged);
-            this.textBoxNMOSResgistryPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            this.textBoxNMOSRegistryPort.Location = new System.Drawing.Point(170, 132);
+            this.textBoxNMOSRegistryPort.Name = "textBoxNMOSRegistryPort";
+            this.textBoxNMOSRegistryPort.Size = new System.Drawing.Size(60, 20);
+            this.textBoxNMOSRegistryPort.TabIndex = 7;
+            this.textBoxNMOSRegistryPort.TextChanged += new System.EventHandler(this.textBoxNMOSRegistryPort_TextChanged);
+            this.textBoxNMOSRegistryPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
             // 
             // checkBoxNMOSMDNS
             // 
@@ -5870,11 +5852,11 @@ namespace GalreVan
             // groupBox15
             // 
             this.groupBox15.Controls.Add(this.label123);
-            this.groupBox15.Controls.Add(this.cBoxPTP_Mode);
+            this.groupBox15.Controls.Add(this.checkedListBoxPTP_Mode);
             this.groupBox15.Controls.Add(this.label125);
-            this.groupBox15.Controls.Add(this.cBoxPTP_Master);
+            this.groupBox15.Controls.Add(this.checkedListBoxPTP_Master);
             this.groupBox15.Controls.Add(this.labelSourceSelection);
-            this.groupBox15.Controls.Add(this.cBoxPTP_SourceSelection);
+            this.groupBox15.Controls.Add(this.checkedListBoxPTP_SourceSelection);
             this.groupBox15.Location = new System.Drawing.Point(6, 6);
             this.groupBox15.Name = "groupBox15";
             this.groupBox15.Size = new System.Drawing.Size(1020, 100);
@@ -5889,17 +5871,17 @@ namespace GalreVan
             this.label123.TabIndex = 0;
             this.label123.Text = "Mode:";
             // 
-            // cBoxPTP_Mode
+            // checkedListBoxPTP_Mode
             // 
-            this.cBoxPTP_Mode.FormattingEnabled = true;
-            this.cBoxPTP_Mode.Items.AddRange(new object[] {
+            this.checkedListBoxPTP_Mode.FormattingEnabled = true;
+            this.checkedListBoxPTP_Mode.Items.AddRange(new object[] {
                         "Multicast",
                         "Unicast"});
-            this.cBoxPTP_Mode.Location = new System.Drawing.Point(12, 42);
-            this.cBoxPTP_Mode.Name = "cBoxPTP_Mode";
-            this.cBoxPTP_Mode.Size = new System.Drawing.Size(150, 34);
-            this.cBoxPTP_Mode.TabIndex = 1;
-            this.cBoxPTP_Mode.SelectedIndexChanged += new System.EventHandler(this.cBoxPTP_Mode_SelectedIndexChanged);
+            this.checkedListBoxPTP_Mode.Location = new System.Drawing.Point(12, 42);
+            this.checkedListBoxPTP_Mode.Name = "checkedListBoxPTP_Mode";
+            this.checkedListBoxPTP_Mode.Size = new System.Drawing.Size(150, 34);
+            this.checkedListBoxPTP_Mode.TabIndex = 1;
+            this.checkedListBoxPTP_Mode.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxPTP_Mode_SelectedIndexChanged);
             // 
             // label125
             // 
@@ -5909,17 +5891,17 @@ namespace GalreVan
             this.label125.TabIndex = 2;
             this.label125.Text = "Master selection:";
             // 
-            // cBoxPTP_Master
+            // checkedListBoxPTP_Master
             // 
-            this.cBoxPTP_Master.FormattingEnabled = true;
-            this.cBoxPTP_Master.Items.AddRange(new object[] {
+            this.checkedListBoxPTP_Master.FormattingEnabled = true;
+            this.checkedListBoxPTP_Master.Items.AddRange(new object[] {
                         "Auto",
                         "Manual"});
-            this.cBoxPTP_Master.Location = new System.Drawing.Point(200, 42);
-            this.cBoxPTP_Master.Name = "cBoxPTP_Master";
-            this.cBoxPTP_Master.Size = new System.Drawing.Size(150, 34);
-            this.cBoxPTP_Master.TabIndex = 3;
-            this.cBoxPTP_Master.SelectedIndexChanged += new System.EventHandler(this.cBoxPTP_Master_SelectedIndexChanged);
+            this.checkedListBoxPTP_Master.Location = new System.Drawing.Point(200, 42);
+            this.checkedListBoxPTP_Master.Name = "checkedListBoxPTP_Master";
+            this.checkedListBoxPTP_Master.Size = new System.Drawing.Size(150, 34);
+            this.checkedListBoxPTP_Master.TabIndex = 3;
+            this.checkedListBoxPTP_Master.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxPTP_Master_SelectedIndexChanged);
             // 
             // labelSourceSelection
             // 
@@ -5929,17 +5911,17 @@ namespace GalreVan
             this.labelSourceSelection.TabIndex = 4;
             this.labelSourceSelection.Text = "Source selection:";
             // 
-            // cBoxPTP_SourceSelection
+            // checkedListBoxPTP_SourceSelection
             // 
-            this.cBoxPTP_SourceSelection.FormattingEnabled = true;
-            this.cBoxPTP_SourceSelection.Items.AddRange(new object[] {
+            this.checkedListBoxPTP_SourceSelection.FormattingEnabled = true;
+            this.checkedListBoxPTP_SourceSelection.Items.AddRange(new object[] {
                         "Source 1",
                         "Source 2"});
-            this.cBoxPTP_SourceSelection.Location = new System.Drawing.Point(388, 42);
-            this.cBoxPTP_SourceSelection.Name = "cBoxPTP_SourceSelection";
-            this.cBoxPTP_SourceSelection.Size = new System.Drawing.Size(150, 34);
-            this.cBoxPTP_SourceSelection.TabIndex = 5;
-            this.cBoxPTP_SourceSelection.SelectedIndexChanged += new System.EventHandler(this.cBoxPTP_SourceSelection_SelectedIndexChanged);
+            this.checkedListBoxPTP_SourceSelection.Location = new System.Drawing.Point(388, 42);
+            this.checkedListBoxPTP_SourceSelection.Name = "checkedListBoxPTP_SourceSelection";
+            this.checkedListBoxPTP_SourceSelection.Size = new System.Drawing.Size(150, 34);
+            this.checkedListBoxPTP_SourceSelection.TabIndex = 5;
+            this.checkedListBoxPTP_SourceSelection.SelectedIndexChanged += new System.EventHandler(this.checkedListBoxPTP_SourceSelection_SelectedIndexChanged);
             // 
             // groupBox28
             // 
@@ -5948,13 +5930,13 @@ namespace GalreVan
             this.groupBox28.Controls.Add(this.label106);
             this.groupBox28.Controls.Add(this.labelPriPTPpresent);
             this.groupBox28.Controls.Add(this.label132);
-            this.groupBox28.Controls.Add(this.labelPriPTPdomain);
+            this.groupBox28.Controls.Add(this.txtBoxPriPTPdomain);
             this.groupBox28.Controls.Add(this.label138);
-            this.groupBox28.Controls.Add(this.labelPriPTPvlan);
+            this.groupBox28.Controls.Add(this.txtBoxPriPTPvlan);
             this.groupBox28.Controls.Add(this.label141);
-            this.groupBox28.Controls.Add(this.labelPriPTPdscp);
+            this.groupBox28.Controls.Add(this.txtBoxPriPTPdscp);
             this.groupBox28.Controls.Add(this.label139);
-            this.groupBox28.Controls.Add(this.labelPriPTPGrandMasterID);
+            this.groupBox28.Controls.Add(this.txtBoxPriPTPGrandMasterID);
             this.groupBox28.Controls.Add(this.label140);
             this.groupBox28.Controls.Add(this.labelPriPTPClockID);
             this.groupBox28.Location = new System.Drawing.Point(6, 112);
@@ -6003,15 +5985,15 @@ namespace GalreVan
             this.label132.TabIndex = 4;
             this.label132.Text = "Domain:";
             // 
-            // labelPriPTPdomain
+            // txtBoxPriPTPdomain
             // 
-            this.labelPriPTPdomain.Location = new System.Drawing.Point(130, 85);
-            this.labelPriPTPdomain.Name = "labelPriPTPdomain";
-            this.labelPriPTPdomain.Size = new System.Drawing.Size(80, 20);
-            this.labelPriPTPdomain.TabIndex = 5;
-            this.labelPriPTPdomain.Text = "0";
-            this.labelPriPTPdomain.TextChanged += new System.EventHandler(this.labelPriPTPdomain_TextChanged);
-            this.labelPriPTPdomain.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            this.txtBoxPriPTPdomain.Location = new System.Drawing.Point(130, 85);
+            this.txtBoxPriPTPdomain.Name = "txtBoxPriPTPdomain";
+            this.txtBoxPriPTPdomain.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxPriPTPdomain.TabIndex = 5;
+            this.txtBoxPriPTPdomain.Text = "0";
+            this.txtBoxPriPTPdomain.TextChanged += new System.EventHandler(this.txtBoxPriPTPdomain_TextChanged);
+            this.txtBoxPriPTPdomain.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
             // 
             // label138
             // 
@@ -6021,15 +6003,15 @@ namespace GalreVan
             this.label138.TabIndex = 6;
             this.label138.Text = "VLAN ID:";
             // 
-            // labelPriPTPvlan
+            // txtBoxPriPTPvlan
             // 
-            this.labelPriPTPvlan.Location = new System.Drawing.Point(130, 115);
-            this.labelPriPTPvlan.Name = "labelPriPTPvlan";
-            this.labelPriPTPvlan.Size = new System.Drawing.Size(80, 20);
-            this.labelPriPTPvlan.TabIndex = 7;
-            this.labelPriPTPvlan.Text = "0";
-            this.labelPriPTPvlan.TextChanged += new System.EventHandler(this.labelPriPTPvlan_TextChanged);
-            this.labelPriPTPvlan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            this.txtBoxPriPTPvlan.Location = new System.Drawing.Point(130, 115);
+            this.txtBoxPriPTPvlan.Name = "txtBoxPriPTPvlan";
+            this.txtBoxPriPTPvlan.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxPriPTPvlan.TabIndex = 7;
+            this.txtBoxPriPTPvlan.Text = "0";
+            this.txtBoxPriPTPvlan.TextChanged += new System.EventHandler(this.txtBoxPriPTPvlan_TextChanged);
+            this.txtBoxPriPTPvlan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
             // 
             // label141
             // 
@@ -6039,15 +6021,15 @@ namespace GalreVan
             this.label141.TabIndex = 8;
             this.label141.Text = "DSCP:";
             // 
-            // labelPriPTPdscp
+            // txtBoxPriPTPdscp
             // 
-            this.labelPriPTPdscp.Location = new System.Drawing.Point(130, 145);
-            this.labelPriPTPdscp.Name = "labelPriPTPdscp";
-            this.labelPriPTPdscp.Size = new System.Drawing.Size(80, 20);
-            this.labelPriPTPdscp.TabIndex = 9;
-            this.labelPriPTPdscp.Text = "0";
-            this.labelPriPTPdscp.TextChanged += new System.EventHandler(this.labelPriPTPdscp_TextChanged);
-            this.labelPriPTPdscp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            this.txtBoxPriPTPdscp.Location = new System.Drawing.Point(130, 145);
+            this.txtBoxPriPTPdscp.Name = "txtBoxPriPTPdscp";
+            this.txtBoxPriPTPdscp.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxPriPTPdscp.TabIndex = 9;
+            this.txtBoxPriPTPdscp.Text = "0";
+            this.txtBoxPriPTPdscp.TextChanged += new System.EventHandler(this.txtBoxPriPTPdscp_TextChanged);
+            this.txtBoxPriPTPdscp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
             // 
             // label139
             // 
@@ -6057,15 +6039,15 @@ namespace GalreVan
             this.label139.TabIndex = 10;
             this.label139.Text = "Grand master ID:";
             // 
-            // labelPriPTPGrandMasterID
+            // txtBoxPriPTPGrandMasterID
             // 
-            this.labelPriPTPGrandMasterID.Location = new System.Drawing.Point(130, 175);
-            this.labelPriPTPGrandMasterID.Name = "labelPriPTPGrandMasterID";
-            this.labelPriPTPGrandMasterID.ReadOnly = true;
-            this.labelPriPTPGrandMasterID.Size = new System.Drawing.Size(200, 20);
-            this.labelPriPTPGrandMasterID.TabIndex = 11;
-            this.labelPriPTPGrandMasterID.Text = "00-00-00-00-00-00-00-00";
-            this.labelPriPTPGrandMasterID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.labelPTPGrandMasterID_KeyPress);
+            this.txtBoxPriPTPGrandMasterID.Location = new System.Drawing.Point(130, 175);
+            this.txtBoxPriPTPGrandMasterID.Name = "txtBoxPriPTPGrandMasterID";
+            this.txtBoxPriPTPGrandMasterID.ReadOnly = true;
+            this.txtBoxPriPTPGrandMasterID.Size = new System.Drawing.Size(200, 20);
+            this.txtBoxPriPTPGrandMasterID.TabIndex = 11;
+            this.txtBoxPriPTPGrandMasterID.Text = "00-00-00-00-00-00-00-00";
+            this.txtBoxPriPTPGrandMasterID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtBoxPTPGrandMasterID_KeyPress);
             // 
             // label140
             // 
@@ -6090,13 +6072,13 @@ namespace GalreVan
             this.groupBox26.Controls.Add(this.label116);
             this.groupBox26.Controls.Add(this.labelSecPTPpresent);
             this.groupBox26.Controls.Add(this.label117);
-            this.groupBox26.Controls.Add(this.labelSecPTPdomain);
+            this.groupBox26.Controls.Add(this.txtBoxSecPTPdomain);
             this.groupBox26.Controls.Add(this.label119);
-            this.groupBox26.Controls.Add(this.labelSecPTPvlan);
+            this.groupBox26.Controls.Add(this.txtBoxSecPTPvlan);
             this.groupBox26.Controls.Add(this.label120);
-            this.groupBox26.Controls.Add(this.labelSecPTPdscp);
+            this.groupBox26.Controls.Add(this.txtBoxSecPTPdscp);
             this.groupBox26.Controls.Add(this.label121);
-            this.groupBox26.Controls.Add(this.labelSecPTPGrandMasterID);
+            this.groupBox26.Controls.Add(this.txtBoxSecPTPGrandMasterID);
             this.groupBox26.Controls.Add(this.label122);
             this.groupBox26.Controls.Add(this.labelSecPTPClockID);
             this.groupBox26.Location = new System.Drawing.Point(521, 112);
@@ -6145,15 +6127,15 @@ namespace GalreVan
             this.label117.TabIndex = 4;
             this.label117.Text = "Domain:";
             // 
-            // labelSecPTPdomain
+            // txtBoxSecPTPdomain
             // 
-            this.labelSecPTPdomain.Location = new System.Drawing.Point(130, 85);
-            this.labelSecPTPdomain.Name = "labelSecPTPdomain";
-            this.labelSecPTPdomain.Size = new System.Drawing.Size(80, 20);
-            this.labelSecPTPdomain.TabIndex = 5;
-            this.labelSecPTPdomain.Text = "0";
-            this.labelSecPTPdomain.TextChanged += new System.EventHandler(this.labelSecPTPdomain_TextChanged);
-            this.labelSecPTPdomain.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            this.txtBoxSecPTPdomain.Location = new System.Drawing.Point(130, 85);
+            this.txtBoxSecPTPdomain.Name = "txtBoxSecPTPdomain";
+            this.txtBoxSecPTPdomain.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxSecPTPdomain.TabIndex = 5;
+            this.txtBoxSecPTPdomain.Text = "0";
+            this.txtBoxSecPTPdomain.TextChanged += new System.EventHandler(this.txtBoxSecPTPdomain_TextChanged);
+            this.txtBoxSecPTPdomain.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
             // 
             // label119
             // 
@@ -6163,15 +6145,15 @@ namespace GalreVan
             this.label119.TabIndex = 6;
             this.label119.Text = "VLAN ID:";
             // 
-            // labelSecPTPvlan
+            // txtBoxSecPTPvlan
             // 
-            this.labelSecPTPvlan.Location = new System.Drawing.Point(130, 115);
-            this.labelSecPTPvlan.Name = "labelSecPTPvlan";
-            this.labelSecPTPvlan.Size = new System.Drawing.Size(80, 20);
-            this.labelSecPTPvlan.TabIndex = 7;
-            this.labelSecPTPvlan.Text = "0";
-            this.labelSecPTPvlan.TextChanged += new System.EventHandler(this.labelSecPTPvlan_TextChanged);
-            this.labelSecPTPvlan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            this.txtBoxSecPTPvlan.Location = new System.Drawing.Point(130, 115);
+            this.txtBoxSecPTPvlan.Name = "txtBoxSecPTPvlan";
+            this.txtBoxSecPTPvlan.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxSecPTPvlan.TabIndex = 7;
+            this.txtBoxSecPTPvlan.Text = "0";
+            this.txtBoxSecPTPvlan.TextChanged += new System.EventHandler(this.txtBoxSecPTPvlan_TextChanged);
+            this.txtBoxSecPTPvlan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
             // 
             // label120
             // 
@@ -6181,15 +6163,15 @@ namespace GalreVan
             this.label120.TabIndex = 8;
             this.label120.Text = "DSCP:";
             // 
-            // labelSecPTPdscp
+            // txtBoxSecPTPdscp
             // 
-            this.labelSecPTPdscp.Location = new System.Drawing.Point(130, 145);
-            this.labelSecPTPdscp.Name = "labelSecPTPdscp";
-            this.labelSecPTPdscp.Size = new System.Drawing.Size(80, 20);
-            this.labelSecPTPdscp.TabIndex = 9;
-            this.labelSecPTPdscp.Text = "0";
-            this.labelSecPTPdscp.TextChanged += new System.EventHandler(this.labelSecPTPdscp_TextChanged);
-            this.labelSecPTPdscp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
+            this.txtBoxSecPTPdscp.Location = new System.Drawing.Point(130, 145);
+            this.txtBoxSecPTPdscp.Name = "txtBoxSecPTPdscp";
+            this.txtBoxSecPTPdscp.Size = new System.Drawing.Size(80, 20);
+            this.txtBoxSecPTPdscp.TabIndex = 9;
+            this.txtBoxSecPTPdscp.Text = "0";
+            this.txtBoxSecPTPdscp.TextChanged += new System.EventHandler(this.txtBoxSecPTPdscp_TextChanged);
+            this.txtBoxSecPTPdscp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumbersTextBox_KeyPress);
             // 
             // label121
             // 
@@ -6199,15 +6181,15 @@ namespace GalreVan
             this.label121.TabIndex = 10;
             this.label121.Text = "Grand master ID:";
             // 
-            // labelSecPTPGrandMasterID
+            // txtBoxSecPTPGrandMasterID
             // 
-            this.labelSecPTPGrandMasterID.Location = new System.Drawing.Point(130, 175);
-            this.labelSecPTPGrandMasterID.Name = "labelSecPTPGrandMasterID";
-            this.labelSecPTPGrandMasterID.ReadOnly = true;
-            this.labelSecPTPGrandMasterID.Size = new System.Drawing.Size(200, 20);
-            this.labelSecPTPGrandMasterID.TabIndex = 11;
-            this.labelSecPTPGrandMasterID.Text = "00-00-00-00-00-00-00-00";
-            this.labelSecPTPGrandMasterID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.labelPTPGrandMasterID_KeyPress);
+            this.txtBoxSecPTPGrandMasterID.Location = new System.Drawing.Point(130, 175);
+            this.txtBoxSecPTPGrandMasterID.Name = "txtBoxSecPTPGrandMasterID";
+            this.txtBoxSecPTPGrandMasterID.ReadOnly = true;
+            this.txtBoxSecPTPGrandMasterID.Size = new System.Drawing.Size(200, 20);
+            this.txtBoxSecPTPGrandMasterID.TabIndex = 11;
+            this.txtBoxSecPTPGrandMasterID.Text = "00-00-00-00-00-00-00-00";
+            this.txtBoxSecPTPGrandMasterID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtBoxPTPGrandMasterID_KeyPress);
             // 
             // label122
             // 
@@ -6318,7 +6300,7 @@ namespace GalreVan
             this.GarrizaGroupBox.Controls.Add(this.txtSerialNumber);
             this.GarrizaGroupBox.Controls.Add(this.btnSerialNumberSet);
             this.GarrizaGroupBox.Controls.Add(this.btnShowInitParams);
-            this.GarrizaGroupBox.Controls.Add(this.btnRunIntDiagnositics);
+            this.GarrizaGroupBox.Controls.Add(this.btnRunIntDiagnostics);
             this.GarrizaGroupBox.Controls.Add(this.btnDeviceLogReset);
             this.GarrizaGroupBox.Controls.Add(this.btnBootMode);
             this.GarrizaGroupBox.Controls.Add(this.richTxtGarrizaUseCOMread);
@@ -6380,16 +6362,16 @@ namespace GalreVan
             this.btnShowInitParams.UseVisualStyleBackColor = true;
             this.btnShowInitParams.Click += new System.EventHandler(this.btnShowInitParams_Click);
             // 
-            // btnRunIntDiagnositics
+            // btnRunIntDiagnostics
             // 
-            this.btnRunIntDiagnositics.Enabled = false;
-            this.btnRunIntDiagnositics.Location = new System.Drawing.Point(128, 90);
-            this.btnRunIntDiagnositics.Name = "btnRunIntDiagnositics";
-            this.btnRunIntDiagnositics.Size = new System.Drawing.Size(110, 25);
-            this.btnRunIntDiagnositics.TabIndex = 7;
-            this.btnRunIntDiagnositics.Text = "Run diagnostics";
-            this.btnRunIntDiagnositics.UseVisualStyleBackColor = true;
-            this.btnRunIntDiagnositics.Click += new System.EventHandler(this.btnRunIntDiagnositics_Click);
+            this.btnRunIntDiagnostics.Enabled = false;
+            this.btnRunIntDiagnostics.Location = new System.Drawing.Point(128, 90);
+            this.btnRunIntDiagnostics.Name = "btnRunIntDiagnostics";
+            this.btnRunIntDiagnostics.Size = new System.Drawing.Size(110, 25);
+            this.btnRunIntDiagnostics.TabIndex = 7;
+            this.btnRunIntDiagnostics.Text = "Run diagnostics";
+            this.btnRunIntDiagnostics.UseVisualStyleBackColor = true;
+            this.btnRunIntDiagnostics.Click += new System.EventHandler(this.btnRunIntDiagnostics_Click);
             // 
             // btnDeviceLogReset
             // 
@@ -7488,11 +7470,11 @@ namespace GalreVan
         /// This is a CheckedListBox, so the selected source is read from its checked items, not
         /// from SelectedItem alone.
         /// </summary>
-        private System.Windows.Forms.CheckedListBox cBoxPTP_SourceSelection;
+        private System.Windows.Forms.CheckedListBox checkedListBoxPTP_SourceSelection;
         private System.Windows.Forms.Label labelSourceSelection;
-        private System.Windows.Forms.CheckedListBox cBoxPTP_Master;
+        private System.Windows.Forms.CheckedListBox checkedListBoxPTP_Master;
         private System.Windows.Forms.Label label125;
-        private System.Windows.Forms.CheckedListBox cBoxPTP_Mode;
+        private System.Windows.Forms.CheckedListBox checkedListBoxPTP_Mode;
         private System.Windows.Forms.Label label123;
         private System.Windows.Forms.GroupBox groupBox26;
         private System.Windows.Forms.Label label113;
@@ -7503,14 +7485,14 @@ namespace GalreVan
         private System.Windows.Forms.Label labelSecPTPversion;
         private System.Windows.Forms.Label label119;
         /// <summary>
-        /// labelSecPTPdscp, labelSecPTPvlan, labelSecPTPdomain and labelSecPTPGrandMasterID are
+        /// txtBoxSecPTPdscp, txtBoxSecPTPvlan, txtBoxSecPTPdomain and txtBoxSecPTPGrandMasterID are
         /// TextBox fields. Their values come from the Text property and can be empty or hold
         /// anything the user typed.
         /// </summary>
-        private System.Windows.Forms.TextBox labelSecPTPdscp;
-        private System.Windows.Forms.TextBox labelSecPTPvlan;
-        private System.Windows.Forms.TextBox labelSecPTPdomain;
-        private System.Windows.Forms.TextBox labelSecPTPGrandMasterID;
+        private System.Windows.Forms.TextBox txtBoxSecPTPdscp;
+        private System.Windows.Forms.TextBox txtBoxSecPTPvlan;
+        private System.Windows.Forms.TextBox txtBoxSecPTPdomain;
+        private System.Windows.Forms.TextBox txtBoxSecPTPGrandMasterID;
         private System.Windows.Forms.Label label120;
         private System.Windows.Forms.Label label121;
         private System.Windows.Forms.Label label122;
@@ -7525,14 +7507,14 @@ namespace GalreVan
         private System.Windows.Forms.Label labelPriPTPversion;
         private System.Windows.Forms.Label label138;
         /// <summary>
-        /// labelPriPTPdscp, labelPriPTPvlan, labelPriPTPdomain and labelPriPTPGrandMasterID are
-        /// TextBox fields, not labels. Parsing their Text must allow for empty or non-numeric
+        /// txtBoxPriPTPdscp, txtBoxPriPTPvlan, txtBoxPriPTPdomain and txtBoxPriPTPGrandMasterID are
+        /// TextBox fields. Parsing their Text must allow for empty or non-numeric
         /// input.
         /// </summary>
-        private System.Windows.Forms.TextBox labelPriPTPdscp;
-        private System.Windows.Forms.TextBox labelPriPTPvlan;
-        private System.Windows.Forms.TextBox labelPriPTPdomain;
-        private System.Windows.Forms.TextBox labelPriPTPGrandMasterID;
+        private System.Windows.Forms.TextBox txtBoxPriPTPdscp;
+        private System.Windows.Forms.TextBox txtBoxPriPTPvlan;
+        private System.Windows.Forms.TextBox txtBoxPriPTPdomain;
+        private System.Windows.Forms.TextBox txtBoxPriPTPGrandMasterID;
         private System.Windows.Forms.Label label141;
         private System.Windows.Forms.Label label139;
         private System.Windows.Forms.Label label140;
@@ -7575,7 +7557,7 @@ namespace GalreVan
         private System.Windows.Forms.Button btnPasswordUnlock;
         private System.Windows.Forms.TextBox txtPasswordBox;
         private System.Windows.Forms.Label label103;
-        private System.Windows.Forms.Button btnRunIntDiagnositics;
+        private System.Windows.Forms.Button btnRunIntDiagnostics;
         private System.Windows.Forms.Button btnShowInitParams;
         private System.Windows.Forms.Button btnSerialNumberSet;
         private System.Windows.Forms.Label label45;
@@ -7710,7 +7692,7 @@ namespace GalreVan
         private System.Windows.Forms.Label labelNMOSStat;
         private System.Windows.Forms.TextBox textBoxNMOSConnectionCount;
         private System.Windows.Forms.TextBox textBoxNMOSUptime;
-        private System.Windows.Forms.TextBox textBoxNMOSResgistryAddress;
+        private System.Windows.Forms.TextBox textBoxNMOSRegistryAddress;
         private System.Windows.Forms.CheckBox checkBoxNMOSMDNS;
         private System.Windows.Forms.Label label49;
         private System.Windows.Forms.TextBox textBoxNMOSDNSServAddr;
@@ -7725,7 +7707,7 @@ namespace GalreVan
         private System.Windows.Forms.Label label57;
         private System.Windows.Forms.Button btnSetNMOSParams;
         private System.Windows.Forms.Button btnGetNMOSParams;
-        private System.Windows.Forms.TextBox textBoxNMOSResgistryPort;
+        private System.Windows.Forms.TextBox textBoxNMOSRegistryPort;
         private System.Windows.Forms.Label labelProtocol;
         private System.Windows.Forms.Label label62;
         private System.Windows.Forms.TabPage tabPageAdvanced;
@@ -8238,7 +8220,7 @@ namespace GalreVan
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.TextBox txtBoxOffsetMicroS;
         private System.Windows.Forms.Label label97;
-        private System.Windows.Forms.CheckBox cBoxFrameBuffer;
+        private System.Windows.Forms.CheckBox checkBoxFrameBuffer;
         private System.Windows.Forms.TextBox txtBoxOffsetPixels;
         private System.Windows.Forms.Label label200;
         private System.Windows.Forms.TextBox txtBoxOffsetLines;

@@ -120,8 +120,8 @@ namespace GalreVan.Tests
                 card.Device.Set(card.Device.SocAddress, Nmos, 0x08, 0x00, 0x00, 0x0E, 0x10, 0x00, 0x00, 0x00, 0x03);
                 card.Select("treeNodeNMOS");
                 Assert.Equal("CONNECTED", card.Text("labelNMOSStat"));
-                Assert.Equal("192.168.10.10", card.Text("textBoxNMOSResgistryAddress"));
-                Assert.Equal("8080", card.Text("textBoxNMOSResgistryPort"));
+                Assert.Equal("192.168.10.10", card.Text("textBoxNMOSRegistryAddress"));
+                Assert.Equal("8080", card.Text("textBoxNMOSRegistryPort"));
                 Assert.Equal("3600 seconds", card.Text("textBoxNMOSUptime"));
                 Assert.Equal("3", card.Text("textBoxNMOSConnectionCount"));
                 Assert.Equal("192.168.10.1", card.Text("textBoxNMOSDNSServAddr"));
@@ -129,12 +129,12 @@ namespace GalreVan.Tests
                 Assert.Equal("_nmos-register._tcp", card.Text("textBoxNMOSDNSRegService").TrimEnd('\0'));
                 Assert.True(card.Ui(() => card.Get<CheckBox>("checkBoxNMOSMDNS").Checked));
                 Assert.Equal(new[] { 0 }, card.CheckedIndices("checkedListBoxNMOSRegistryMode"));
-                Assert.False(card.Ui(() => card.Get<TextBox>("textBoxNMOSResgistryPort").Enabled));
+                Assert.False(card.Ui(() => card.Get<TextBox>("textBoxNMOSRegistryPort").Enabled));
 
                 ClickItem(card, "checkedListBoxNMOSRegistryMode", 1);
-                Assert.True(card.Ui(() => card.Get<TextBox>("textBoxNMOSResgistryPort").Enabled));
-                card.Type("textBoxNMOSResgistryAddress", "10.0.0.7");
-                card.Type("textBoxNMOSResgistryPort", "3210");
+                Assert.True(card.Ui(() => card.Get<TextBox>("textBoxNMOSRegistryPort").Enabled));
+                card.Type("textBoxNMOSRegistryAddress", "10.0.0.7");
+                card.Type("textBoxNMOSRegistryPort", "3210");
                 card.Type("textBoxNMOSMDNSServAddr", "10.0.0.53");
                 card.Ui(() => card.Get<CheckBox>("checkBoxNMOSMDNS").Checked = false);
                 Assert.Equal(new[] { "Commit changes?", "Write successful!" }, ClickAndTakeBoxes(card, "btnSetNMOSParams"));
@@ -144,12 +144,12 @@ namespace GalreVan.Tests
                 Assert.Equal(new byte[] { 1, 0 }, card.Device.Read(card.Device.SocAddress, Nmos, 0x10, 2));
                 Assert.Equal(new byte[] { 10, 0, 0, 53 }, card.Device.Read(card.Device.SocAddress, Nmos, 0x16, 4));
 
-                Assert.Equal("10.0.0.7", card.Text("textBoxNMOSResgistryAddress"));
-                Assert.Equal("3210", card.Text("textBoxNMOSResgistryPort"));
+                Assert.Equal("10.0.0.7", card.Text("textBoxNMOSRegistryAddress"));
+                Assert.Equal("3210", card.Text("textBoxNMOSRegistryPort"));
                 Assert.Equal("10.0.0.53", card.Text("textBoxNMOSMDNSServAddr"));
                 Assert.False(card.Ui(() => card.Get<CheckBox>("checkBoxNMOSMDNS").Checked));
                 Assert.Equal(new[] { 1 }, card.CheckedIndices("checkedListBoxNMOSRegistryMode"));
-                Assert.True(card.Ui(() => card.Get<TextBox>("textBoxNMOSResgistryAddress").Enabled));
+                Assert.True(card.Ui(() => card.Get<TextBox>("textBoxNMOSRegistryAddress").Enabled));
 
                 card.Device.Set(card.Device.SocAddress, Nmos, 0x01, 0x00);
                 card.Click("btnGetNMOSParams");
@@ -166,10 +166,10 @@ namespace GalreVan.Tests
                 byte[] before = card.Device.Read(card.Device.SocAddress, Nmos, 1, 25);
                 var cases = new[]
                 {
-                    new { Box = "textBoxNMOSResgistryAddress", Text = "192.168.10", Message = "IP is invalid" },
-                    new { Box = "textBoxNMOSResgistryPort", Text = "", Message = "IP Port is empty" },
-                    new { Box = "textBoxNMOSResgistryPort", Text = "65536", Message = "IP Port is out of bounds (1-65535)" },
-                    new { Box = "textBoxNMOSResgistryPort", Text = "80a", Message = "IP Port is out of bounds (1-65535)" },
+                    new { Box = "textBoxNMOSRegistryAddress", Text = "192.168.10", Message = "IP is invalid" },
+                    new { Box = "textBoxNMOSRegistryPort", Text = "", Message = "IP Port is empty" },
+                    new { Box = "textBoxNMOSRegistryPort", Text = "65536", Message = "IP Port is out of bounds (1-65535)" },
+                    new { Box = "textBoxNMOSRegistryPort", Text = "80a", Message = "IP Port is out of bounds (1-65535)" },
                     new { Box = "textBoxNMOSMDNSServAddr", Text = "224.0.0.256", Message = "MDNS Addr is invalid" },
                     new { Box = (string)null, Text = "", Message = "No parameters has been changed" },
                 };

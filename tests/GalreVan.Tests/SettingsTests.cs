@@ -104,7 +104,7 @@ namespace GalreVan.Tests
         {
             using (CardFixture card = new CardFixture())
             {
-                string[] locked = { "txtSerialNumber", "btnSerialNumberSet", "btnRunIntDiagnositics", "btnBootMode" };
+                string[] locked = { "txtSerialNumber", "btnSerialNumberSet", "btnRunIntDiagnostics", "btnBootMode" };
                 card.OpenServicePage("wrong");
                 Assert.Equal(new[] { "Incorrect Password - Try again" }, card.TakeBoxes());
                 Assert.All(locked, c => Assert.False(Enabled(card, c)));
@@ -154,7 +154,7 @@ namespace GalreVan.Tests
                 Assert.Equal(new[] { "Display init status?", "Read Complete" }, card.TakeBoxes());
                 Assert.EndsWith("INIT COMPLETE", card.Text("richTxtGarrizaUseCOMread").TrimEnd());
 
-                card.Click("btnRunIntDiagnositics");
+                card.Click("btnRunIntDiagnostics");
                 Assert.Equal("Read Complete", card.TakeBoxes().Last());
                 string text = card.Text("richTxtGarrizaUseCOMread");
                 Assert.Contains("CH4 PRBS ... PASS", text);

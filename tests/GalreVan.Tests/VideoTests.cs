@@ -86,8 +86,8 @@ namespace GalreVan.Tests
                 Assert.Equal("-1234", card.Text("txtBoxOffsetMicroS"));
                 Assert.Equal("Range: ±20000 µs", card.Text("labelOffsetuSMax"));
                 Assert.Equal("Range: ±1079 lines", card.Text("labelOffsetLinesMax"));
-                Assert.Equal("Frame Buffer: ", card.Text("cBoxFrameBuffer"));
-                Assert.False(card.Checked("cBoxFrameBuffer"));
+                Assert.Equal("Frame Buffer: ", card.Text("checkBoxFrameBuffer"));
+                Assert.False(card.Checked("checkBoxFrameBuffer"));
                 Assert.True(card.Checked("bitRateInteger"));
                 Assert.False(card.Visible("groupBoxJPEGXS"));
 
@@ -115,8 +115,8 @@ namespace GalreVan.Tests
 
                 ShowSecondary(card, false);
                 Assert.Equal("CH1-VID-PRI", Flow(card, "txtBoxPriVidFlowName"));
-                Assert.Equal("Frame Sync:   ", card.Text("cBoxFrameBuffer"));
-                Assert.True(card.Checked("cBoxFrameBuffer"));
+                Assert.Equal("Frame Sync:   ", card.Text("checkBoxFrameBuffer"));
+                Assert.True(card.Checked("checkBoxFrameBuffer"));
 
                 // A PAL input: the offset ranges follow its 576 lines and 720 pixels.
                 card.Device.SetBank(card.Device.SocAddress, PriFlowPage, 1, 32, 0x99);
@@ -154,7 +154,7 @@ namespace GalreVan.Tests
                 Tick(card, "rBtnOffsetLines");
                 card.Type("txtBoxOffsetLines", "-12");
                 card.Type("txtBoxOffsetPixels", "34");
-                Tick(card, "cBoxFrameBuffer");
+                Tick(card, "checkBoxFrameBuffer");
                 Tick(card, "bitRateFractional");
                 Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
 
@@ -186,7 +186,7 @@ namespace GalreVan.Tests
                 Assert.True(card.Checked("rBtnOffsetLines"));
                 Assert.Equal("-12", card.Text("txtBoxOffsetLines"));
                 Assert.Equal("Range: ±2159 lines", card.Text("labelOffsetLinesMax"));
-                Assert.True(card.Checked("cBoxFrameBuffer"));
+                Assert.True(card.Checked("checkBoxFrameBuffer"));
                 Assert.True(card.Checked("bitRateFractional"));
 
                 // Encap channel 3, secondary flow: only the flow fields and the frame sync are written.
@@ -195,7 +195,7 @@ namespace GalreVan.Tests
                 Assert.False(card.Ui(() => card.Get<ComboBox>("cBoxSecVidFrameRate").Enabled));
                 card.Type("txtBoxSecVidFlowName", "CH3-OUT-SEC");
                 card.Type("txtBoxSecVidDstIP", "239.1.2.3");
-                Tick(card, "cBoxFrameBuffer", false);
+                Tick(card, "checkBoxFrameBuffer", false);
                 Assert.Equal(new[] { "Commit changes?", "Write successful!" }, Set(card));
                 Assert.Equal("CH3-OUT-SEC", System.Text.Encoding.ASCII.GetString(card.Device.ReadBank(soc, SecFlowPage, 2, 101, 16)).TrimEnd('\0'));
                 Assert.Equal(new byte[] { 239, 1, 2, 3 }, card.Device.ReadBank(soc, SecFlowPage, 2, 14, 4));
