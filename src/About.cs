@@ -41,8 +41,8 @@ namespace GalreVan
         {
             // A fresh main form is built just to read its version text, so its constructor runs
             // every time this box loads; it is disposed again at once.
-            using (GalreVanForm connect = new GalreVanForm())
-                labelVersion.Text = connect.versionNumber;
+            using (GalreVanForm mainForm = new GalreVanForm())
+                labelVersion.Text = mainForm.versionNumber;
         }
 
         void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -15,10 +15,10 @@ namespace GalreVan
         /// </summary>
         private void btnGetAncParams_Click(object sender, EventArgs e)
         {
-            byte[] cmd;
-            // The two filter bytes are kept here because cmd is replaced by the secondary read
+            byte[] data;
+            // The two filter bytes are kept here because data is replaced by the secondary read
             // before the filter check boxes are set.
-            byte chNum = 0, fltr=0, fltrPri=0;
+            byte chNum = 0, fltrSec=0, fltrPri=0;
             byte[] payload = new byte[2];
 
             // Nothing is read unless the serial port is open. Otherwise the port is closed and an
@@ -56,36 +56,36 @@ namespace GalreVan
                 writeToPIC(MEM_SOC, SoC_priAncFlowPage, 1, 1, payload);
                 // 120 bytes from offset 0 cover every field used below. The highest is the name's
                 // last byte at 0x74 (116).
-                cmd = readFromPIC(MEM_SOC, SoC_priAncFlowPage, 0, 120);
+                data = readFromPIC(MEM_SOC, SoC_priAncFlowPage, 0, 120);
 
                 // Display the RTP flow name
                 int strStart = 0x65, strEnd = 0x74; // display address of RTP flow name
                 // 0x65 to 0x74 inclusive is 16 bytes. This matches the 16-character limit and the
                 // 16-byte write at 0x65 in the setter.
-                byte[] hostName = new byte[(strEnd - strStart) + 1];
-                Array.Copy(cmd, strStart, hostName, 0, hostName.Length);
+                byte[] flowNameBytes = new byte[(strEnd - strStart) + 1];
+                Array.Copy(data, strStart, flowNameBytes, 0, flowNameBytes.Length);
                 // The setter pads names with '\0' to 16 bytes. Those padding bytes decode as '\0'
                 // characters and stay in the text.
-                txtBoxPriAncFlowName.Text = Encoding.UTF8.GetString(hostName);
+                txtBoxPriAncFlowName.Text = Encoding.UTF8.GetString(flowNameBytes);
 
                 // Check if RTP flow is active
-                if ((cmd[0x2C] & 0x01) == 0x01) checkBoxPriAncFlowStatus.Checked = true;
+                if ((data[0x2C] & 0x01) == 0x01) checkBoxPriAncFlowStatus.Checked = true;
                 else checkBoxPriAncFlowStatus.Checked = false;
 
                 // Display the RTP flow parameters
-                txtBoxPriAncDstMAC.Text = cmd[0x02].ToString("X2") + ":" + cmd[0x03].ToString("X2") + ":" + cmd[0x04].ToString("X2") + ":" + cmd[0x05].ToString("X2") + ":" + cmd[0x06].ToString("X2") + ":" + cmd[0x07].ToString("X2");
+                txtBoxPriAncDstMAC.Text = data[0x02].ToString("X2") + ":" + data[0x03].ToString("X2") + ":" + data[0x04].ToString("X2") + ":" + data[0x05].ToString("X2") + ":" + data[0x06].ToString("X2") + ":" + data[0x07].ToString("X2");
                 // Address bytes are stored in dotted order, first octet at the lowest offset. This
                 // is the same order GetAddressBytes produces when writing.
-                txtBoxPriAncSrcIP.Text = cmd[0x0A].ToString() + "." + cmd[0x0B].ToString() + "." + cmd[0x0C].ToString() + "." + cmd[0x0D].ToString();
-                txtBoxPriAncDstIP.Text = cmd[0x0E].ToString() + "." + cmd[0x0F].ToString() + "." + cmd[0x10].ToString() + "." + cmd[0x11].ToString();
+                txtBoxPriAncSrcIP.Text = data[0x0A].ToString() + "." + data[0x0B].ToString() + "." + data[0x0C].ToString() + "." + data[0x0D].ToString();
+                txtBoxPriAncDstIP.Text = data[0x0E].ToString() + "." + data[0x0F].ToString() + "." + data[0x10].ToString() + "." + data[0x11].ToString();
                 // Ports are stored big-endian. For example, 0x13 0x88 gives 0x1388 = 5000.
-                UInt16 port = (UInt16)(cmd[0x12] << 8 | cmd[0x13]);
+                UInt16 port = (UInt16)(data[0x12] << 8 | data[0x13]);
                 txtBoxPriAncSrcPort.Text = port.ToString();
-                port = (UInt16)(cmd[0x14] << 8 | cmd[0x15]);
+                port = (UInt16)(data[0x14] << 8 | data[0x15]);
                 txtBoxPriAncDstPort.Text = port.ToString();
 
                 // Get the packet filtering parameters
-                fltrPri = cmd[0x3D];
+                fltrPri = data[0x3D];
 
                 //////////////////////////////////////////////////////////////
                 ///// SECONDARY ANC STREAM
@@ -95,31 +95,31 @@ namespace GalreVan
                 // The channel is selected again because the secondary stream has its own flow
                 // page.
                 writeToPIC(MEM_SOC, SoC_secAncFlowPage, 1, 1, payload);
-                // This read replaces cmd. Primary values needed later were copied into fltrPri
+                // This read replaces data. Primary values needed later were copied into fltrPri
                 // before this point.
-                cmd = readFromPIC(MEM_SOC, SoC_secAncFlowPage, 0, 120);
+                data = readFromPIC(MEM_SOC, SoC_secAncFlowPage, 0, 120);
 
                 // Display the RTP flow name
                 strStart = 0x65; strEnd = 0x74; // display address of secondary flow name
-                hostName = new byte[(strEnd - strStart) + 1];
-                Array.Copy(cmd, strStart, hostName, 0, hostName.Length);
-                txtBoxSecAncFlowName.Text = Encoding.UTF8.GetString(hostName);
+                flowNameBytes = new byte[(strEnd - strStart) + 1];
+                Array.Copy(data, strStart, flowNameBytes, 0, flowNameBytes.Length);
+                txtBoxSecAncFlowName.Text = Encoding.UTF8.GetString(flowNameBytes);
 
                 // Check if secondary flow is active
-                if ((cmd[0x2C] & 0x01) == 0x01) checkBoxSecAncFlowStatus.Checked = true;
+                if ((data[0x2C] & 0x01) == 0x01) checkBoxSecAncFlowStatus.Checked = true;
                 else checkBoxSecAncFlowStatus.Checked = false;
 
                 // Display the secondary flow parameters
-                txtBoxSecAncDstMAC.Text = cmd[0x02].ToString("X2") + ":" + cmd[0x03].ToString("X2") + ":" + cmd[0x04].ToString("X2") + ":" + cmd[0x05].ToString("X2") + ":" + cmd[0x06].ToString("X2") + ":" + cmd[0x07].ToString("X2");
-                txtBoxSecAncSrcIP.Text = cmd[0x0A].ToString() + "." + cmd[0x0B].ToString() + "." + cmd[0x0C].ToString() + "." + cmd[0x0D].ToString();
-                txtBoxSecAncDstIP.Text = cmd[0x0E].ToString() + "." + cmd[0x0F].ToString() + "." + cmd[0x10].ToString() + "." + cmd[0x11].ToString();
-                port = (UInt16)(cmd[0x12] << 8 | cmd[0x13]);
+                txtBoxSecAncDstMAC.Text = data[0x02].ToString("X2") + ":" + data[0x03].ToString("X2") + ":" + data[0x04].ToString("X2") + ":" + data[0x05].ToString("X2") + ":" + data[0x06].ToString("X2") + ":" + data[0x07].ToString("X2");
+                txtBoxSecAncSrcIP.Text = data[0x0A].ToString() + "." + data[0x0B].ToString() + "." + data[0x0C].ToString() + "." + data[0x0D].ToString();
+                txtBoxSecAncDstIP.Text = data[0x0E].ToString() + "." + data[0x0F].ToString() + "." + data[0x10].ToString() + "." + data[0x11].ToString();
+                port = (UInt16)(data[0x12] << 8 | data[0x13]);
                 txtBoxSecAncSrcPort.Text = port.ToString();
-                port = (UInt16)(cmd[0x14] << 8 | cmd[0x15]);
+                port = (UInt16)(data[0x14] << 8 | data[0x15]);
                 txtBoxSecAncDstPort.Text = port.ToString();
 
                 // Get the packet filtering parameters
-                fltr = cmd[0x3D];
+                fltrSec = data[0x3D];
 
                 //////////////////////////////////////////////////////////////
                 ///// Packet filtering
@@ -165,12 +165,12 @@ namespace GalreVan
                         checkedListBoxSecAncPacketFiltering.SetItemCheckState(x, CheckState.Unchecked);
                     }
 
-                    if ((fltr & (1 << 6))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(5, true);
-                    if ((fltr & (1 << 5))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(4, true);
-                    if ((fltr & (1 << 4))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(3, true);
-                    if ((fltr & (1 << 3))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(2, true);
-                    if ((fltr & (1 << 1))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(1, true);
-                    if ((fltr & (1 << 0))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(0, true);
+                    if ((fltrSec & (1 << 6))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(5, true);
+                    if ((fltrSec & (1 << 5))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(4, true);
+                    if ((fltrSec & (1 << 4))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(3, true);
+                    if ((fltrSec & (1 << 3))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(2, true);
+                    if ((fltrSec & (1 << 1))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(1, true);
+                    if ((fltrSec & (1 << 0))!=0) checkedListBoxSecAncPacketFiltering.SetItemChecked(0, true);
                 }
                 else
                 {
@@ -213,10 +213,10 @@ namespace GalreVan
         /// </summary>
         private void btnSetAncParams_Click(object sender, EventArgs e)
         {
-            byte[] cmd;
+            byte[] data;
             byte chNum = 0;
             byte[] payload = new byte[2];
-            bool send = false, send2 = false;
+            bool send = false, writeMade = false;
             errorCode err = errorCode.noError;
 
             if ((serialPort1.IsOpen == true))
@@ -310,8 +310,8 @@ namespace GalreVan
                             // old name is overwritten with zeros. The length check above
                             // guarantees the text is no longer than 16. Non-ASCII characters
                             // encode as '?'.
-                            byte[] hostName = Encoding.ASCII.GetBytes(txtBoxPriAncFlowName.Text.PadRight(16, '\0'));
-                            writeToPIC(MEM_SOC, SoC_priAncFlowPage, 0x65, 16, hostName);
+                            byte[] flowNameBytes = Encoding.ASCII.GetBytes(txtBoxPriAncFlowName.Text.PadRight(16, '\0'));
+                            writeToPIC(MEM_SOC, SoC_priAncFlowPage, 0x65, 16, flowNameBytes);
                             send = true;
                         }
 
@@ -327,37 +327,37 @@ namespace GalreVan
 
                         if (txtBoxPriAncSrcIPChanged)
                         {
-                            cmd = IPAddress.Parse(txtBoxPriAncSrcIP.Text).GetAddressBytes();
+                            data = IPAddress.Parse(txtBoxPriAncSrcIP.Text).GetAddressBytes();
                             // Decimal and hex offsets are mixed in these writes. 0x0A, 14 = 0x0E,
                             // 18 = 0x12 and 20 = 0x14 match the getter's source IP, destination
                             // IP, source port and destination port.
-                            writeToPIC(MEM_SOC, SoC_priAncFlowPage, 0x0A, 4, cmd);
+                            writeToPIC(MEM_SOC, SoC_priAncFlowPage, 0x0A, 4, data);
                             send = true;
                         }
 
                         if (txtBoxPriAncDstIPChanged)
                         {
-                            cmd = IPAddress.Parse(txtBoxPriAncDstIP.Text).GetAddressBytes();
-                            writeToPIC(MEM_SOC, SoC_priAncFlowPage, 14, 4, cmd);
+                            data = IPAddress.Parse(txtBoxPriAncDstIP.Text).GetAddressBytes();
+                            writeToPIC(MEM_SOC, SoC_priAncFlowPage, 14, 4, data);
                             send = true;
                         }
 
                         if (txtBoxPriAncSrcPortChanged)
                         {
-                            cmd = BitConverter.GetBytes(UInt16.Parse(txtBoxPriAncSrcPort.Text));
+                            data = BitConverter.GetBytes(UInt16.Parse(txtBoxPriAncSrcPort.Text));
                             // BitConverter gives the host order, little-endian on Windows, and the
                             // device stores ports big-endian. For example, 5000 = 0x1388 gives
                             // {0x88, 0x13}, which is reversed to {0x13, 0x88}.
-                            Array.Reverse(cmd);
-                            writeToPIC(MEM_SOC, SoC_priAncFlowPage, 18, 2, cmd);
+                            Array.Reverse(data);
+                            writeToPIC(MEM_SOC, SoC_priAncFlowPage, 18, 2, data);
                             send = true;
                         }
 
                         if (txtBoxPriAncDstPortChanged)
                         {
-                            cmd = BitConverter.GetBytes(UInt16.Parse(txtBoxPriAncDstPort.Text));
-                            Array.Reverse(cmd);
-                            writeToPIC(MEM_SOC, SoC_priAncFlowPage, 20, 2, cmd);
+                            data = BitConverter.GetBytes(UInt16.Parse(txtBoxPriAncDstPort.Text));
+                            Array.Reverse(data);
+                            writeToPIC(MEM_SOC, SoC_priAncFlowPage, 20, 2, data);
                             send = true;
                         }
 
@@ -413,9 +413,9 @@ namespace GalreVan
                         // written only when at least one field changed.
                         if (send == true)
                         {
-                            // send2 remembers that some page was written. send is cleared so the
+                            // writeMade remembers that some page was written. send is cleared so the
                             // secondary page is judged on its own changes.
-                            send2 = true;
+                            writeMade = true;
                             payload[0] = 0x01;
                             writeToPIC(MEM_SOC, SoC_priAncFlowPage, 0, 1, payload);
                             send = false;
@@ -433,8 +433,8 @@ namespace GalreVan
 
                         if (txtBoxSecAncFlowNameChanged)
                         {
-                            byte[] hostName = Encoding.ASCII.GetBytes(txtBoxSecAncFlowName.Text.PadRight(16, '\0'));
-                            writeToPIC(MEM_SOC, SoC_secAncFlowPage, 0x65, 16, hostName);
+                            byte[] flowNameBytes = Encoding.ASCII.GetBytes(txtBoxSecAncFlowName.Text.PadRight(16, '\0'));
+                            writeToPIC(MEM_SOC, SoC_secAncFlowPage, 0x65, 16, flowNameBytes);
                             send = true;
                         }
 
@@ -448,31 +448,31 @@ namespace GalreVan
 
                         if (txtBoxSecAncSrcIPChanged)
                         {
-                            cmd = IPAddress.Parse(txtBoxSecAncSrcIP.Text).GetAddressBytes();
-                            writeToPIC(MEM_SOC, SoC_secAncFlowPage, 0x0A, 4, cmd);
+                            data = IPAddress.Parse(txtBoxSecAncSrcIP.Text).GetAddressBytes();
+                            writeToPIC(MEM_SOC, SoC_secAncFlowPage, 0x0A, 4, data);
                             send = true;
                         }
 
                         if (txtBoxSecAncDstIPChanged)
                         {
-                            cmd = IPAddress.Parse(txtBoxSecAncDstIP.Text).GetAddressBytes();
-                            writeToPIC(MEM_SOC, SoC_secAncFlowPage, 14, 4, cmd);
+                            data = IPAddress.Parse(txtBoxSecAncDstIP.Text).GetAddressBytes();
+                            writeToPIC(MEM_SOC, SoC_secAncFlowPage, 14, 4, data);
                             send = true;
                         }
 
                         if (txtBoxSecAncSrcPortChanged)
                         {
-                            cmd = BitConverter.GetBytes(UInt16.Parse(txtBoxSecAncSrcPort.Text));
-                            Array.Reverse(cmd);
-                            writeToPIC(MEM_SOC, SoC_secAncFlowPage, 18, 2, cmd);
+                            data = BitConverter.GetBytes(UInt16.Parse(txtBoxSecAncSrcPort.Text));
+                            Array.Reverse(data);
+                            writeToPIC(MEM_SOC, SoC_secAncFlowPage, 18, 2, data);
                             send = true;
                         }
 
                         if (txtBoxSecAncDstPortChanged)
                         {
-                            cmd = BitConverter.GetBytes(UInt16.Parse(txtBoxSecAncDstPort.Text));
-                            Array.Reverse(cmd);
-                            writeToPIC(MEM_SOC, SoC_secAncFlowPage, 20, 2, cmd);
+                            data = BitConverter.GetBytes(UInt16.Parse(txtBoxSecAncDstPort.Text));
+                            Array.Reverse(data);
+                            writeToPIC(MEM_SOC, SoC_secAncFlowPage, 20, 2, data);
                             send = true;
                         }
 
@@ -521,13 +521,13 @@ namespace GalreVan
 
                         if (send == true)
                         {
-                            send2 = true;
+                            writeMade = true;
                             payload[0] = 0x01;
                             writeToPIC(MEM_SOC, SoC_secAncFlowPage, 0, 1, payload);
                         }
 
                         // noParamsChanged is reported only when neither page had a change.
-                        if (send2 == true)
+                        if (writeMade == true)
                         {
                             err = errorCode.noError;
                         }
@@ -565,12 +565,12 @@ namespace GalreVan
         /// </summary>
         private void btnGetNMOSParams_Click(object sender, EventArgs e)
         {
-            byte[] cmd, payload = new byte[2];
+            byte[] data, payload = new byte[2];
 
             if (serialPort1.IsOpen == true)
             {
                 // Read
-                cmd = readFromPIC(MEM_SOC, SoC_NMOSPage, 0, 26);
+                data = readFromPIC(MEM_SOC, SoC_NMOSPage, 0, 26);
 
                 // Reset the check boxes
                 foreach (int x in checkedListBoxNMOSRegistryMode.CheckedIndices.Cast<int>().ToArray())
@@ -584,26 +584,26 @@ namespace GalreVan
 
                 // Update the UI
                 // Update status text
-                if (cmd[0x01] == 0x00) labelNMOSStat.Text = "DISCOVERING";    // registry status, 0- discovery; 1- connecting; 2- connected
-                else if (cmd[0x01] == 0x01) labelNMOSStat.Text = "CONNECTING";
-                else if (cmd[0x01] == 0x02) labelNMOSStat.Text = "CONNECTED";
+                if (data[0x01] == 0x00) labelNMOSStat.Text = "DISCOVERING";    // registry status, 0- discovery; 1- connecting; 2- connected
+                else if (data[0x01] == 0x01) labelNMOSStat.Text = "CONNECTING";
+                else if (data[0x01] == 0x02) labelNMOSStat.Text = "CONNECTED";
 
                 // Get connection to registry
-                textBoxNMOSRegistryAddress.Text = cmd[0x02].ToString() + "." + cmd[0x03].ToString() + "." + cmd[0x04].ToString() + "." + cmd[0x05].ToString();
+                textBoxNMOSRegistryAddress.Text = data[0x02].ToString() + "." + data[0x03].ToString() + "." + data[0x04].ToString() + "." + data[0x05].ToString();
                 // Big-endian, like the stream ports.
-                UInt16 port = (UInt16)(cmd[0x06] << 8 | cmd[0x07]);
+                UInt16 port = (UInt16)(data[0x06] << 8 | data[0x07]);
                 textBoxNMOSRegistryPort.Text = port.ToString();
 
                 // Connection info, used for debug
-                int cursec = (cmd[0x08] << 24 | cmd[0x09] << 16 | cmd[0x0A] << 8 | cmd[0x0B]);
+                int cursec = (data[0x08] << 24 | data[0x09] << 16 | data[0x0A] << 8 | data[0x0B]);
                 // Uptime and connection count are 4-byte big-endian values. For example, 00 01 51
                 // 80 gives 86400. A first byte of 0x80 or more gives a negative int.
                 textBoxNMOSUptime.Text = cursec.ToString() + " seconds";
-                int curcon = (cmd[0x0C] << 24 | cmd[0x0D] << 16 | cmd[0x0E] << 8 | cmd[0x0F]);
+                int curcon = (data[0x0C] << 24 | data[0x0D] << 16 | data[0x0E] << 8 | data[0x0F]);
                 textBoxNMOSConnectionCount.Text = curcon.ToString();
 
                 // Registry mode
-                if (cmd[0x10] == 0)
+                if (data[0x10] == 0)
                 {
                     // Mode 0 locks the address, port and MDNS server fields. The setter writes 1
                     // for "Manual" and 0 otherwise.
@@ -612,7 +612,7 @@ namespace GalreVan
                     textBoxNMOSRegistryAddress.Enabled = false;
                     textBoxNMOSRegistryPort.Enabled = false;
                 }
-                else if (cmd[0x10] == 1)
+                else if (data[0x10] == 1)
                 {
                     checkedListBoxNMOSRegistryMode.SetItemChecked(1, true);
                     textBoxNMOSMDNSServAddr.Enabled = true;
@@ -621,12 +621,12 @@ namespace GalreVan
                 }
 
                 // MDNS status
-                if (cmd[0x11] == 0) checkBoxNMOSMDNS.Checked = false;
-                else if (cmd[0x11] == 1) checkBoxNMOSMDNS.Checked = true;
+                if (data[0x11] == 0) checkBoxNMOSMDNS.Checked = false;
+                else if (data[0x11] == 1) checkBoxNMOSMDNS.Checked = true;
 
                 // Display the DNS & MDNS IP
-                textBoxNMOSDNSServAddr.Text = cmd[0x12].ToString() + "." + cmd[0x13].ToString() + "." + cmd[0x14].ToString() + "." + cmd[0x15].ToString();
-                textBoxNMOSMDNSServAddr.Text = cmd[0x16].ToString() + "." + cmd[0x17].ToString() + "." + cmd[0x18].ToString() + "." + cmd[0x19].ToString();
+                textBoxNMOSDNSServAddr.Text = data[0x12].ToString() + "." + data[0x13].ToString() + "." + data[0x14].ToString() + "." + data[0x15].ToString();
+                textBoxNMOSMDNSServAddr.Text = data[0x16].ToString() + "." + data[0x17].ToString() + "." + data[0x18].ToString() + "." + data[0x19].ToString();
                 
                 // Registry service
                 textBoxNMOSDNSRegService.Text = "-";
@@ -636,24 +636,24 @@ namespace GalreVan
                 writeToPIC(MEM_SOC, SoC_NMOSPage, 0x1A, 0x01, payload);
                 payload[0] = 0x00;
                 writeToPIC(MEM_SOC, SoC_NMOSPage, 0x1B, 0x01, payload);
-                cmd = readFromPIC(MEM_SOC, SoC_NMOSPage, 0x1C, 0x10);
-                textBoxNMOSDNSRegService.Text = Encoding.UTF8.GetString(cmd);
+                data = readFromPIC(MEM_SOC, SoC_NMOSPage, 0x1C, 0x10);
+                textBoxNMOSDNSRegService.Text = Encoding.UTF8.GetString(data);
                 // Chunks at 0x00, 0x10, 0x20 and 0x30 are appended in order, giving up to 64 bytes
                 // of text. Zero padding stays in the text as '\0'.
                 payload[0] = 0x10;
                 writeToPIC(MEM_SOC, SoC_NMOSPage, 0x1B, 0x01, payload);
-                cmd = readFromPIC(MEM_SOC, SoC_NMOSPage, 0x1C, 0x10);
-                textBoxNMOSDNSRegService.Text += Encoding.UTF8.GetString(cmd);
+                data = readFromPIC(MEM_SOC, SoC_NMOSPage, 0x1C, 0x10);
+                textBoxNMOSDNSRegService.Text += Encoding.UTF8.GetString(data);
 
                 payload[0] = 0x20;
                 writeToPIC(MEM_SOC, SoC_NMOSPage, 0x1B, 0x01, payload);
-                cmd = readFromPIC(MEM_SOC, SoC_NMOSPage, 0x1C, 0x10);
-                textBoxNMOSDNSRegService.Text += Encoding.UTF8.GetString(cmd);
+                data = readFromPIC(MEM_SOC, SoC_NMOSPage, 0x1C, 0x10);
+                textBoxNMOSDNSRegService.Text += Encoding.UTF8.GetString(data);
 
                 payload[0] = 0x30;
                 writeToPIC(MEM_SOC, SoC_NMOSPage, 0x1B, 0x01, payload);
-                cmd = readFromPIC(MEM_SOC, SoC_NMOSPage, 0x1C, 0x10);
-                textBoxNMOSDNSRegService.Text += Encoding.UTF8.GetString(cmd);
+                data = readFromPIC(MEM_SOC, SoC_NMOSPage, 0x1C, 0x10);
+                textBoxNMOSDNSRegService.Text += Encoding.UTF8.GetString(data);
 
                 // Cleared so the setter sends only later edits.
                 textBoxNMOSRegistryAddressChanged = false;
@@ -679,7 +679,7 @@ namespace GalreVan
         {
             bool send = false;
             byte[] payload = new byte[2];
-            byte[] cmd;
+            byte[] data;
             int err = 1;
 
             if (serialPort1.IsOpen == true)
@@ -706,16 +706,16 @@ namespace GalreVan
 
                         if (textBoxNMOSRegistryAddressChanged)
                         {
-                            cmd = IPAddress.Parse(textBoxNMOSRegistryAddress.Text).GetAddressBytes();
-                            writeToPIC(MEM_SOC, SoC_NMOSPage, 0x02, 4, cmd);
+                            data = IPAddress.Parse(textBoxNMOSRegistryAddress.Text).GetAddressBytes();
+                            writeToPIC(MEM_SOC, SoC_NMOSPage, 0x02, 4, data);
                             send = true;
                         }
 
                         if (textBoxNMOSRegistryPortChanged)
                         {
-                            cmd = BitConverter.GetBytes(UInt16.Parse(textBoxNMOSRegistryPort.Text));
-                            Array.Reverse(cmd);
-                            writeToPIC(MEM_SOC, SoC_NMOSPage, 0x06, 2, cmd);
+                            data = BitConverter.GetBytes(UInt16.Parse(textBoxNMOSRegistryPort.Text));
+                            Array.Reverse(data);
+                            writeToPIC(MEM_SOC, SoC_NMOSPage, 0x06, 2, data);
                             send = true;
                         }
 
@@ -740,8 +740,8 @@ namespace GalreVan
 
                         if (textBoxNMOSMDNSServAddrChanged)
                         {
-                            cmd = IPAddress.Parse(textBoxNMOSMDNSServAddr.Text).GetAddressBytes();
-                            writeToPIC(MEM_SOC, SoC_NMOSPage, 0x16, 4, cmd);
+                            data = IPAddress.Parse(textBoxNMOSMDNSServAddr.Text).GetAddressBytes();
+                            writeToPIC(MEM_SOC, SoC_NMOSPage, 0x16, 4, data);
                             send = true;
                         }
 

@@ -23,7 +23,7 @@ namespace GalreVan
             byte grpNum = 0;
 
 
-            byte[] address = new byte[2] { 0, 0 };
+            byte[] slotSelect = new byte[2] { 0, 0 };
             byte priPerPacketFltnShadowReg = 0;
             byte secPerPacketFltnShadowReg = 0;
 
@@ -119,21 +119,21 @@ namespace GalreVan
                 }
                 
                 // priAudFlow
-                address[0] = grpNum;
+                slotSelect[0] = grpNum;
                 // The read call carries no slot argument, so this one-byte write of the slot index
                 // at offset 1 is how the chosen slot reaches the device. Keep it ahead of the
                 // 120-byte read from offset 0. The Set handler also writes it before touching the
                 // page.
-                writeToPIC(this.MEM_SOC, this.SoC_priAudFlowPage, 1, 0x01, address);
+                writeToPIC(this.MEM_SOC, this.SoC_priAudFlowPage, 1, 0x01, slotSelect);
                 rdDataFromPIC = readFromPIC(this.MEM_SOC, this.SoC_priAudFlowPage, 0x00, 120);
 
                 // The flow name occupies bytes 101 through 116, which is 16 bytes (116 - 101 + 1).
                 // The write path pads short names with NUL bytes, and UTF8.GetString keeps those
                 // NULs as characters in the text box.
                 int first = 101;
-                byte[] r1 = new byte[(116 - (101)) + 1];
-                Array.Copy(rdDataFromPIC, first, r1, 0, r1.Length);
-                txtBoxPriAudFlowName.Text = System.Text.Encoding.UTF8.GetString(r1);
+                byte[] flowNameBytes = new byte[(116 - (101)) + 1];
+                Array.Copy(rdDataFromPIC, first, flowNameBytes, 0, flowNameBytes.Length);
+                txtBoxPriAudFlowName.Text = System.Text.Encoding.UTF8.GetString(flowNameBytes);
 
 
                 // Only bit 0 of byte 44 is shown. The write path stores the whole byte as 0x00 or
@@ -166,12 +166,11 @@ namespace GalreVan
 
 
                 // Ports are stored high byte first, source in bytes 18-19 and destination in
-                // 20-21. Example: 0x13, 0x88 gives 5000. src_port is reused for the destination
-                // value.
-                UInt16 src_port = (UInt16)((rdDataFromPIC[18] << 8) | rdDataFromPIC[19]);
-                txtBoxPriAudSrcPort.Text = src_port.ToString();
-                src_port = (UInt16)((rdDataFromPIC[20] << 8) | rdDataFromPIC[21]);
-                txtBoxPriAudDstPort.Text = src_port.ToString();
+                // 20-21. Example: 0x13, 0x88 gives 5000.
+                UInt16 port = (UInt16)((rdDataFromPIC[18] << 8) | rdDataFromPIC[19]);
+                txtBoxPriAudSrcPort.Text = port.ToString();
+                port = (UInt16)((rdDataFromPIC[20] << 8) | rdDataFromPIC[21]);
+                txtBoxPriAudDstPort.Text = port.ToString();
 
 
                 // Bytes 31 and 32 hold the sampling rate, high byte first. BitConverter follows
@@ -226,14 +225,14 @@ namespace GalreVan
 
 
                 //secAudFlow
-                address[0] = grpNum;
-                writeToPIC(this.MEM_SOC, this.SoC_secAudFlowPage, 1, 0x01, address);
+                slotSelect[0] = grpNum;
+                writeToPIC(this.MEM_SOC, this.SoC_secAudFlowPage, 1, 0x01, slotSelect);
                 rdDataFromPIC = readFromPIC(this.MEM_SOC, this.SoC_secAudFlowPage, 0x00, 120);
 
                 first = 101;
-                r1 = new byte[(116 - (101)) + 1];
-                Array.Copy(rdDataFromPIC, first, r1, 0, r1.Length);
-                txtBoxSecAudFlowName.Text = System.Text.Encoding.UTF8.GetString(r1);
+                flowNameBytes = new byte[(116 - (101)) + 1];
+                Array.Copy(rdDataFromPIC, first, flowNameBytes, 0, flowNameBytes.Length);
+                txtBoxSecAudFlowName.Text = System.Text.Encoding.UTF8.GetString(flowNameBytes);
 
                 if ((rdDataFromPIC[44] & 0x1) == 0x1)
                 {
@@ -255,10 +254,10 @@ namespace GalreVan
                                         + rdDataFromPIC[16].ToString() + "."
                                         + rdDataFromPIC[17].ToString();
 
-                src_port = (UInt16)((rdDataFromPIC[18] << 8) | rdDataFromPIC[19]);
-                txtBoxSecAudSrcPort.Text = src_port.ToString();
-                src_port = (UInt16)((rdDataFromPIC[20] << 8) | rdDataFromPIC[21]);
-                txtBoxSecAudDstPort.Text = src_port.ToString();
+                port = (UInt16)((rdDataFromPIC[18] << 8) | rdDataFromPIC[19]);
+                txtBoxSecAudSrcPort.Text = port.ToString();
+                port = (UInt16)((rdDataFromPIC[20] << 8) | rdDataFromPIC[21]);
+                txtBoxSecAudDstPort.Text = port.ToString();
 
                 sampling_rate = System.BitConverter.ToUInt16(new byte[2] { rdDataFromPIC[32], rdDataFromPIC[31] }, 0);
                 labelSecSamplingRate.Text = sampling_rate.ToString();
@@ -319,8 +318,6 @@ namespace GalreVan
                     foreach (int x in checkedListBoxPriAudPacketFiltering.CheckedIndices.Cast<int>().ToArray())
                         checkedListBoxPriAudPacketFiltering.SetItemCheckState(x, CheckState.Unchecked);
 
-                    byte temp1 = priPerPacketFltnShadowReg;
-
                     // Byte 61 maps bits to items: 0x01 to item 0, 0x02 to item 1, 0x08 to item 2,
                     // 0x10 to item 3, 0x20 to item 4 and 0x40 to item 5. Bits 0x04 and 0x80 are
                     // not shown. The write path maps by item text, so both directions agree only
@@ -329,15 +326,15 @@ namespace GalreVan
                     // Destination IP and Destination UDP Port.
                     if ((priPerPacketFltnShadowReg & 0x40) != 0x00)
                         checkedListBoxPriAudPacketFiltering.SetItemChecked(5, true);
-                    if ((temp1 & 0x20) != 0x00)
+                    if ((priPerPacketFltnShadowReg & 0x20) != 0x00)
                         checkedListBoxPriAudPacketFiltering.SetItemChecked(4, true);
-                    if ((temp1 & 0x10) != 0x00)
+                    if ((priPerPacketFltnShadowReg & 0x10) != 0x00)
                         checkedListBoxPriAudPacketFiltering.SetItemChecked(3, true);
-                    if ((temp1 & 0x08) != 0x00)
+                    if ((priPerPacketFltnShadowReg & 0x08) != 0x00)
                         checkedListBoxPriAudPacketFiltering.SetItemChecked(2, true);
-                    if ((temp1 & 0x02) != 0x00)
+                    if ((priPerPacketFltnShadowReg & 0x02) != 0x00)
                         checkedListBoxPriAudPacketFiltering.SetItemChecked(1, true);
-                    if ((temp1 & 0x01) != 0x00)
+                    if ((priPerPacketFltnShadowReg & 0x01) != 0x00)
                         checkedListBoxPriAudPacketFiltering.SetItemChecked(0, true);
 
 
@@ -348,19 +345,17 @@ namespace GalreVan
                     foreach (int x in checkedListBoxSecAudPacketFiltering.CheckedIndices.Cast<int>().ToArray())
                         checkedListBoxSecAudPacketFiltering.SetItemCheckState(x, CheckState.Unchecked);
 
-                    byte temp2 = secPerPacketFltnShadowReg;
-
                     if ((secPerPacketFltnShadowReg & 0x40) != 0x00)
                         checkedListBoxSecAudPacketFiltering.SetItemChecked(5, true);
-                    if ((temp2 & 0x20) != 0x00)
+                    if ((secPerPacketFltnShadowReg & 0x20) != 0x00)
                         checkedListBoxSecAudPacketFiltering.SetItemChecked(4, true);
-                    if ((temp2 & 0x10) != 0x00)
+                    if ((secPerPacketFltnShadowReg & 0x10) != 0x00)
                         checkedListBoxSecAudPacketFiltering.SetItemChecked(3, true);
-                    if ((temp2 & 0x08) != 0x00)
+                    if ((secPerPacketFltnShadowReg & 0x08) != 0x00)
                         checkedListBoxSecAudPacketFiltering.SetItemChecked(2, true);
-                    if ((temp2 & 0x02) != 0x00)
+                    if ((secPerPacketFltnShadowReg & 0x02) != 0x00)
                         checkedListBoxSecAudPacketFiltering.SetItemChecked(1, true);
-                    if ((temp2 & 0x01) != 0x00)
+                    if ((secPerPacketFltnShadowReg & 0x01) != 0x00)
                         checkedListBoxSecAudPacketFiltering.SetItemChecked(0, true);
 
                     textBoxPriRTP_Payload.Enabled = true;
@@ -376,28 +371,28 @@ namespace GalreVan
                         // Two bytes go to offset 1 of the encapsulation map page: first the
                         // channel index 0..3, then the audio number 1..4. Example: grpNum 6
                         // (Channel 2 - Audio 3) gives {1, 3}.
-                        address[0] = 0;
-                        address[1] = (byte)(grpNum + 1);
-                        writeToPIC(this.MEM_SOC, this.SoC_EncapAudMapPage, 1, 0x02, address);
+                        slotSelect[0] = 0;
+                        slotSelect[1] = (byte)(grpNum + 1);
+                        writeToPIC(this.MEM_SOC, this.SoC_EncapAudMapPage, 1, 0x02, slotSelect);
 
                     }
                     else if (grpNum <=7)
                     {
-                        address[0] = 1;
-                        address[1] = (byte)(grpNum + 1 - 4);
-                        writeToPIC(this.MEM_SOC, this.SoC_EncapAudMapPage, 1, 0x02, address);
+                        slotSelect[0] = 1;
+                        slotSelect[1] = (byte)(grpNum + 1 - 4);
+                        writeToPIC(this.MEM_SOC, this.SoC_EncapAudMapPage, 1, 0x02, slotSelect);
                     }
                     else if (grpNum <= 11)
                     {
-                        address[0] = 2;
-                        address[1] = (byte)(grpNum + 1 - 8);
-                        writeToPIC(this.MEM_SOC, this.SoC_EncapAudMapPage, 1, 0x02, address);
+                        slotSelect[0] = 2;
+                        slotSelect[1] = (byte)(grpNum + 1 - 8);
+                        writeToPIC(this.MEM_SOC, this.SoC_EncapAudMapPage, 1, 0x02, slotSelect);
                     }
                     else if (grpNum <= 15)
                     {
-                        address[0] = 3;
-                        address[1] = (byte)(grpNum + 1 - 12);
-                        writeToPIC(this.MEM_SOC, this.SoC_EncapAudMapPage, 1, 0x02, address);
+                        slotSelect[0] = 3;
+                        slotSelect[1] = (byte)(grpNum + 1 - 12);
+                        writeToPIC(this.MEM_SOC, this.SoC_EncapAudMapPage, 1, 0x02, slotSelect);
                     }
 
                     rdDataFromPIC = readFromPIC(this.MEM_SOC, this.SoC_EncapAudMapPage, 0x03, 1);
@@ -462,7 +457,7 @@ namespace GalreVan
             bool paramsChanged = false;
             bool writeMade = false;
 
-            errorCode retCode_SCD = errorCode.noError;
+            errorCode retCode = errorCode.noError;
 
             byte grpNum = 0;
 
@@ -563,79 +558,79 @@ namespace GalreVan
                     // were not edited are checked too.
                     if (txtBoxPriAudFlowName.Text.Length > 16)
                     {
-                        retCode_SCD = errorCode.priFlowNameLong;
+                        retCode = errorCode.priFlowNameLong;
                     }
                     else if (!ValidateIPv4(txtBoxPriAudSrcIP.Text))
                     {
-                        retCode_SCD = errorCode.priSrcIpInvalid;
+                        retCode = errorCode.priSrcIpInvalid;
                     }
                     else if (!ValidateIPv4(txtBoxPriAudDstIP.Text))
                     {
-                        retCode_SCD = errorCode.priDstIpInvalid;
+                        retCode = errorCode.priDstIpInvalid;
                     }
                     else if (txtBoxPriAudSrcPort.Text.Length == 0)
                     {
-                        retCode_SCD = errorCode.priSrcIpPortEmpty;
+                        retCode = errorCode.priSrcIpPortEmpty;
                     }
-                    else if (!int.TryParse(txtBoxPriAudSrcPort.Text, out int num1) || num1 < 0 || num1 > 65535)
+                    else if (!int.TryParse(txtBoxPriAudSrcPort.Text, out int priSrcPort) || priSrcPort < 0 || priSrcPort > 65535)
                     {
-                        retCode_SCD = errorCode.priSrcIpPortInvalid;
+                        retCode = errorCode.priSrcIpPortInvalid;
                     }
                     else if (txtBoxPriAudDstPort.Text.Length == 0)
                     {
-                        retCode_SCD = errorCode.priDstIpPortEmpty;
+                        retCode = errorCode.priDstIpPortEmpty;
                     }
-                    else if (!int.TryParse(txtBoxPriAudDstPort.Text, out int num2) || num2 < 0 || num2 > 65535)
+                    else if (!int.TryParse(txtBoxPriAudDstPort.Text, out int priDstPort) || priDstPort < 0 || priDstPort > 65535)
                     {
-                        retCode_SCD = errorCode.priDstIpPortInvalid;
+                        retCode = errorCode.priDstIpPortInvalid;
                     }
 
                     
 
                     else if (txtBoxSecAudFlowName.Text.Length > 16)
                     {
-                        retCode_SCD = errorCode.secFlowNameLong;
+                        retCode = errorCode.secFlowNameLong;
                     }
                     else if (!ValidateIPv4(txtBoxSecAudSrcIP.Text))
                     {
-                        retCode_SCD = errorCode.secSrcIpInvalid;
+                        retCode = errorCode.secSrcIpInvalid;
                     }
                     else if (!ValidateIPv4(txtBoxSecAudDstIP.Text))
                     {
-                        retCode_SCD = errorCode.secDstIpInvalid;
+                        retCode = errorCode.secDstIpInvalid;
                     }
                     else if (txtBoxSecAudSrcPort.Text.Length == 0)
                     {
-                        retCode_SCD = errorCode.secSrcIpPortEmpty;
+                        retCode = errorCode.secSrcIpPortEmpty;
                     }
-                    else if (!int.TryParse(txtBoxSecAudSrcPort.Text, out int num3) || num3 < 0 || num3 > 65535)
+                    else if (!int.TryParse(txtBoxSecAudSrcPort.Text, out int secSrcPort) || secSrcPort < 0 || secSrcPort > 65535)
                     {
-                        retCode_SCD = errorCode.secSrcIpPortInvalid;
+                        retCode = errorCode.secSrcIpPortInvalid;
                     }
                     else if (txtBoxSecAudDstPort.Text.Length == 0)
                     {
-                        retCode_SCD = errorCode.secDstIpPortEmpty;
+                        retCode = errorCode.secDstIpPortEmpty;
                     }
-                    else if (!int.TryParse(txtBoxSecAudDstPort.Text, out int num4) || num4 < 0 || num4 > 65535)
+                    else if (!int.TryParse(txtBoxSecAudDstPort.Text, out int secDstPort) || secDstPort < 0 || secDstPort > 65535)
                     {
-                        retCode_SCD = errorCode.secDstIpPortInvalid;
+                        retCode = errorCode.secDstIpPortInvalid;
                     }
 
                     else if (textBoxPriRTP_Payload.Text.Length == 0)
                     {
-                        retCode_SCD = errorCode.priRtpPayloadEmpty;
+                        retCode = errorCode.priRtpPayloadEmpty;
                     }
-                    else if (!int.TryParse(textBoxPriRTP_Payload.Text, out int num5) || num5 < 0 || num5 > 127)
+                    else if (!int.TryParse(textBoxPriRTP_Payload.Text, out int priPayload) || priPayload < 0 || priPayload > 127)
                     {
-                        retCode_SCD = errorCode.priRtpPayloadInvalid;
+                        retCode = errorCode.priRtpPayloadInvalid;
                     }
                     else if (textBoxSecRTP_Payload.Text.Length == 0)
                     {
-                        retCode_SCD = errorCode.secRtpPayloadEmpty;
+                        retCode = errorCode.secRtpPayloadEmpty;
                     }
-                    else if (!int.TryParse(textBoxSecRTP_Payload.Text, out int num6) || num6 < 0 || num6 > 127)
+                    else if (!int.TryParse(textBoxSecRTP_Payload.Text, out int secPayload) || secPayload < 0 || secPayload > 127)
                     {
-                        retCode_SCD = errorCode.secRtpPayloadInvalid;
+                        retCode = errorCode.secRtpPayloadInvalid;
                     }
                     else
                     {
@@ -1039,11 +1034,11 @@ namespace GalreVan
                         // field, noParamsChanged is reported and no offset 0 write was made.
                         if (writeMade == true)
                         {
-                            retCode_SCD = errorCode.noError;
+                            retCode = errorCode.noError;
                         }
                         else
                         {
-                            retCode_SCD = errorCode.noParamsChanged;
+                            retCode = errorCode.noParamsChanged;
                         }
                     }
                 }
@@ -1054,15 +1049,15 @@ namespace GalreVan
                 // On success the form is reloaded from the device through the Get handler, which
                 // also clears the dirty flags. After a validation error the flags are kept, so the
                 // edits can be corrected and committed again.
-                if (retCode_SCD == errorCode.noError)
+                if (retCode == errorCode.noError)
                 {
-                    retCode_SCD = errorCode.writeSuccessfull;
-                    ErrorHandler.ShowErrorMessage(retCode_SCD);
+                    retCode = errorCode.writeSuccessfull;
+                    ErrorHandler.ShowErrorMessage(retCode);
 
                     this.btnGetAudParams.PerformClick();
                 }
                 else
-                    ErrorHandler.ShowErrorMessage(retCode_SCD);
+                    ErrorHandler.ShowErrorMessage(retCode);
 
 
             }

@@ -80,11 +80,11 @@ namespace GalreVan
             {
                 //user may change frame rate after changing bit rate, and will not change any values, they will only attempt to update the screen
                 bitRateSelectionChanged = true;
-                string videoRateSelection = cBoxPriVidFrameRate.SelectedItem.ToString();
+                string frameRateSelection = cBoxPriVidFrameRate.SelectedItem.ToString();
 
                 if (bitRateFractional.Checked)
                 {
-                    if ((videoRateSelection == "24") || (videoRateSelection == "25") || (videoRateSelection == "30") || (videoRateSelection == "48") || (videoRateSelection == "50") || (videoRateSelection == "60"))
+                    if ((frameRateSelection == "24") || (frameRateSelection == "25") || (frameRateSelection == "30") || (frameRateSelection == "48") || (frameRateSelection == "50") || (frameRateSelection == "60"))
                     {
                         pictureBoxVidWarning.Visible = true;
                         pictureBoxVidWarning.Image = SystemIcons.Warning.ToBitmap();
@@ -96,7 +96,7 @@ namespace GalreVan
                 }
                 else if (bitRateInteger.Checked)
                 {
-                    if ((videoRateSelection == "23.98") || (videoRateSelection == "29.97") || (videoRateSelection == "47.95") || (videoRateSelection == "59.94"))
+                    if ((frameRateSelection == "23.98") || (frameRateSelection == "29.97") || (frameRateSelection == "47.95") || (frameRateSelection == "59.94"))
                     {
                         pictureBoxVidWarning.Visible = true;
                         pictureBoxVidWarning.Image = SystemIcons.Warning.ToBitmap();
@@ -284,7 +284,7 @@ namespace GalreVan
         {
             bool isEncapFlow = false;
             byte channel = 0;                       //holds the channel that has been selected and thus the current flow in encap audio page or for setting decap flow values
-            byte[] readFromRAM;                     //array holding the numbber of channels in the flow
+            byte[] channelCountReadback;            //array holding the numbber of channels in the flow
             byte[] dataBytes = new byte[2];         //used to update either the encap or decap parameters
 
             // Only the parent names treeNodeCh1 to treeNodeCh4 are matched. Any other parent
@@ -324,8 +324,8 @@ namespace GalreVan
                 // flow's channel count.
                 writeToPIC(MEM_SOC, SoC_EncapAudMapPage, 1, 2, dataBytes);
                 Thread.Sleep(50);
-                readFromRAM = readFromPIC(MEM_SOC, SoC_EncapAudMapPage, 3, 1);
-                btnSelectNbrOfChannels = readFromRAM[0];
+                channelCountReadback = readFromPIC(MEM_SOC, SoC_EncapAudMapPage, 3, 1);
+                btnSelectNbrOfChannels = channelCountReadback[0];
                 isEncapFlow = true;
                 labelAudioMapDecapSteps.Visible = false;
                 labelAudioMapEncapSteps.Visible = true;
@@ -352,8 +352,8 @@ namespace GalreVan
                 // before its channel count is read from byte 33.
                 writeToPIC(MEM_SOC, SoC_priAudFlowPage, 1, 1, dataBytes);
                 Thread.Sleep(50);
-                readFromRAM = readFromPIC(MEM_SOC, SoC_priAudFlowPage, 33, 1);
-                btnSelectNbrOfChannels = readFromRAM[0];
+                channelCountReadback = readFromPIC(MEM_SOC, SoC_priAudFlowPage, 33, 1);
+                btnSelectNbrOfChannels = channelCountReadback[0];
                 isEncapFlow = false;
                 labelAudioMapEncapSteps.Visible = false;
                 labelAudioMapDecapSteps.Visible = true;
@@ -442,7 +442,7 @@ namespace GalreVan
         private void comboBoxNbrAudCh_SelectedValueChanged(object sender, EventArgs e)
         {
             byte channel = 0;
-            byte[] incomingData = new byte[4];
+            byte[] writeBuffer = new byte[4];
             if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh1")
             {
                 channel = 0;
@@ -469,14 +469,14 @@ namespace GalreVan
                 {
                     // Bytes 1 to 3 carry channel, flow and count, with 0x01 at offset 0 in the
                     // same write. A second write of 0x03 to offset 0 follows after a pause.
-                    incomingData[0] = 0x01;
-                    incomingData[1] = channel;
-                    incomingData[2] = btnSelectEncapFlowCurrent;
-                    incomingData[3] = selectedNbrChannel;
-                    writeToPIC(MEM_SOC, SoC_EncapAudMapPage, 0, 4, incomingData);
+                    writeBuffer[0] = 0x01;
+                    writeBuffer[1] = channel;
+                    writeBuffer[2] = btnSelectEncapFlowCurrent;
+                    writeBuffer[3] = selectedNbrChannel;
+                    writeToPIC(MEM_SOC, SoC_EncapAudMapPage, 0, 4, writeBuffer);
                     Thread.Sleep(200);
-                    incomingData[0] = 0x03;
-                    writeToPIC(MEM_SOC, SoC_EncapAudMapPage, 0, 1, incomingData);
+                    writeBuffer[0] = 0x03;
+                    writeToPIC(MEM_SOC, SoC_EncapAudMapPage, 0, 1, writeBuffer);
                     Thread.Sleep(500);
                 }
                 else
@@ -484,13 +484,13 @@ namespace GalreVan
                     // Uses the same 4-per-channel flow index as the read in
                     // updateNumberAudChannelField. The count goes to byte 33, and 0x01 is written
                     // to offset 0 last.
-                    incomingData[0] = (byte)(btnSelectEncapFlowCurrent - 1 + (channel * 4));
-                    writeToPIC(MEM_SOC, SoC_priAudFlowPage, 1, 1, incomingData);
-                    incomingData[0] = selectedNbrChannel;
-                    writeToPIC(MEM_SOC, SoC_priAudFlowPage, 33, 1, incomingData);
+                    writeBuffer[0] = (byte)(btnSelectEncapFlowCurrent - 1 + (channel * 4));
+                    writeToPIC(MEM_SOC, SoC_priAudFlowPage, 1, 1, writeBuffer);
+                    writeBuffer[0] = selectedNbrChannel;
+                    writeToPIC(MEM_SOC, SoC_priAudFlowPage, 33, 1, writeBuffer);
                     Thread.Sleep(200);
-                    incomingData[0] = 0x01;
-                    writeToPIC(MEM_SOC, SoC_priAudFlowPage, 0, 1, incomingData);
+                    writeBuffer[0] = 0x01;
+                    writeToPIC(MEM_SOC, SoC_priAudFlowPage, 0, 1, writeBuffer);
                     Thread.Sleep(500);
                 }
             }
@@ -633,8 +633,8 @@ namespace GalreVan
                         Button audChSetBtn = this.Controls.Find(string.Format("btnSelectAudEncapCh{0}", i), true).FirstOrDefault() as Button;
                         if (checkAudEncStat != null && audChSetBtn != null)
                         {
-                            var eventHandler = GetType().GetMethod("checkBoxAudStatCh" + i.ToString() + "_CheckedChanged", BindingFlags.Instance | BindingFlags.NonPublic);
-                            EventHandler checkHandler = (eventHandler != null) ? (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), this, eventHandler) : null;
+                            var handlerMethod = GetType().GetMethod("checkBoxAudStatCh" + i.ToString() + "_CheckedChanged", BindingFlags.Instance | BindingFlags.NonPublic);
+                            EventHandler checkHandler = (handlerMethod != null) ? (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), this, handlerMethod) : null;
                             if (checkHandler != null)
                             {
                                 // Removing a freshly created delegate still works, because
@@ -706,8 +706,8 @@ namespace GalreVan
         /// </summary>
         private void setAudChannel(byte channelSelection)
         {
-            byte[] incomingData = new byte[3];
-            byte byteToSendToPic = 0;
+            byte[] writeBuffer = new byte[3];
+            byte entryOffset = 0;
             byte channelGroup = 0;
             byte editFlow = btnSelectEncapFlowCurrent;
             byte editChannel = btnSelectEncapChannelCurrent;
@@ -731,33 +731,33 @@ namespace GalreVan
 
             if (groupBoxAudMapEncap.Text.Contains("Encap"))
             {
-                incomingData[0] = channelGroup;
-                incomingData[1] = (byte)(channelSelection - 1);
-                incomingData[2] = 0x01;
+                writeBuffer[0] = channelGroup;
+                writeBuffer[1] = (byte)(channelSelection - 1);
+                writeBuffer[2] = 0x01;
                 // Writes the 3-byte entry of the channel being edited: group, zero-based source,
                 // status 0x01. Example: editChannel 3 writes bytes 10 to 12. The status byte is
                 // the one the overview reads, so assigning a source also shows the channel as
                 // enabled.
-                byteToSendToPic = (byte)(4 + (editChannel - 1) * 3);
-                writeToPIC(MEM_SOC, SoC_EncapAudMapPage, byteToSendToPic, 3, incomingData);
+                entryOffset = (byte)(4 + (editChannel - 1) * 3);
+                writeToPIC(MEM_SOC, SoC_EncapAudMapPage, entryOffset, 3, writeBuffer);
                 
-                incomingData[0] = 0x03;
+                writeBuffer[0] = 0x03;
                 // Offset 0 is written with 0x03 only after the entry, the same order used when the
                 // channel count is changed.
-                writeToPIC(MEM_SOC, SoC_EncapAudMapPage, 0, 1, incomingData);
+                writeToPIC(MEM_SOC, SoC_EncapAudMapPage, 0, 1, writeBuffer);
             }
             else
             {
                 // On the SDI output page flows are indexed 12 per channel. Example: group 1, flow
                 // 2 gives 2 + 12 - 1 = 13.
-                incomingData[0] = (byte)(editFlow + (channelGroup * 12) - 1);
-                incomingData[1] = (byte)(channelSelection - 1);
+                writeBuffer[0] = (byte)(editFlow + (channelGroup * 12) - 1);
+                writeBuffer[1] = (byte)(channelSelection - 1);
                 // Example: editChannel 3 writes bytes 8 and 9, the flow and source of that SDI
                 // channel's entry.
-                byteToSendToPic = (byte)(2 + (editChannel - 1) * 3);
-                writeToPIC(MEM_SOC, Soc_SDIoutPage, byteToSendToPic, 2, incomingData);
-                incomingData[0] = 0x01;
-                writeToPIC(MEM_SOC, Soc_SDIoutPage, 0, 1, incomingData);
+                entryOffset = (byte)(2 + (editChannel - 1) * 3);
+                writeToPIC(MEM_SOC, Soc_SDIoutPage, entryOffset, 2, writeBuffer);
+                writeBuffer[0] = 0x01;
+                writeToPIC(MEM_SOC, Soc_SDIoutPage, 0, 1, writeBuffer);
             }
             // The pause lets the device apply the write before the flow is read back and redrawn
             // with the flow captured at entry.

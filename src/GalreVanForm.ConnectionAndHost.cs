@@ -245,8 +245,8 @@ namespace GalreVan
                 btnConnect2.Text = "Disconnect";
                 btnFlash.Enabled = (!string.IsNullOrEmpty(_hexFilePath) && File.Exists(_hexFilePath));
 
-                TreeNode bc880Node = FindNodeByText(treeViewDevice.Nodes, "BN880");
-                bc880Node?.Expand();
+                TreeNode bn880Node = FindNodeByText(treeViewDevice.Nodes, "BN880");
+                bn880Node?.Expand();
 
                 TreeNode node = FindParentNode("Advanced Settings");
                 if (node != null)
@@ -478,11 +478,11 @@ namespace GalreVan
         /// </summary>
         private void findAllDevicesOnUnit()
         {
-            byte[] txData;
+            byte[] deviceTable;
 
             int k = 0;
 
-            txData = readFromPIC(MEM_SYSTEM, 0, 100, 10);
+            deviceTable = readFromPIC(MEM_SYSTEM, 0, 100, 10);
             // Every address is cleared first because zero means "not found". The checks below fill
             // only slots that are still zero, so the first matching entry wins and duplicates go
             // to the next free slot.
@@ -502,12 +502,12 @@ namespace GalreVan
             MEM_PIC_RAM = 0;
             MEM_SOC = 0;
 
-            // If the table read fails, txData is empty and this indexing throws.
-            while (txData[k] != 0x00)
+            // If the table read fails, deviceTable is empty and this indexing throws.
+            while (deviceTable[k] != 0x00)
             {
                 // Type 0x10 is handled as an SFP. Up to four are recorded in table order, and any
                 // further ones are ignored.
-                if (txData[k] == 0x10)
+                if (deviceTable[k] == 0x10)
                 {
                     // can be more than one sfp
                     if (MEM_SFP1 == 0x00)
@@ -527,21 +527,21 @@ namespace GalreVan
                         MEM_SFP4 = (byte)(0x10 + k);
                     }
                 }
-                else if (txData[k] == 0x11)
+                else if (deviceTable[k] == 0x11)
                 {
                     if (MEM_EEPROM == 0x00)
                     {
                         MEM_EEPROM = (byte)(0x10 + k);
                     }
                 }
-                else if (txData[k] == 0x1A)
+                else if (deviceTable[k] == 0x1A)
                 {
                     if (MEM_SOC == 0x00)
                     {
                         MEM_SOC = (byte)(0x10 + k);
                     }
                 }
-                else if (txData[k] == 0x1B)
+                else if (deviceTable[k] == 0x1B)
                 {
                     // can be more than one card
                     if (MEM_EQCD1 == 0x00)
@@ -564,7 +564,7 @@ namespace GalreVan
 
                 k++;
 
-                if (k >= txData.Length)
+                if (k >= deviceTable.Length)
                 {
                     // full page 
                     break;
@@ -684,10 +684,10 @@ namespace GalreVan
 
             if (!TryReadFromPIC(MEM_SOC, SoC_hostPage, 0x18, 1, out deviceDetails))
                 goto READ_FAILED;
-            sbyte temp = (sbyte)deviceDetails[0];
+            sbyte temperature = (sbyte)deviceDetails[0];
 
             // Format with sign and absolute value
-            labelTempVal.Text = $"{(temp >= 0 ? "+" : "-")}{Math.Abs(temp)} degC";
+            labelTempVal.Text = $"{(temperature >= 0 ? "+" : "-")}{Math.Abs(temperature)} degC";
 
 
 
@@ -918,21 +918,21 @@ namespace GalreVan
                     uint oobTxRaw = ReadUInt32BigEndian(deviceDetails, 40);
 
                     // Out-of-band counters are scaled by 1000 rather than a million, so these
-                    // values are in kb/s despite the variable names. For example, raw 125,000
+                    // values are in kb/s. For example, raw 125,000
                     // gives 1000, shown as "1.00 Mbps", and a utilisation of 0.1% against 1 Gbps.
-                    double rxMbps = oobRxRaw * 8.0 / 1000.0;
-                    double txMbps = oobTxRaw * 8.0 / 1000.0;
+                    double rxKbps = oobRxRaw * 8.0 / 1000.0;
+                    double txKbps = oobTxRaw * 8.0 / 1000.0;
 
-                    double rxUtil = (rxMbps / 1000.0 / 1000.0) * 100.0; // Assuming 1 Gbps interface
-                    double txUtil = (txMbps / 1000.0 / 1000.0) * 100.0;
+                    double rxUtil = (rxKbps / 1000.0 / 1000.0) * 100.0; // Assuming 1 Gbps interface
+                    double txUtil = (txKbps / 1000.0 / 1000.0) * 100.0;
 
-                    labelOOBRxBW.Text = rxMbps >= 1000
-                        ? $"{rxMbps / 1000.0:F2} Mbps ({rxUtil:F1}%)"
-                        : $"{rxMbps:F0} kb/s ({rxUtil:F1}%)";
+                    labelOOBRxBW.Text = rxKbps >= 1000
+                        ? $"{rxKbps / 1000.0:F2} Mbps ({rxUtil:F1}%)"
+                        : $"{rxKbps:F0} kb/s ({rxUtil:F1}%)";
 
-                    labelOOBTxBW.Text = txMbps >= 1000
-                        ? $"{txMbps / 1000.0:F2} Mbps ({txUtil:F1}%)"
-                        : $"{txMbps:F0} kb/s ({txUtil:F1}%)";
+                    labelOOBTxBW.Text = txKbps >= 1000
+                        ? $"{txKbps / 1000.0:F2} Mbps ({txUtil:F1}%)"
+                        : $"{txKbps:F0} kb/s ({txUtil:F1}%)";
                 }
                 else
                 {
@@ -965,10 +965,10 @@ namespace GalreVan
             // System (0x01) => Max Temperature (19)
             if (!TryReadFromPIC(MEM_SYSTEM, 0, 70, 1, out deviceDetails))
                 goto READ_FAILED;
-            sbyte temp2 = (sbyte)deviceDetails[0];
+            sbyte maxTemperature = (sbyte)deviceDetails[0];
 
             // Format with sign and absolute value
-            labelMaxTemperature.Text = $"{(temp2 >= 0 ? "+" : "-")}{Math.Abs(temp2)} degC";
+            labelMaxTemperature.Text = $"{(maxTemperature >= 0 ? "+" : "-")}{Math.Abs(maxTemperature)} degC";
 
 
 
@@ -977,12 +977,12 @@ namespace GalreVan
             if (!TryReadFromPIC(MEM_SYSTEM, 0x00, 71, 4, out deviceDetails))
                 goto READ_FAILED;
 
-            int totalRunningTimeInMinutes = deviceDetails[1] << 8 | deviceDetails[0];
+            int days = deviceDetails[1] << 8 | deviceDetails[0];
             int Hours = deviceDetails[2];
             int Minutes = deviceDetails[3];
 
             // Update the label to show the uptime
-            labelTotalRunTime.Text = $"{totalRunningTimeInMinutes}d {Hours}h {Minutes}m";
+            labelTotalRunTime.Text = $"{days}d {Hours}h {Minutes}m";
 
 
             // Reset change detection flags

@@ -150,8 +150,8 @@ namespace GalreVan
         {
             // Expects four dotted parts. Fewer parts throw IndexOutOfRangeException, and a part
             // above 255 throws OverflowException.
-            string[] tempString = ipAddress.Split('.');
-            return new byte[] { byte.Parse(tempString[3]), byte.Parse(tempString[2]), byte.Parse(tempString[1]), byte.Parse(tempString[0]) };
+            string[] octets = ipAddress.Split('.');
+            return new byte[] { byte.Parse(octets[3]), byte.Parse(octets[2]), byte.Parse(octets[1]), byte.Parse(octets[0]) };
         }
         private double GetFrameRateFromComboBox(ComboBox combo)
         {

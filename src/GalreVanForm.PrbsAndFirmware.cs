@@ -22,7 +22,6 @@ namespace GalreVan
 
             // Get the current mapping selections
             byte currentEncapFlow = btnSelectEncapFlowCurrent;
-            byte currentEncapChannel = btnSelectEncapChannelCurrent;
 
             // Convert the MappingResult.groupBoxAudMapping to a decimal
             if (groupBoxAudMapping.Text.Contains("1"))
@@ -81,8 +80,8 @@ namespace GalreVan
             System.Threading.Thread.Sleep(500);
             // Update the mapping overview box
             updateAudMappingOverviewbox(groupId, currentEncapFlow, btnSelectNbrOfChannels, isEncap);
-            // This reads the field again rather than the local copy taken on entry, so it uses
-            // whatever value the field holds at this point.
+            // This reads the field directly, not a copy taken on entry, so it uses whatever value
+            // the field holds at this point.
             updateAudChannelColours(btnSelectEncapChannelCurrent);
         }
         private void textBoxRequestedBitRate_TextChanged(object sender, EventArgs e)
@@ -215,7 +214,7 @@ namespace GalreVan
             string prbsRate;
             string btnRunStatus = "";
             bool generateEnable = false;
-            bool stopCheckEnable = false;
+            bool checkerSelected = false;
             bool timedCheck = false;
             int datarate = 0;
 
@@ -255,7 +254,7 @@ namespace GalreVan
                 if (btnGenerates[index].Checked == true)
                     generateEnable = true;
                 else
-                    stopCheckEnable = true;
+                    checkerSelected = true;
                 if (checkBoxInverts[index].Checked == true)
                     testInvert = true;
             }
@@ -439,7 +438,7 @@ namespace GalreVan
                 }
                 else // Checker
                 {
-                    if (!stopCheckEnable)
+                    if (!checkerSelected)
                     {
                         MessageBox.Show("No operation is selected.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -636,13 +635,6 @@ namespace GalreVan
                     rBtnPrbsCheckCh2,
                     rBtnPrbsCheckCh3,
                     rBtnPrbsCheckCh4
-                };
-                ComboBox[] cBoxRates =
-                {
-                    cBoxPRBS_ch1_rate,
-                    cBoxPRBS_ch2_rate,
-                    cBoxPRBS_ch3_rate,
-                    cBoxPRBS_ch4_rate
                 };
                 Label[] labelPrbsStatus =
                 {
@@ -913,22 +905,20 @@ namespace GalreVan
 
             // Find corresponding controls
             var cboRate = this.Controls.Find($"cBoxPRBS_ch{chNumber}_rate", true).FirstOrDefault();
-            // Despite its name, this finds the channel's check-mode combo box, which is shown only
-            // in checker mode.
-            var label = this.Controls.Find($"cBoxPRBS_ch{chNumber}_checkMode", true).FirstOrDefault();
+            var cboCheckMode = this.Controls.Find($"cBoxPRBS_ch{chNumber}_checkMode", true).FirstOrDefault();
 
             // If either control is not found, nothing changes.
-            if (cboRate == null || label == null) return;
+            if (cboRate == null || cboCheckMode == null) return;
 
             if (radioName.Contains("Gen"))
             {
                 cboRate.Enabled = true;
-                label.Visible = false;
+                cboCheckMode.Visible = false;
             }
             else if (radioName.Contains("Check"))
             {
                 cboRate.Enabled = false;
-                label.Visible = true;
+                cboCheckMode.Visible = true;
             }
         }
         #endregion

@@ -423,14 +423,14 @@ namespace GalreVan
             cBoxPriVidFrameRateChanged = true;
 
             // Expects an item to be selected. SelectedItem is null when nothing is selected.
-            string frequencyType = cBoxPriVidFrameRate.SelectedItem.ToString();
+            string frameRate = cBoxPriVidFrameRate.SelectedItem.ToString();
 
             // Shows the warning when the chosen rate does not match the selected rate family.
             // Integer rates under Fractional, and fractional rates under Integer, both warn. If
             // neither radio button is checked, the icon keeps its previous state.
             if (bitRateFractional.Checked)
             {
-                if (frequencyType == "24" || frequencyType == "25" || frequencyType == "30" || frequencyType == "48" || frequencyType == "50" || frequencyType == "60")
+                if (frameRate == "24" || frameRate == "25" || frameRate == "30" || frameRate == "48" || frameRate == "50" || frameRate == "60")
                 {
                     pictureBoxVidWarning.Visible = true;
                     pictureBoxVidWarning.Image = SystemIcons.Warning.ToBitmap();
@@ -442,7 +442,7 @@ namespace GalreVan
             }
             else if (bitRateInteger.Checked)
             {
-                if (frequencyType == "23.98" || frequencyType == "29.97" || frequencyType == "47.95" || frequencyType == "59.94")
+                if (frameRate == "23.98" || frameRate == "29.97" || frameRate == "47.95" || frameRate == "59.94")
                 {
                     pictureBoxVidWarning.Visible = true;
                     pictureBoxVidWarning.Image = SystemIcons.Warning.ToBitmap();

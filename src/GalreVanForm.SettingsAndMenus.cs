@@ -481,14 +481,14 @@ namespace GalreVan
                 Array.Reverse(gatewayBytes);
             }
 
-            uint ipNetwork = BitConverter.ToUInt32(ipBytes, 0);
-            uint subnetMask1 = BitConverter.ToUInt32(subnetBytes, 0);
-            uint gatewayIP1 = BitConverter.ToUInt32(gatewayBytes, 0);
+            uint ipValue = BitConverter.ToUInt32(ipBytes, 0);
+            uint maskValue = BitConverter.ToUInt32(subnetBytes, 0);
+            uint gatewayValue = BitConverter.ToUInt32(gatewayBytes, 0);
 
-            uint ipSubnet = ipNetwork & subnetMask1;
-            uint gatewaySubnet = gatewayIP1 & subnetMask1;
+            uint ipNetwork = ipValue & maskValue;
+            uint gatewayNetwork = gatewayValue & maskValue;
 
-            return ipSubnet == gatewaySubnet;
+            return ipNetwork == gatewayNetwork;
         }
 
         private void btnAbout_Click(object sender, EventArgs e)
@@ -848,8 +848,8 @@ namespace GalreVan
                     clickCntr = 0;
                     // Each unlock adds the tab page and a new tree node again.
                     tabControlBC880.TabPages.Add(tabPageAdvanced);
-                    TreeNode advancedtTreeNode = new TreeNode("Advanced Settings");
-                    advancedtTreeNode.Name = "treeNodeAdvanced";
+                    TreeNode advancedTreeNode = new TreeNode("Advanced Settings");
+                    advancedTreeNode.Name = "treeNodeAdvanced";
                     // With the card missing, device scanning still runs. All the BN880 child nodes
                     // except unit info are removed, so only the advanced node is useful.
                     if (labelCardType.Text.Contains("880-MISSING"))
@@ -907,7 +907,7 @@ namespace GalreVan
                             }
                         }
                     }
-                    treeViewDevice.Nodes.Add(advancedtTreeNode);
+                    treeViewDevice.Nodes.Add(advancedTreeNode);
                     GarrizaGroupBox.Show();
                 }
                 clickCntr++;
@@ -1075,7 +1075,7 @@ namespace GalreVan
 
         private void btnEQCD1_Set_Click(object sender, EventArgs e)
         {
-            Byte[] readVal = new Byte[2];
+            Byte[] writeData = new Byte[2];
             
             if (serialPort1.IsOpen) { 
                 string adrString = textBoxAddrEQCD1.Text; //Address String
@@ -1098,10 +1098,10 @@ namespace GalreVan
                 Byte addrLByte = Convert.ToByte(adrString.Substring(2, 2), 16);
 
                 // The data is split into high and low bytes the same way as the address.
-                readVal[0] = Convert.ToByte(dataString.Substring(0, 2), 16);
-                readVal[1] = Convert.ToByte(dataString.Substring(2, 2), 16);
+                writeData[0] = Convert.ToByte(dataString.Substring(0, 2), 16);
+                writeData[1] = Convert.ToByte(dataString.Substring(2, 2), 16);
 
-                writeToPIC(MEM_EQCD1, addrHByte, addrLByte, 2, readVal);
+                writeToPIC(MEM_EQCD1, addrHByte, addrLByte, 2, writeData);
                 // After the write, the register is read back so the box shows what the device now
                 // holds.
                 btnEQCD1_Get.PerformClick();

@@ -249,35 +249,35 @@ namespace GalreVan
                     {
                         if (labelCardType.Text.Contains(pair.Key))
                         {
-                            bool?[] tt = pair.Value;
-                            for (int i = 0; i < tt.Length; i++)
+                            bool?[] channelRoles = pair.Value;
+                            for (int i = 0; i < channelRoles.Length; i++)
                             {
-                                if (!tt[i].HasValue)
+                                if (!channelRoles[i].HasValue)
                                 {
                                     RemoveChannelNode(i + 1);
                                     continue;
                                 }
-                                string to = tt[i].GetValueOrDefault() ? "Encap"  : "Decap";
-                                string from1 = String.Format("Channel {0}", i + 1);
+                                string role = channelRoles[i].GetValueOrDefault() ? "Encap"  : "Decap";
+                                string plainNodeText = String.Format("Channel {0}", i + 1);
                                 // A node may already carry the opposite role from an earlier read,
                                 // so both the original "Channel N" text and the opposite-role text
                                 // are renamed. For example, Decap channel 2 turns "Channel 2" or
                                 // "Ch2 (Encap)" into "Ch2 (Decap)".
-                                string from2 = String.Format("Ch{0} ({1})", i + 1, tt[i].GetValueOrDefault() ? "Decap" : "Encap");
-                                string to2 = String.Format("Ch{0} ({1})", i + 1, to);
-                                ChangeNodeText(treeViewDevice.Nodes, from1, to2);
-                                ChangeNodeText(treeViewDevice.Nodes, from2, to2);
+                                string oppositeRoleNodeText = String.Format("Ch{0} ({1})", i + 1, channelRoles[i].GetValueOrDefault() ? "Decap" : "Encap");
+                                string roleNodeText = String.Format("Ch{0} ({1})", i + 1, role);
+                                ChangeNodeText(treeViewDevice.Nodes, plainNodeText, roleNodeText);
+                                ChangeNodeText(treeViewDevice.Nodes, oppositeRoleNodeText, roleNodeText);
                             }
 
                             // GetValueOrDefault maps null to false, so the absent channels 3 and 4
                             // of a two-channel card are recorded as not Encap. If no key matches,
                             // these flags keep their previous values.
-                            ch1IsEncap = tt[0].GetValueOrDefault();
-                            ch2IsEncap = tt[1].GetValueOrDefault();
-                            if (tt.Length > 2)
+                            ch1IsEncap = channelRoles[0].GetValueOrDefault();
+                            ch2IsEncap = channelRoles[1].GetValueOrDefault();
+                            if (channelRoles.Length > 2)
                             {
-                                ch3IsEncap = tt[2].GetValueOrDefault();
-                                ch4IsEncap = tt[3].GetValueOrDefault();
+                                ch3IsEncap = channelRoles[2].GetValueOrDefault();
+                                ch4IsEncap = channelRoles[3].GetValueOrDefault();
                             }
                         }
                     }
@@ -390,8 +390,8 @@ namespace GalreVan
         private void getSFP_Params(int SFP_Number)
         {
 
-            byte[] MEM_memoryReadback;
-            byte MEM_SFP = 0;
+            byte[] sfpReadback;
+            byte sfpDest = 0;
             bool isTX_Only = false;
             bool isRX_Only = false;
             bool isBiDi = false;
@@ -417,13 +417,13 @@ namespace GalreVan
             // A number outside 1 to 4, or a slot whose address is zero, returns here. The buttons
             // are updated but the diagnostic labels keep their old values.
             if (SFP_Number == 1 && MEM_SFP1 != 0)
-                MEM_SFP = MEM_SFP1;
+                sfpDest = MEM_SFP1;
             else if (SFP_Number == 2 && MEM_SFP2 != 0)
-                MEM_SFP = MEM_SFP2;
+                sfpDest = MEM_SFP2;
             else if (SFP_Number == 3 && MEM_SFP3 != 0)
-                MEM_SFP = MEM_SFP3;
+                sfpDest = MEM_SFP3;
             else if (SFP_Number == 4 && MEM_SFP4 != 0)
-                MEM_SFP = MEM_SFP4;
+                sfpDest = MEM_SFP4;
             else return;
 
             // Check if the other SFP channel is TX-only, RX-only, or BiDi. This is needed to
@@ -435,92 +435,92 @@ namespace GalreVan
                 // Only the selected slot's byte sets the module type. 0x81 or 0xB3 means
                 // transmit-only, 0x82 or 0xB2 means receive-only, and any other non-zero value
                 // means BiDi.
-                MEM_memoryReadback = readFromPIC(MEM_SFP1, 0xA0, 0, 1);
-                if (MEM_SFP == MEM_SFP1)
+                sfpReadback = readFromPIC(MEM_SFP1, 0xA0, 0, 1);
+                if (sfpDest == MEM_SFP1)
                 {
-                    if (MEM_memoryReadback[0] == 0x81 || MEM_memoryReadback[0] == 0xB3)
+                    if (sfpReadback[0] == 0x81 || sfpReadback[0] == 0xB3)
                     {
                         isTX_Only = true;
                     }
-                    else if (MEM_memoryReadback[0] == 0x82 || MEM_memoryReadback[0] == 0xB2)
+                    else if (sfpReadback[0] == 0x82 || sfpReadback[0] == 0xB2)
                     {
                         isRX_Only = true;
                     }
-                    else if (MEM_memoryReadback[0] != 0)
+                    else if (sfpReadback[0] != 0)
                     {
                         isBiDi = true;
                     }
                 }
-                if (MEM_memoryReadback[0] != 0)
+                if (sfpReadback[0] != 0)
                     buttonSFP1.BackColor = Color.LimeGreen;
                 else
                     buttonSFP1.BackColor = Color.Red;
             }
             if (MEM_SFP2 != 0)
             {
-                MEM_memoryReadback = readFromPIC(MEM_SFP2, 0xA0, 0, 1);
-                if (MEM_SFP == MEM_SFP2)
+                sfpReadback = readFromPIC(MEM_SFP2, 0xA0, 0, 1);
+                if (sfpDest == MEM_SFP2)
                 {
-                    if (MEM_memoryReadback[0] == 0x81 || MEM_memoryReadback[0] == 0xB3)
+                    if (sfpReadback[0] == 0x81 || sfpReadback[0] == 0xB3)
                     {
                         isTX_Only = true;
                     }
-                    else if (MEM_memoryReadback[0] == 0x82 || MEM_memoryReadback[0] == 0xB2)
+                    else if (sfpReadback[0] == 0x82 || sfpReadback[0] == 0xB2)
                     {
                         isRX_Only = true;
                     }
-                    else if (MEM_memoryReadback[0] != 0)
+                    else if (sfpReadback[0] != 0)
                     {
                         isBiDi = true;
                     }
                 }
-                if (MEM_memoryReadback[0] != 0)
+                if (sfpReadback[0] != 0)
                     buttonSFP2.BackColor = Color.LimeGreen;
                 else
                     buttonSFP2.BackColor = Color.Red;
             }
             if (MEM_SFP3 != 0)
             {
-                MEM_memoryReadback = readFromPIC(MEM_SFP3, 0xA0, 0, 1);
-                if (MEM_SFP == MEM_SFP3)
+                sfpReadback = readFromPIC(MEM_SFP3, 0xA0, 0, 1);
+                if (sfpDest == MEM_SFP3)
                 {
-                    if (MEM_memoryReadback[0] == 0x81 || MEM_memoryReadback[0] == 0xB3)
+                    if (sfpReadback[0] == 0x81 || sfpReadback[0] == 0xB3)
                     {
                         isTX_Only = true;
                     }
-                    else if (MEM_memoryReadback[0] == 0x82 || MEM_memoryReadback[0] == 0xB2)
+                    else if (sfpReadback[0] == 0x82 || sfpReadback[0] == 0xB2)
                     {
                         isRX_Only = true;
                     }
-                    else if (MEM_memoryReadback[0] != 0)
+                    else if (sfpReadback[0] != 0)
                     {
                         isBiDi = true;
                     }
                 }
-                if (MEM_memoryReadback[0] != 0)
+                if (sfpReadback[0] != 0)
                     buttonSFP3.BackColor = Color.LimeGreen;
                 else
                     buttonSFP3.BackColor = Color.Red;
             }
             if(MEM_SFP4 != 0)
             {
-                MEM_memoryReadback = readFromPIC(MEM_SFP4, 0xA0, 0, 1);
-                if (MEM_SFP == MEM_SFP4)
+                sfpReadback = readFromPIC(MEM_SFP4, 0xA0, 0, 1);
+                if (sfpDest == MEM_SFP4)
                 {
-                    if (MEM_memoryReadback[0] == 0x81 || MEM_memoryReadback[0] == 0xB3)
+                    if (sfpReadback[0] == 0x81 || sfpReadback[0] == 0xB3)
                     {
                         isTX_Only = true;
                     }
-                    else if (MEM_memoryReadback[0] == 0x82 || MEM_memoryReadback[0] == 0xB2)
+                    else if (sfpReadback[0] == 0x82 || sfpReadback[0] == 0xB2)
                     {
                         isRX_Only = true;
                     }
-                    else if (MEM_memoryReadback[0] != 0)
+                    else if (sfpReadback[0] != 0)
                     {
                         isBiDi = true;
                     }
                 }
-                if (MEM_memoryReadback[0] != 0)
+                if (sfpReadback[0] != 0)
                     buttonSFP4.BackColor = Color.LimeGreen;
                 else
                     buttonSFP4.BackColor = Color.Red;
@@ -581,40 +581,40 @@ namespace GalreVan
                 labelSfpBiasCurStatCh2.Text = "-";
             }
 
-            MEM_memoryReadback = readFromPIC(MEM_SFP, 0xA0, 0x00, 62);
+            sfpReadback = readFromPIC(sfpDest, 0xA0, 0x00, 62);
 
             // Any padding bytes in these 16-byte fields stay in the label text.
-            labelSfpManufacturer.Text = Encoding.ASCII.GetString(MEM_memoryReadback, 20, 16);
-            labelSfpManufacturerType.Text = Encoding.ASCII.GetString(MEM_memoryReadback, 40, 16);
+            labelSfpManufacturer.Text = Encoding.ASCII.GetString(sfpReadback, 20, 16);
+            labelSfpManufacturerType.Text = Encoding.ASCII.GetString(sfpReadback, 40, 16);
 
             // The wavelength is stored big-endian: 0x05, 0x1E gives 1310 nm.
-            ushort operationalWavelength = (ushort)((MEM_memoryReadback[60] << 8) | MEM_memoryReadback[61]);
+            ushort rawValue = (ushort)((sfpReadback[60] << 8) | sfpReadback[61]);
 
-            labelSfpWavelengthCh1.Text = operationalWavelength.ToString() + " nm";
+            labelSfpWavelengthCh1.Text = rawValue.ToString() + " nm";
             
             byte DDMI_Addr = 96;
 
             // Reading 24 bytes from 96 makes each index the register number minus 96. That covers
             // 96 to 119, so the status and flag bytes at 0x70, 0x71, 0x74 and 0x75 (112, 113, 116,
             // 117) come from this same read.
-            MEM_memoryReadback = readFromPIC(MEM_SFP, 0xA2, DDMI_Addr, 24);
+            sfpReadback = readFromPIC(sfpDest, 0xA2, DDMI_Addr, 24);
 
             // Only the whole-degree byte is used, read as signed, so 0xE7 shows as -25 deg C. The
             // fraction byte at 97 is not read.
-            sbyte signedData = (sbyte)MEM_memoryReadback[96 - DDMI_Addr];
+            sbyte signedData = (sbyte)sfpReadback[96 - DDMI_Addr];
             labelSfpTemp.Text = signedData.ToString() + " deg C";
 
-            // The wavelength variable is reused as a scratch value here. The raw voltage divided
-            // by 10 gives mV, so 33000 shows as 3300 mV.
-            operationalWavelength = (ushort)(MEM_memoryReadback[98 - DDMI_Addr] << 8 | MEM_memoryReadback[99 - DDMI_Addr]);
-            operationalWavelength /= 10;
-            labelSfpVoltage.Text = operationalWavelength.ToString() + " mV";
+            // rawValue, which held the wavelength above, now takes the raw voltage. Divided
+            // by 10 it gives mV, so 33000 shows as 3300 mV.
+            rawValue = (ushort)(sfpReadback[98 - DDMI_Addr] << 8 | sfpReadback[99 - DDMI_Addr]);
+            rawValue /= 10;
+            labelSfpVoltage.Text = rawValue.ToString() + " mV";
 
             // The raw bias divided by 100 gives mA, so 8000 shows as 80 mA. The remainder is
             // dropped.
-            operationalWavelength = (ushort)(MEM_memoryReadback[100 - DDMI_Addr] << 8 | MEM_memoryReadback[101 - DDMI_Addr]);
-            operationalWavelength /= 100;
-            labelSfpBiasCurCh1.Text = operationalWavelength.ToString() + " mA";
+            rawValue = (ushort)(sfpReadback[100 - DDMI_Addr] << 8 | sfpReadback[101 - DDMI_Addr]);
+            rawValue /= 100;
+            labelSfpBiasCurCh1.Text = rawValue.ToString() + " mA";
 
             // A receive-only module reports the power at 104 and 105, and the other types at 102
             // and 103. The raw value divided by 10 is in µW, and integer division drops the
@@ -623,35 +623,35 @@ namespace GalreVan
             // default.
             if (isRX_Only)
             {
-                operationalWavelength = (ushort)(MEM_memoryReadback[104 - DDMI_Addr] << 8 | MEM_memoryReadback[105 - DDMI_Addr]);
+                rawValue = (ushort)(sfpReadback[104 - DDMI_Addr] << 8 | sfpReadback[105 - DDMI_Addr]);
             }
             else
             {
-                operationalWavelength = (ushort)(MEM_memoryReadback[102 - DDMI_Addr] << 8 | MEM_memoryReadback[103 - DDMI_Addr]);
+                rawValue = (ushort)(sfpReadback[102 - DDMI_Addr] << 8 | sfpReadback[103 - DDMI_Addr]);
             }
-            operationalWavelength /= 10;
-            if (operationalWavelength == 0)
+            rawValue /= 10;
+            if (rawValue == 0)
             {
                 labelSfpOpticPwrCh1.Text = "-infinity dBm (0 µW)";
             }
             else
             {
-                opticalPowerdBm_Ch1 = 10.0 * Math.Log10(operationalWavelength / 1000.0);
-                labelSfpOpticPwrCh1.Text = (opticalPowerdBm_Ch1 >= 0.0 ? "+" : "") + opticalPowerdBm_Ch1.ToString("F1") + " dBm (" + operationalWavelength + " µW)";
+                opticalPowerdBm_Ch1 = 10.0 * Math.Log10(rawValue / 1000.0);
+                labelSfpOpticPwrCh1.Text = (opticalPowerdBm_Ch1 >= 0.0 ? "+" : "") + opticalPowerdBm_Ch1.ToString("F1") + " dBm (" + rawValue + " µW)";
             }
 
             if (isBiDi)
             {
-                operationalWavelength = (ushort)(MEM_memoryReadback[104 - DDMI_Addr] << 8 | MEM_memoryReadback[105 - DDMI_Addr]);
-                operationalWavelength /= 10;
-                if (operationalWavelength == 0)
+                rawValue = (ushort)(sfpReadback[104 - DDMI_Addr] << 8 | sfpReadback[105 - DDMI_Addr]);
+                rawValue /= 10;
+                if (rawValue == 0)
                 {
                     labelSfpOpticPwrCh2.Text = "-infinity dBm (0 µW)";
                 }
                 else
                 {
-                    opticalPowerdBm_Ch2 = 10.0 * Math.Log10(operationalWavelength / 1000.0);
-                    labelSfpOpticPwrCh2.Text = (opticalPowerdBm_Ch2 >= 0.0 ? "+" : "") + opticalPowerdBm_Ch2.ToString("F1") + " dBm (" + operationalWavelength + " µW)";
+                    opticalPowerdBm_Ch2 = 10.0 * Math.Log10(rawValue / 1000.0);
+                    labelSfpOpticPwrCh2.Text = (opticalPowerdBm_Ch2 >= 0.0 ? "+" : "") + opticalPowerdBm_Ch2.ToString("F1") + " dBm (" + rawValue + " µW)";
                 }
             }
             
@@ -659,8 +659,8 @@ namespace GalreVan
             // or "Too Low". DDMI_Alarm bits give orange "High" or "Low". Within each byte the high
             // bit outranks the low bit. The pairs are 0x80/0x40 for temperature, 0x20/0x10 for
             // voltage, 0x08/0x04 for bias and 0x02/0x01 for channel 1 power.
-            byte DDMI_Status = MEM_memoryReadback[0x70 - DDMI_Addr];
-            byte DDMI_Alarm = MEM_memoryReadback[0x74 - DDMI_Addr];
+            byte DDMI_Status = sfpReadback[0x70 - DDMI_Addr];
+            byte DDMI_Alarm = sfpReadback[0x74 - DDMI_Addr];
 
             if ((DDMI_Status & 0x80) != 0)
             {
@@ -773,22 +773,22 @@ namespace GalreVan
 
             // Channel 2 power uses bits 0x80/0x40 of the next byte in each pair (0x71 and 0x75),
             // with the same precedence as above.
-            if ((MEM_memoryReadback[0x71 - DDMI_Addr] & 0x80) != 0)
+            if ((sfpReadback[0x71 - DDMI_Addr] & 0x80) != 0)
             {
                 labelSfpOpticPwrStatCh2.Text = "Too High";
                 labelSfpOpticPwrStatCh2.ForeColor = Color.Red;
             }
-            else if ((MEM_memoryReadback[0x71 - DDMI_Addr] & 0x40) != 0)
+            else if ((sfpReadback[0x71 - DDMI_Addr] & 0x40) != 0)
             {
                 labelSfpOpticPwrStatCh2.Text = "Too Low";
                 labelSfpOpticPwrStatCh2.ForeColor = Color.Red;
             }
-            else if ((MEM_memoryReadback[0x75 - DDMI_Addr] & 0x80) != 0)
+            else if ((sfpReadback[0x75 - DDMI_Addr] & 0x80) != 0)
             {
                 labelSfpOpticPwrStatCh2.Text = "High";
                 labelSfpOpticPwrStatCh2.ForeColor = Color.Orange;
             }
-            else if ((MEM_memoryReadback[0x75 - DDMI_Addr] & 0x40) != 0)
+            else if ((sfpReadback[0x75 - DDMI_Addr] & 0x40) != 0)
             {
                 labelSfpOpticPwrStatCh2.Text = "Low";
                 labelSfpOpticPwrStatCh2.ForeColor = Color.Orange;
@@ -809,17 +809,17 @@ namespace GalreVan
             // Reading from 60 makes each index the register number minus 60. Two bytes are enough
             // for the wavelength, but the transmit-only path also reads 100 and 101, so it needs
             // 45 bytes (60 to 104).
-            MEM_memoryReadback = readFromPIC(MEM_SFP, 0xB0, DDMI_Addr, DDMI_NumBytes);
+            sfpReadback = readFromPIC(sfpDest, 0xB0, DDMI_Addr, DDMI_NumBytes);
 
-            operationalWavelength = (ushort)((MEM_memoryReadback[60 - DDMI_Addr] << 8) | MEM_memoryReadback[61 - DDMI_Addr]);
+            rawValue = (ushort)((sfpReadback[60 - DDMI_Addr] << 8) | sfpReadback[61 - DDMI_Addr]);
 
-            labelSfpWavelengthCh2.Text = operationalWavelength.ToString() + " nm";
+            labelSfpWavelengthCh2.Text = rawValue.ToString() + " nm";
 
             if (isTX_Only)
             {
-                operationalWavelength = (ushort)(MEM_memoryReadback[100 - DDMI_Addr] << 8 | MEM_memoryReadback[101 - DDMI_Addr]);
-                operationalWavelength /= 100;
-                labelSfpBiasCurCh2.Text = operationalWavelength.ToString() + " mA";
+                rawValue = (ushort)(sfpReadback[100 - DDMI_Addr] << 8 | sfpReadback[101 - DDMI_Addr]);
+                rawValue /= 100;
+                labelSfpBiasCurCh2.Text = rawValue.ToString() + " mA";
             }
             else
             {
@@ -832,22 +832,22 @@ namespace GalreVan
                 // Reading 15 bytes from 102 covers registers 102 to 116, which ends exactly on
                 // 0x74 (index 14). Reading fewer bytes would put the flag byte used below outside
                 // the array.
-                MEM_memoryReadback = readFromPIC(MEM_SFP, 0xB2, DDMI_Addr, 15);
+                sfpReadback = readFromPIC(sfpDest, 0xB2, DDMI_Addr, 15);
 
                 if (isTX_Only)
-                    operationalWavelength = (ushort)(MEM_memoryReadback[102 - DDMI_Addr] << 8 | MEM_memoryReadback[103 - DDMI_Addr]);
+                    rawValue = (ushort)(sfpReadback[102 - DDMI_Addr] << 8 | sfpReadback[103 - DDMI_Addr]);
                 else
-                    operationalWavelength = (ushort)(MEM_memoryReadback[104 - DDMI_Addr] << 8 | MEM_memoryReadback[105 - DDMI_Addr]);
+                    rawValue = (ushort)(sfpReadback[104 - DDMI_Addr] << 8 | sfpReadback[105 - DDMI_Addr]);
 
-                operationalWavelength /= 10;
-                if (operationalWavelength == 0)
+                rawValue /= 10;
+                if (rawValue == 0)
                 {
                     labelSfpOpticPwrCh2.Text = "-infinity dBm (0 µW)";
                 }
                 else
                 {
-                    opticalPowerdBm_Ch2 = 10.0 * Math.Log10(operationalWavelength / 1000.0);
-                    labelSfpOpticPwrCh2.Text = (opticalPowerdBm_Ch2 >= 0.0 ? "+" : "") + opticalPowerdBm_Ch2.ToString("F1") + " dBm (" + operationalWavelength + " µW)";
+                    opticalPowerdBm_Ch2 = 10.0 * Math.Log10(rawValue / 1000.0);
+                    labelSfpOpticPwrCh2.Text = (opticalPowerdBm_Ch2 >= 0.0 ? "+" : "") + opticalPowerdBm_Ch2.ToString("F1") + " dBm (" + rawValue + " µW)";
                 }
 
                 // The Channel 2 bias status is evaluated only for transmit-only modules.
@@ -855,22 +855,22 @@ namespace GalreVan
                 {
                     labelSfpBiasCurStatCh2.Text = "";
                 }
-                else if ((MEM_memoryReadback[0x70 - DDMI_Addr] & 0x08) != 0)
+                else if ((sfpReadback[0x70 - DDMI_Addr] & 0x08) != 0)
                 {
                     labelSfpBiasCurStatCh2.Text = "Too High";
                     labelSfpBiasCurStatCh2.ForeColor = Color.Red;
                 }
-                else if ((MEM_memoryReadback[0x70 - DDMI_Addr] & 0x04) != 0)
+                else if ((sfpReadback[0x70 - DDMI_Addr] & 0x04) != 0)
                 {
                     labelSfpBiasCurStatCh2.Text = "Too Low";
                     labelSfpBiasCurStatCh2.ForeColor = Color.Red;
                 }
-                else if ((MEM_memoryReadback[0x74 - DDMI_Addr] & 0x08) != 0)
+                else if ((sfpReadback[0x74 - DDMI_Addr] & 0x08) != 0)
                 {
                     labelSfpBiasCurStatCh2.Text = "High";
                     labelSfpBiasCurStatCh2.ForeColor = Color.Orange;
                 }
-                else if ((MEM_memoryReadback[0x74 - DDMI_Addr] & 0x04) != 0)
+                else if ((sfpReadback[0x74 - DDMI_Addr] & 0x04) != 0)
                 {
                     labelSfpBiasCurStatCh2.Text = "Low";
                     labelSfpBiasCurStatCh2.ForeColor = Color.Orange;

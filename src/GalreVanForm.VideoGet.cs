@@ -190,10 +190,9 @@ namespace GalreVan
                     // decoded as UTF-8 with no trimming, so trailing zero bytes stay in the text.
                     int start = 101;
                     int end = 116;
-                    int destinationIndex = 0;
-                    byte[] extractedValues1 = new byte[end - start + 1];
-                    Array.Copy(rcvMemData, start, extractedValues1, destinationIndex, extractedValues1.Length);
-                    txtBoxPriVidFlowName.Text = Encoding.UTF8.GetString(extractedValues1);
+                    byte[] flowNameBytes = new byte[end - start + 1];
+                    Array.Copy(rcvMemData, start, flowNameBytes, 0, flowNameBytes.Length);
+                    txtBoxPriVidFlowName.Text = Encoding.UTF8.GetString(flowNameBytes);
 
                     // The destination MAC is bytes 2–7, each shown as two upper-case hex digits.
                     txtBoxPriVidDstMAC.Text = rcvMemData[2].ToString("X2") + ":" +
@@ -381,13 +380,13 @@ namespace GalreVan
 
                     // The limit is one frame period in microseconds; at 25 fps it is 1 000 000 /
                     // 25 = 40 000, so the label reads ±40000 µs.
-                    double uSOffsetValue = 1_000_000.0 / frameRateValue;
+                    double uSOffsetLimit = 1_000_000.0 / frameRateValue;
 
-                    labelOffsetuSMax.Text = $"Range: ±{uSOffsetValue:F0} µs";
+                    labelOffsetuSMax.Text = $"Range: ±{uSOffsetLimit:F0} µs";
 
                     // Out-of-range values are only shown in red, not clamped, so the device value
                     // stays visible as it was read.
-                    if (Math.Abs(uSOffset) > uSOffsetValue)
+                    if (Math.Abs(uSOffset) > uSOffsetLimit)
                     {
                         txtBoxOffsetMicroS.ForeColor = Color.Red;
                     }
@@ -401,42 +400,42 @@ namespace GalreVan
 
                     // With "Unknown", "reserved" or any unmatched text the limit stays 0, so any
                     // non-zero offset turns red.
-                    int lineOffsetValue = 0;
+                    int lineOffsetLimit = 0;
                     // Both line and pixel limits come from matching substrings of the format text
                     // just set, so the dictionary wording in priVidResDict and this matching must
                     // change together.
-                    string lineOffsetText = cBoxPriVidVideoFormat.Text;
+                    string videoFormatText = cBoxPriVidVideoFormat.Text;
 
                     // 2160 is tested before 1080 and 720 because a format string holds both a
                     // width and a height; the 720 test looks for "x720", so "1280x720" gives 719
                     // lines while the width of "720x576" is not taken for a height.
-                    if (lineOffsetText.Contains("2160"))
+                    if (videoFormatText.Contains("2160"))
                     {
-                        lineOffsetValue = 2159;
+                        lineOffsetLimit = 2159;
                     }
 
-                    else if (lineOffsetText.Contains("1080"))
+                    else if (videoFormatText.Contains("1080"))
                     {
-                        lineOffsetValue = 1079;
+                        lineOffsetLimit = 1079;
                     }
 
-                    else if (lineOffsetText.Contains("x720"))
+                    else if (videoFormatText.Contains("x720"))
                     {
-                        lineOffsetValue = 719;
+                        lineOffsetLimit = 719;
                     }
 
-                    else if (lineOffsetText.Contains("576"))
+                    else if (videoFormatText.Contains("576"))
                     {
-                        lineOffsetValue = 575;
+                        lineOffsetLimit = 575;
                     }
 
-                    else if (lineOffsetText.Contains("486"))
+                    else if (videoFormatText.Contains("486"))
                     {
-                        lineOffsetValue = 485;
+                        lineOffsetLimit = 485;
                     }
-                    labelOffsetLinesMax.Text = $"Range: ±{lineOffsetValue} lines";
+                    labelOffsetLinesMax.Text = $"Range: ±{lineOffsetLimit} lines";
 
-                    if (Math.Abs(lineOffset) > lineOffsetValue)
+                    if (Math.Abs(lineOffset) > lineOffsetLimit)
                     {
                         txtBoxOffsetLines.ForeColor = Color.Red;
                     }
@@ -449,43 +448,43 @@ namespace GalreVan
                     txtBoxOffsetPixels.Text = pixelOffset.ToString();
 
                     // For the same text, an unmatched format leaves the pixel limit at 0.
-                    int pixelOffsetValue = 0;
+                    int pixelOffsetLimit = 0;
 
                     // Widths are checked from widest down so "4096x2160" matches 4096, not a
                     // shorter number; "720x486" and "720x576" fall through to 719.
-                    if (lineOffsetText.Contains("4096"))
+                    if (videoFormatText.Contains("4096"))
                     {
-                        pixelOffsetValue = 4095;
+                        pixelOffsetLimit = 4095;
                     }
 
-                    else if (lineOffsetText.Contains("3840"))
+                    else if (videoFormatText.Contains("3840"))
                     {
-                        pixelOffsetValue = 3839;
+                        pixelOffsetLimit = 3839;
                     }
 
-                    else if (lineOffsetText.Contains("2048"))
+                    else if (videoFormatText.Contains("2048"))
                     {
-                       pixelOffsetValue = 2047;
+                       pixelOffsetLimit = 2047;
                     }
 
-                    else if (lineOffsetText.Contains("1920"))
+                    else if (videoFormatText.Contains("1920"))
                     {
-                       pixelOffsetValue = 1919;
+                       pixelOffsetLimit = 1919;
                     }
 
-                    else if (lineOffsetText.Contains("1280"))
+                    else if (videoFormatText.Contains("1280"))
                     {
-                       pixelOffsetValue = 1279;
+                       pixelOffsetLimit = 1279;
                     }
 
-                    else if (lineOffsetText.Contains("720"))
+                    else if (videoFormatText.Contains("720"))
                     {
-                       pixelOffsetValue = 719;
+                       pixelOffsetLimit = 719;
                     }
 
-                    labelOffsetPixelsMax.Text = $"Range: ±{pixelOffsetValue} Pixels";
+                    labelOffsetPixelsMax.Text = $"Range: ±{pixelOffsetLimit} Pixels";
 
-                    if (Math.Abs(pixelOffset) > pixelOffsetValue)
+                    if (Math.Abs(pixelOffset) > pixelOffsetLimit)
                     {
                         txtBoxOffsetPixels.ForeColor = Color.Red;
                     }
@@ -578,10 +577,9 @@ namespace GalreVan
 
                     int start = 101;
                     int end = 116;
-                    int destinationIndex = 0;
-                    byte[] extractedValues1 = new byte[end - start + 1];
-                    Array.Copy(rcvMemData, start, extractedValues1, destinationIndex, extractedValues1.Length);
-                    txtBoxSecVidFlowName.Text = Encoding.UTF8.GetString(extractedValues1);
+                    byte[] flowNameBytes = new byte[end - start + 1];
+                    Array.Copy(rcvMemData, start, flowNameBytes, 0, flowNameBytes.Length);
+                    txtBoxSecVidFlowName.Text = Encoding.UTF8.GetString(flowNameBytes);
 
                     txtBoxSecVidDstMAC.Text = rcvMemData[2].ToString("X2") + ":" +
                                               rcvMemData[3].ToString("X2") + ":" +

@@ -44,13 +44,12 @@ namespace GalreVan
         {
             byte[] myBytearray;
             byte[] dataByteArray = new byte[4];
-            byte varIndex;
             byte chanIndex = 0;
-            bool channelCh1Ch2 = false;
+            bool isEncapChannel = false;
             bool writeFlag = false;
             bool anythingWritten = false;
-            bool readReturnValue;
-            byte checkValue;
+            bool isPriVidSelected;
+            byte flowPage;
             errorCode checkParams = errorCode.noError;
 
             if (serialPort1.IsOpen == true)
@@ -88,11 +87,11 @@ namespace GalreVan
                     // selects the secondary page.
                     if (tabControlVideoInterface.SelectedTab.Name == "tabPagePriInt")
                     {
-                        readReturnValue = true;
+                        isPriVidSelected = true;
                     }
                     else
                     {
-                        readReturnValue = false;
+                        isPriVidSelected = false;
                     }
 
                     // Encapsulating channels take only the name, status, addresses and ports. The
@@ -103,15 +102,15 @@ namespace GalreVan
                         (chanIndex == 2 && ch3IsEncap) ||
                         (chanIndex == 3 && ch4IsEncap))
                     {
-                        channelCh1Ch2 = true;
+                        isEncapChannel = true;
                     }
                     
                     // The channel number goes to offset 1 of the flow page before the checks run.
                     // So a check that then fails has already written this byte, while no later
                     // field is written.
-                    if (readReturnValue)
+                    if (isPriVidSelected)
                     {
-                        checkValue = SoC_priVidFlowPage;
+                        flowPage = SoC_priVidFlowPage;
                         dataByteArray[0] = chanIndex;
                         writeToPIC(MEM_SOC, SoC_priVidFlowPage, 1, 
                             1, dataByteArray);
@@ -215,12 +214,12 @@ namespace GalreVan
                             writeFlag = true;
                         }
 
-                        if (channelCh1Ch2 == false)
+                        if (isEncapChannel == false)
                         {
-                            // crossCheck is reused as the byte to send for every field below. Each
+                            // fieldByte is reused as the byte to send for every field below. Each
                             // branch sets it again before the write, except the filter mask, which
                             // starts from this 0.
-                            byte crossCheck = 0;
+                            byte fieldByte = 0;
 
                             if (checkedListBoxPriVidPacketFilteringChanged)
                             {
@@ -236,32 +235,32 @@ namespace GalreVan
                                         {
                                             case "Source IP":
                                                 {
-                                                    crossCheck |= 0x01; //0b00000001
+                                                    fieldByte |= 0x01; //0b00000001
                                                     break;
                                                 }
                                             case "Source UDP Port":
                                                 {
-                                                    crossCheck |= 0x02; //0b00000010
+                                                    fieldByte |= 0x02; //0b00000010
                                                     break;
                                                 }
                                             case "Destination IP":
                                                 {
-                                                    crossCheck |= 0x08; //0b00001000
+                                                    fieldByte |= 0x08; //0b00001000
                                                     break;
                                                 }
                                             case "Destination UDP Port":
                                                 {
-                                                    crossCheck |= 0x10; //0b00010000
+                                                    fieldByte |= 0x10; //0b00010000
                                                     break;
                                                 }
                                             case "Destination MAC":
                                                 {
-                                                    crossCheck |= 0x20; //0b00100000
+                                                    fieldByte |= 0x20; //0b00100000
                                                     break;
                                                 }
                                             case "VLAN":
                                                 {
-                                                    crossCheck |= 0x40; //0b01000000
+                                                    fieldByte |= 0x40; //0b01000000
                                                     break;
                                                 }
                                             default:
@@ -271,7 +270,7 @@ namespace GalreVan
                                         }
                                     }
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_priVidFlowPage, 61, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -283,92 +282,92 @@ namespace GalreVan
                             // (0x09) gives 0x59. SelectedItem must not be null for either box.
                             if (cBoxPriVidFrameRateChanged || cBoxPriVidVideoFormatChanged)
                             {
-                                // A rate text not listed here leaves crossCheck holding the
+                                // A rate text not listed here leaves fieldByte holding the
                                 // previous byte, so its old bits would be combined with the format
                                 // code.
                                 if (cBoxPriVidFrameRate.SelectedItem.ToString() == "23.98")
                                 {
-                                    crossCheck = 0x20;
+                                    fieldByte = 0x20;
                                 }
                                 else if (cBoxPriVidFrameRate.SelectedItem.ToString() == "24")
                                 {
-                                    crossCheck = 0x30;
+                                    fieldByte = 0x30;
                                 }
                                 else if (cBoxPriVidFrameRate.SelectedItem.ToString() == "25")
                                 {
-                                    crossCheck = 0x50;
+                                    fieldByte = 0x50;
                                 }
                                 else if (cBoxPriVidFrameRate.SelectedItem.ToString() == "29.97")
                                 {
-                                    crossCheck = 0x60;
+                                    fieldByte = 0x60;
                                 }
                                 else if (cBoxPriVidFrameRate.SelectedItem.ToString() == "30")
                                 {
-                                    crossCheck = 0x70;
+                                    fieldByte = 0x70;
                                 }
                                 else if (cBoxPriVidFrameRate.SelectedItem.ToString() == "47.95")
                                 {
-                                    crossCheck = 0x40;
+                                    fieldByte = 0x40;
                                 }
                                 else if (cBoxPriVidFrameRate.SelectedItem.ToString() == "48")
                                 {
-                                    crossCheck = 0x80;
+                                    fieldByte = 0x80;
                                 }
                                 else if (cBoxPriVidFrameRate.SelectedItem.ToString() == "50")
                                 {
-                                    crossCheck = 0x90;
+                                    fieldByte = 0x90;
                                 }
                                 else if (cBoxPriVidFrameRate.SelectedItem.ToString() == "59.94")
                                 {
-                                    crossCheck = 0xA0;
+                                    fieldByte = 0xA0;
                                 }
                                 else if (cBoxPriVidFrameRate.SelectedItem.ToString() == "60")
                                 {
-                                    crossCheck = 0xB0;
+                                    fieldByte = 0xB0;
                                 }
                                 else if (cBoxPriVidFrameRate.SelectedItem.ToString() == "Unknown")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
 
                                 if (cBoxPriVidVideoFormat.SelectedItem.ToString() == "720x486 (NTSC)")
                                 {
-                                    crossCheck |= 0x08;
+                                    fieldByte |= 0x08;
                                 }
                                 else if (cBoxPriVidVideoFormat.SelectedItem.ToString() == "720x576 (PAL)")
                                 {
-                                    crossCheck |= 0x09;
+                                    fieldByte |= 0x09;
                                 }
                                 else if (cBoxPriVidVideoFormat.SelectedItem.ToString() == "1280x720 (ST 296)")
                                 {
-                                    crossCheck |= 0x01;
+                                    fieldByte |= 0x01;
                                 }
                                 else if (cBoxPriVidVideoFormat.SelectedItem.ToString() == "1920x1080 (ST 274)")
                                 {
-                                    crossCheck |= 0x00;
+                                    fieldByte |= 0x00;
                                 }
                                 else if (cBoxPriVidVideoFormat.SelectedItem.ToString() == "1920x1080 (SMPTE 295)")
                                 {
-                                    crossCheck |= 0x03;
+                                    fieldByte |= 0x03;
                                 }
                                 else if (cBoxPriVidVideoFormat.SelectedItem.ToString() == "2048x1080 (SMPTE 2048-2)")
                                 {
-                                    crossCheck |= 0x02;
+                                    fieldByte |= 0x02;
                                 }
                                 else if (cBoxPriVidVideoFormat.SelectedItem.ToString() == "3840x2160")
                                 {
-                                    crossCheck |= 0x0A;
+                                    fieldByte |= 0x0A;
                                 }
                                 else if (cBoxPriVidVideoFormat.SelectedItem.ToString() == "4096x2160")
                                 {
-                                    crossCheck |= 0x0B;
+                                    fieldByte |= 0x0B;
                                 }
                                 else if (cBoxPriVidVideoFormat.SelectedItem.ToString() == "Unknown")
                                 {
-                                    crossCheck |= 0x0F;
+                                    fieldByte |= 0x0F;
                                 }
 
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_priVidFlowPage, 32, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -380,27 +379,27 @@ namespace GalreVan
                             {
                                 if (cBoxPriVidSamplingFormat.SelectedItem.ToString() == "422 YCbCr")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
                                 else if (cBoxPriVidSamplingFormat.SelectedItem.ToString() == "444 YCbCr")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
                                 else if (cBoxPriVidSamplingFormat.SelectedItem.ToString() == "RGB")
                                 {
-                                    crossCheck = 0x02;
+                                    fieldByte = 0x02;
                                 }
                                 else if (cBoxPriVidSamplingFormat.SelectedItem.ToString() == "Unsupported")
                                 {
-                                    crossCheck = 0x04;
+                                    fieldByte = 0x04;
                                 }
 
                                 if (cBoxPriVidScanMode.SelectedItem.ToString() == "Progressive")
                                 {
-                                    crossCheck |= 0x40;
+                                    fieldByte |= 0x40;
                                 }
 
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_priVidFlowPage, 31, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -411,35 +410,35 @@ namespace GalreVan
                             {
                                 if (cBoxPriVidScanMode.SelectedItem.ToString() == "Progressive")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
                                 else
                                 {
-                                    crossCheck = 0;
+                                    fieldByte = 0;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_priVidFlowPage, 45, 1, dataByteArray);
                                 writeFlag = true;
                             }
 
                             if (cBoxPriVidBitDepthChanged)
                             {
-                                // A text not listed here leaves crossCheck holding the byte
+                                // A text not listed here leaves fieldByte holding the byte
                                 // written last, and that value is sent. The same holds for the
                                 // colorimetry, dynamic range, ICtCp and disposition lists below.
                                 if (cBoxPriVidBitDepth.SelectedItem.ToString() == "8 bits")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
                                 else if (cBoxPriVidBitDepth.SelectedItem.ToString() == "10 bits")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
                                 else if (cBoxPriVidBitDepth.SelectedItem.ToString() == "12 bits")
                                 {
-                                    crossCheck = 0x02;
+                                    fieldByte = 0x02;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_priVidFlowPage, 54, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -449,17 +448,17 @@ namespace GalreVan
                                 // Colorimetry code 0x01 is never sent from this list.
                                 if (cBoxPriVidColorimetry.SelectedItem.ToString() == "BT709")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
                                 else if (cBoxPriVidColorimetry.SelectedItem.ToString() == "BT2020")
                                 {
-                                    crossCheck = 0x02;
+                                    fieldByte = 0x02;
                                 }
                                 else if (cBoxPriVidColorimetry.SelectedItem.ToString() == "BT2100")
                                 {
-                                    crossCheck = 0x03;
+                                    fieldByte = 0x03;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_priVidFlowPage, 53, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -467,17 +466,17 @@ namespace GalreVan
                             {
                                 if (cBoxPriVidDynamicRange.SelectedItem.ToString() == "SDR")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
                                 else if (cBoxPriVidDynamicRange.SelectedItem.ToString() == "HLG")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
                                 else if (cBoxPriVidDynamicRange.SelectedItem.ToString() == "PQ")
                                 {
-                                    crossCheck = 0x02;
+                                    fieldByte = 0x02;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_priVidFlowPage, 52, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -485,13 +484,13 @@ namespace GalreVan
                             {
                                 if (cBoxPriVidICtCp.SelectedItem.ToString() == "Inactive")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
                                 else if (cBoxPriVidICtCp.SelectedItem.ToString() == "Active")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_priVidFlowPage, 51, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -501,17 +500,17 @@ namespace GalreVan
                                 // The disposition codes start at 1, not 0.
                                 if (cBoxPriCompositeDisposition.SelectedItem.ToString() == "Single Flow")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
                                 else if (cBoxPriCompositeDisposition.SelectedItem.ToString() == "2SI")
                                 {
-                                    crossCheck = 0x02;
+                                    fieldByte = 0x02;
                                 }
                                 else if (cBoxPriCompositeDisposition.SelectedItem.ToString() == "Square Division")
                                 {
-                                    crossCheck = 0x03;
+                                    fieldByte = 0x03;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_priVidFlowPage, 119, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -521,7 +520,7 @@ namespace GalreVan
                     {
                         // Secondary-flow branch. It matches the primary branch field for field,
                         // using the same offsets on the secondary page.
-                        checkValue = SoC_secVidFlowPage;
+                        flowPage = SoC_secVidFlowPage;
                         dataByteArray[0] = chanIndex;
                         writeToPIC(MEM_SOC, SoC_secVidFlowPage, 1, 
                             1, dataByteArray);
@@ -613,9 +612,9 @@ namespace GalreVan
                             writeFlag = true;
                         }
 
-                        if (channelCh1Ch2 == false)
+                        if (isEncapChannel == false)
                         {
-                            byte crossCheck = 0;
+                            byte fieldByte = 0;
 
                             if (checkedListBoxSecVidPacketFilteringChanged)
                             {
@@ -628,32 +627,32 @@ namespace GalreVan
                                         {
                                             case "Source IP":
                                                 {
-                                                    crossCheck |= 0x01; //0b00000001
+                                                    fieldByte |= 0x01; //0b00000001
                                                     break;
                                                 }
                                             case "Source UDP Port":
                                                 {
-                                                    crossCheck |= 0x02; //0b00000010
+                                                    fieldByte |= 0x02; //0b00000010
                                                     break;
                                                 }
                                             case "Destination IP":
                                                 {
-                                                    crossCheck |= 0x08; //0b00001000
+                                                    fieldByte |= 0x08; //0b00001000
                                                     break;
                                                 }
                                             case "Destination UDP Port":
                                                 {
-                                                    crossCheck |= 0x10; //0b00010000
+                                                    fieldByte |= 0x10; //0b00010000
                                                     break;
                                                 }
                                             case "Destination MAC":
                                                 {
-                                                    crossCheck |= 0x20; //0b00100000
+                                                    fieldByte |= 0x20; //0b00100000
                                                     break;
                                                 }
                                             case "VLAN":
                                                 {
-                                                    crossCheck |= 0x40; //0b01000000
+                                                    fieldByte |= 0x40; //0b01000000
                                                     break;
                                                 }
                                             default:
@@ -663,7 +662,7 @@ namespace GalreVan
                                         }
                                     }
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_secVidFlowPage, 61, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -672,87 +671,87 @@ namespace GalreVan
                             {
                                 if (cBoxSecVidFrameRate.SelectedItem.ToString() == "23.98")
                                 {
-                                    crossCheck = 0x20;
+                                    fieldByte = 0x20;
                                 }
                                 else if (cBoxSecVidFrameRate.SelectedItem.ToString() == "24")
                                 {
-                                    crossCheck = 0x30;
+                                    fieldByte = 0x30;
                                 }
                                 else if (cBoxSecVidFrameRate.SelectedItem.ToString() == "25")
                                 {
-                                    crossCheck = 0x50;
+                                    fieldByte = 0x50;
                                 }
                                 else if (cBoxSecVidFrameRate.SelectedItem.ToString() == "29.97")
                                 {
-                                    crossCheck = 0x60;
+                                    fieldByte = 0x60;
                                 }
                                 else if (cBoxSecVidFrameRate.SelectedItem.ToString() == "30")
                                 {
-                                    crossCheck = 0x70;
+                                    fieldByte = 0x70;
                                 }
                                 else if (cBoxSecVidFrameRate.SelectedItem.ToString() == "47.95")
                                 {
-                                    crossCheck = 0x40;
+                                    fieldByte = 0x40;
                                 }
                                 else if (cBoxSecVidFrameRate.SelectedItem.ToString() == "48")
                                 {
-                                    crossCheck = 0x80;
+                                    fieldByte = 0x80;
                                 }
                                 else if (cBoxSecVidFrameRate.SelectedItem.ToString() == "50")
                                 {
-                                    crossCheck = 0x90;
+                                    fieldByte = 0x90;
                                 }
                                 else if (cBoxSecVidFrameRate.SelectedItem.ToString() == "59.94")
                                 {
-                                    crossCheck = 0xA0;
+                                    fieldByte = 0xA0;
                                 }
                                 else if (cBoxSecVidFrameRate.SelectedItem.ToString() == "60")
                                 {
-                                    crossCheck = 0xB0;
+                                    fieldByte = 0xB0;
                                 }
                                 else if (cBoxSecVidFrameRate.SelectedItem.ToString() == "Unknown")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
 
                                 if (cBoxSecVidVideoFormat.SelectedItem.ToString() == "720x486 (NTSC)")
                                 {
-                                    crossCheck |= 0x08;
+                                    fieldByte |= 0x08;
                                 }
                                 else if (cBoxSecVidVideoFormat.SelectedItem.ToString() == "720x576 (PAL)")
                                 {
-                                    crossCheck |= 0x09;
+                                    fieldByte |= 0x09;
                                 }
                                 else if (cBoxSecVidVideoFormat.SelectedItem.ToString() == "1280x720 (ST 296)")
                                 {
-                                    crossCheck |= 0x01;
+                                    fieldByte |= 0x01;
                                 }
                                 else if (cBoxSecVidVideoFormat.SelectedItem.ToString() == "1920x1080 (ST 274)")
                                 {
-                                    crossCheck |= 0x00;
+                                    fieldByte |= 0x00;
                                 }
                                 else if (cBoxSecVidVideoFormat.SelectedItem.ToString() == "1920x1080 (SMPTE 295)")
                                 {
-                                    crossCheck |= 0x03;
+                                    fieldByte |= 0x03;
                                 }
                                 else if (cBoxSecVidVideoFormat.SelectedItem.ToString() == "2048x1080 (SMPTE 2048-2)")
                                 {
-                                    crossCheck |= 0x02;
+                                    fieldByte |= 0x02;
                                 }
                                 else if (cBoxSecVidVideoFormat.SelectedItem.ToString() == "3840x2160")
                                 {
-                                    crossCheck |= 0x0A;
+                                    fieldByte |= 0x0A;
                                 }
                                 else if (cBoxSecVidVideoFormat.SelectedItem.ToString() == "4096x2160")
                                 {
-                                    crossCheck |= 0x0B;
+                                    fieldByte |= 0x0B;
                                 }
                                 else if (cBoxSecVidVideoFormat.SelectedItem.ToString() == "Unknown")
                                 {
-                                    crossCheck |= 0x0F;
+                                    fieldByte |= 0x0F;
                                 }
 
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_secVidFlowPage, 32, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -761,27 +760,27 @@ namespace GalreVan
                             {
                                 if (cBoxSecVidSamplingFormat.SelectedItem.ToString() == "422 YCbCr")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
                                 else if (cBoxSecVidSamplingFormat.SelectedItem.ToString() == "444 YCbCr")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
                                 else if (cBoxSecVidSamplingFormat.SelectedItem.ToString() == "RGB")
                                 {
-                                    crossCheck = 0x02;
+                                    fieldByte = 0x02;
                                 }
                                 else if (cBoxSecVidSamplingFormat.SelectedItem.ToString() == "Unsupported")
                                 {
-                                    crossCheck = 0x04;
+                                    fieldByte = 0x04;
                                 }
 
                                 if (cBoxSecVidScanMode.SelectedItem.ToString() == "Progressive")
                                 {
-                                    crossCheck |= 0x40;
+                                    fieldByte |= 0x40;
                                 }
 
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_secVidFlowPage, 31, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -790,13 +789,13 @@ namespace GalreVan
                             {
                                 if (cBoxSecVidScanMode.SelectedItem.ToString() == "Progressive")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
                                 else
                                 {
-                                    crossCheck = 0;
+                                    fieldByte = 0;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_secVidFlowPage, 45, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -805,17 +804,17 @@ namespace GalreVan
                             {
                                 if (cBoxSecVidBitDepth.SelectedItem.ToString() == "8 bits")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
                                 else if (cBoxSecVidBitDepth.SelectedItem.ToString() == "10 bits")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
                                 else if (cBoxSecVidBitDepth.SelectedItem.ToString() == "12 bits")
                                 {
-                                    crossCheck = 0x02;
+                                    fieldByte = 0x02;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_secVidFlowPage, 54, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -824,17 +823,17 @@ namespace GalreVan
                             {
                                 if (cBoxSecVidColorimetry.SelectedItem.ToString() == "BT709")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
                                 else if (cBoxSecVidColorimetry.SelectedItem.ToString() == "BT2020")
                                 {
-                                    crossCheck = 0x02;
+                                    fieldByte = 0x02;
                                 }
                                 else if (cBoxSecVidColorimetry.SelectedItem.ToString() == "BT2100")
                                 {
-                                    crossCheck = 0x03;
+                                    fieldByte = 0x03;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_secVidFlowPage, 53, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -842,17 +841,17 @@ namespace GalreVan
                             {
                                 if (cBoxSecVidDynamicRange.SelectedItem.ToString() == "SDR")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
                                 else if (cBoxSecVidDynamicRange.SelectedItem.ToString() == "HLG")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
                                 else if (cBoxSecVidDynamicRange.SelectedItem.ToString() == "PQ")
                                 {
-                                    crossCheck = 0x02;
+                                    fieldByte = 0x02;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_secVidFlowPage, 52, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -860,13 +859,13 @@ namespace GalreVan
                             {
                                 if (cBoxSecVidICtCp.SelectedItem.ToString() == "Inactive")
                                 {
-                                    crossCheck = 0x00;
+                                    fieldByte = 0x00;
                                 }
                                 else if (cBoxSecVidICtCp.SelectedItem.ToString() == "Active")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_secVidFlowPage, 51, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -875,17 +874,17 @@ namespace GalreVan
                             {
                                 if (cBoxSecCompositeDisposition.SelectedItem.ToString() == "Single Flow")
                                 {
-                                    crossCheck = 0x01;
+                                    fieldByte = 0x01;
                                 }
                                 else if (cBoxSecCompositeDisposition.SelectedItem.ToString() == "2SI")
                                 {
-                                    crossCheck = 0x02;
+                                    fieldByte = 0x02;
                                 }
                                 else if (cBoxSecCompositeDisposition.SelectedItem.ToString() == "Square Division")
                                 {
-                                    crossCheck = 0x03;
+                                    fieldByte = 0x03;
                                 }
-                                dataByteArray[0] = crossCheck;
+                                dataByteArray[0] = fieldByte;
                                 writeToPIC(MEM_SOC, SoC_secVidFlowPage, 119, 1, dataByteArray);
                                 writeFlag = true;
                             }
@@ -893,12 +892,12 @@ namespace GalreVan
                     }
 
                     // Offset 0 of the flow page is set to 1 only when at least one flow field was
-                    // written. checkValue tells which page, primary or secondary, is marked.
+                    // written. flowPage tells which page, primary or secondary, is marked.
                     if (writeFlag)
                     {
                         anythingWritten = true;
                         dataByteArray[0] = 1;
-                        writeToPIC(MEM_SOC, checkValue, 0,
+                        writeToPIC(MEM_SOC, flowPage, 0,
                             1, dataByteArray);
                     }
 
@@ -911,9 +910,8 @@ namespace GalreVan
                         || txtBoxOffsetMicroSChanged || txtBoxOffsetLinesChanged || txtBoxOffsetPixelsChanged
                         || checkBoxFrameBufferChanged)
                     {
-                        varIndex = 1;
                         dataByteArray[0] = chanIndex;
-                        writeToPIC(MEM_SOC, Soc_SDIoutPage, varIndex, 1, dataByteArray);
+                        writeToPIC(MEM_SOC, Soc_SDIoutPage, 1, 1, dataByteArray);
                     }
 
                     // Writes two bytes at offset 70. The second byte is 1 only for colour bars,
@@ -1009,7 +1007,7 @@ namespace GalreVan
                         }
                         // The frame buffer setting goes to offset 76 on non-encapsulating channels
                         // and to offset 77 on encapsulating channels.
-                        if (channelCh1Ch2 == false)
+                        if (isEncapChannel == false)
                         {
                             writeToPIC(MEM_SOC, Soc_SDIoutPage, 76,
                                 1, dataByteArray);
