@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace GalreVan
 {
-	public partial class GalreVanForm : System.Windows.Forms.Form
+	public partial class GalreVanForm : Form
 	{
 		#region File Flashing Methods
 		/// <summary>
